@@ -1,0 +1,15 @@
+using cn.gecko.broadcast.data;
+using cn.gecko.broadcast.dto;
+
+namespace com.obrevel.xy.modules.active.dto
+{
+	/// <summary>
+	/// Claim state for one ActiveProcess milestone.
+	/// </summary>
+	public class ActiveProcessNotify
+	{
+		public int activeProcessId;
+		
+		public bool received;
+	}
+}

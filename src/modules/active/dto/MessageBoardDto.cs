@@ -1,0 +1,16 @@
+using cn.gecko.broadcast.data;
+using cn.gecko.broadcast.dto;
+using cn.gecko.broadcast;
+
+namespace com.obrevel.xy.modules.active.dto
+{
+	/// <summary>
+	/// Message board text and count.
+	/// </summary>
+	public class MessageBoardDto : GeneralResponse
+	{
+		public int count;
+
+		public string message;
+	}
+}

@@ -1,0 +1,11 @@
+using cn.gecko.broadcast.dto;
+
+namespace com.obrevel.xy.modules.active.dto
+{
+	/// <summary>
+	/// Completion signal with no payload.
+	/// </summary>
+	public class TeacherPassCompleteNotify
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using com.obrevel.xy.modules.scene.model;
+
+namespace com.obrevel.xy.modules.active.model
+{
+	/// <summary>
+	/// Replay type for camp battles.
+	/// </summary>
+	public class CampBattlefieldGameVideo : PvpGameVideo
+	{
+		
+	}
+}

@@ -1,0 +1,12 @@
+using cn.gecko.broadcast.dto;
+using com.obrevel.xy.modules.scene.model;
+
+namespace com.obrevel.xy.modules.active.model
+{
+	/// <summary>
+	/// Replay type for board fights against monsters.
+	/// </summary>
+	public class LatticeGameVideo : PveGameVideo
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using cn.gecko.broadcast.data;
+using cn.gecko.broadcast.dto;
+using cn.gecko.broadcast;
+
+namespace com.obrevel.xy.modules.active.model
+{
+	/// <summary>
+	/// Event id assigned to one board square.
+	/// </summary>
+	public class LatticeInfo : GeneralResponse
+	{
+		public int id;
+		
+		public int eventId;
+	}
+}

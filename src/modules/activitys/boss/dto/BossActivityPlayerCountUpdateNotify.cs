@@ -1,0 +1,9 @@
+using cn.gecko.broadcast;
+
+namespace com.obrevel.xy.modules.activitys.boss.dto
+{
+	public class BossActivityPlayerCountUpdateNotify
+	{
+		public int playerCount;
+	}
+}

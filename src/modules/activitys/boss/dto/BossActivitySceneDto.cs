@@ -1,0 +1,14 @@
+using cn.gecko.broadcast;
+using cn.gecko.broadcast.data;
+using com.obrevel.xy.modules.scene.dto;
+
+namespace com.obrevel.xy.modules.activitys.boss.dto
+{
+	/// <summary>
+	/// Scene data that also carries the boss event state.
+	/// </summary>
+	public class BossActivitySceneDto : SceneDto
+	{
+		public BossActivityInfoDto activityInfo;
+	}
+}

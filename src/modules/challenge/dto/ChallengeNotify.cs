@@ -1,0 +1,16 @@
+  using com.obrevel.xy.protocol;
+  
+  namespace com.obrevel.xy.modules.challenge.dto
+  {
+  	/// <summary>
+  	/// A rank change notice. amount has no unit defined here.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class ChallengeNotify
+  	{
+  		[ProtoBuf.ProtoMember(1)]
+  		public int rank;
+  		[ProtoBuf.ProtoMember(2)]
+  		public int amount;
+  	}
+  }

@@ -1,0 +1,12 @@
+  using com.obrevel.xy.modules.scene.model;
+  
+  namespace com.obrevel.xy.modules.challenge.dto
+  {
+  	/// <summary>
+  	/// A marker subclass of PvpGameVideo with no fields of its own.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class PvpInviteGameVideo : PvpGameVideo
+  	{
+  	}
+  }

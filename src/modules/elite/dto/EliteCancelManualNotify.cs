@@ -1,0 +1,11 @@
+  
+  namespace com.obrevel.xy.modules.elite.dto
+  {
+  	/// <summary>
+  	/// A notice with no fields.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class EliteCancelManualNotify
+  	{
+  	}
+  }

@@ -1,0 +1,16 @@
+  using cn.gecko.broadcast;
+  
+  namespace com.obrevel.xy.modules.friend.dto
+  {
+  	/// <summary>
+  	/// The updated intimacy for a friend, by long id.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class FriendlyDegreeDto : GeneralResponse
+  	{
+  		[ProtoBuf.ProtoMember(1)]
+  		public long id;
+  		[ProtoBuf.ProtoMember(2)]
+  		public int friendlyDegree;
+  	}
+  }

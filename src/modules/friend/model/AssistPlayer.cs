@@ -1,0 +1,17 @@
+  using cn.gecko.broadcast;
+  using com.obrevel.xy.protocol;
+  
+  namespace com.obrevel.xy.modules.friend.model
+  {
+  	/// <summary>
+  	/// An assisting player id with a long time.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class AssistPlayer : GeneralResponse
+  	{
+  		[ProtoBuf.ProtoMember(1)]
+  		public long id;
+  		[ProtoBuf.ProtoMember(2)]
+  		public long time;
+  	}
+  }

@@ -1,0 +1,11 @@
+  
+  namespace com.obrevel.xy.modules.game.dto
+  {
+  	/// <summary>
+  	/// A marker state with no fields.
+  	/// </summary>
+  	[ProtoBuf.ProtoContract]
+  	public class DodgeState : GameVideoTargetState
+  	{
+  	}
+  }

@@ -1,0 +1,22 @@
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Item notice; here the player field is named playerInfoNotify.
+    /// </summary>
+    public class SystemNoticeNotify_31 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        //1玩家
+        //*系统通知时,发送时玩家的玩家信息
+        //2道具
+        public PlayerInfoNotify playerInfoNotify;
+
+        public int itemId;
+
+        public int count;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Notice listing several players; here the list is named players.
+    /// </summary>
+    public class SystemNoticeNotify_36 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        public List<PlayerInfoNotify> players;
+    }
+}

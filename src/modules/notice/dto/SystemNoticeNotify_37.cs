@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Notice listing several players as playerInfos.
+    /// </summary>
+    public class SystemNoticeNotify_37 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        //1玩家
+        //*系统通知时,发送时玩家的玩家信息
+        public List<PlayerInfoNotify> playerInfos;
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using com.obrevel.xy.modules.elite.dto;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Elite event notice with the same fields as notice 41.
+    /// </summary>
+    public class SystemNoticeNotify_44 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        public List<ElitePlayerDto> elitePlayerDtos;
+
+        public long begintime;
+    }
+}

@@ -1,0 +1,14 @@
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Notice with no payload beyond the SystemNotify base.
+    /// </summary>
+    public class SystemNoticeNotify_54 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Event notice carrying only its start time.
+    /// </summary>
+    public class SystemNoticeNotify_64 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        public long begintime;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Notice listing several players, with a count.
+    /// </summary>
+    public class SystemNoticeNotify_67 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        public List<PlayerInfoNotify> playerInfos;
+
+        public int count;
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using pkg.logic;
+using cn.gecko.broadcast;
+using pkg.gecko.core;
+using UnityEngine;
+
+namespace com.obrevel.xy.modules.notice.dto
+{
+    /// <summary>
+    /// Notice listing several players with a count, each as sent at notice time.
+    /// </summary>
+    public class SystemNoticeNotify_68 : com.obrevel.xy.modules.player.dto.SystemNotify
+    {
+        //1玩家
+        //*系统通知时,发送时玩家的玩家信息
+        public List<PlayerInfoNotify> playerInfos;
+
+        public int count;
+    }
+}

@@ -1,0 +1,10 @@
+namespace com.obrevel.xy.modules.player.data
+{
+	/// <summary>
+	/// 默认技能参数
+	/// </summary>
+	
+	public class DefaultSkillParam : SkillParam {
+	}
+	
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace com.obrevel.xy.modules.player.data
+{
+	/// <summary>
+	/// 道具配置
+	/// </summary>
+	
+	public class ItemConfig {
+		
+		
+		/// <summary>
+		/// 主键
+		/// </summary>
+		public int id;
+		
+		
+		/// <summary>
+		/// 描述
+		/// </summary>
+		public string description;
+		
+		
+		/// <summary>
+		/// 物品ID
+		/// </summary>
+		public System.Collections.Generic.List<int> itemId;
+		
+		
+		/// <summary>
+		/// 物品数量
+		/// </summary>
+		public System.Collections.Generic.List<int> itemCount;
+	}
+	
+}

@@ -1,0 +1,22 @@
+using cn.gecko.broadcast;
+using cn.gecko.player.data;
+using cn.gecko.logic.data;
+using com.obrevel.xy.logic;
+using cn.gecko;
+using com.obrevel.xy.modules.player.data;
+
+//过滤字段: gradeMap
+//关联过滤字段: 
+namespace com.obrevel.xy.modules.player.data.props
+{
+    		/// <summary>
+    		/// Prop parameters for logic 20, holding an untyped grade map.
+    		/// </summary>
+    		public class PropsParam_20:PropsParam
+		{
+ 
+ 			public object gradeMap;
+			public PropsParam_20(){
+ 			}			
+		}
+}

@@ -1,0 +1,10 @@
+namespace com.obrevel.xy.modules.player.dto
+{
+	/// <summary>
+	/// Virtual currency id that reached its limit.
+	/// </summary>
+	public class VirtualLimitNotify
+	{
+        public int virtualId;
+    }
+}
