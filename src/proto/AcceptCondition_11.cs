@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// A quest acceptance condition. The shared AcceptCondition data is nested in field 1 rather than

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ResponseComm;
 namespace com.obrevel.xy.proto
 {
 	[ProtoBuf.ProtoContract(Name = @"ApprenticeRegisterListDto")]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Auction category as carried on the wire. Members are matched by field number, not by property

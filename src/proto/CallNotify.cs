@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// This message carries only the shared response block, which is null if field 1 was absent.

@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Counts for the match screen. Numbering starts at 2, so tag 1 is unused here; an incoming tag 1

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// One page of the tournament player list. The total counts are separate fields, so the list

@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Pet combination notice. Here the shared response block is field 5, not field 1. The field

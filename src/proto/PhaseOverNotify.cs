@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Player list sent when a phase ends. An empty list is encoded as no bytes at all, so it reads

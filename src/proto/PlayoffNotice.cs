@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Tournament notice with no shared response block. All five fields are optional scalars or

@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Tournament status for one player. Tags start at 2, so tag 1 is unused by this class.

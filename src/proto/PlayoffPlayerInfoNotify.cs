@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// The only field here uses tag 2, not 1. Players written under tag 1 would land in the extension

@@ -5,22 +5,10 @@ using com.obrevel.xy.modules.friend.model;
 using com.obrevel.xy.modules.game.dto;
 using System.IO;
 using com.obrevel.xy.modules.game.data;
-using com.obrevel.xy.modules.game.status;
 using com.obrevel.xy.modules.guild.dto;
-using com.obrevel.xy.modules.invite.dto;
-using com.obrevel.xy.modules.item.dto;
-using com.obrevel.xy.modules.magicShop.dto;
 using com.obrevel.xy.modules.mail.dto;
-using com.obrevel.xy.modules.map;
-using com.obrevel.xy.modules.map.dto;
 using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.modules.player.dto;
-using com.obrevel.xy.modules.skill.dto;
-using com.obrevel.xy.modules.talent.dto;
-using com.obrevel.xy.modules.task.dto;
-using com.obrevel.xy.modules.task.model;
-using com.obrevel.xy.modules.trade.dto;
-using com.obrevel.xy.modules.award.dto;
 namespace com.obrevel.xy.proto
 {
 

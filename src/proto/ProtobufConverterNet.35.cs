@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using ProtoBuf;
 using UnityEngine;
-using com.obrevel.xy.utils;
 using com.obrevel.xy.modules.player.dto;
 
 namespace com.obrevel.xy.proto

@@ -1,15 +1,11 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using com.obrevel.xy.modules.fight.dto;
 using com.obrevel.xy.modules.scene.dto;
 using com.obrevel.xy.modules.scene.model;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.tower.data;
 using com.obrevel.xy.modules.mission.data;
-using com.obrevel.xy.modules.npc.data;
-using com.obrevel.xy.modules.npc.dto;
-using com.obrevel.xy.modules.task.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.mission.dto;
 namespace com.obrevel.xy.proto {

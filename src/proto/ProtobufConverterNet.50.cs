@@ -5,7 +5,6 @@ using com.obrevel.xy.modules.pet.dto;
 using com.obrevel.xy.modules.game.dto;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.maze.data;
-using com.obrevel.xy.modules.maze;
 
 namespace com.obrevel.xy.proto {
 public partial class ProtobufConverterNet {

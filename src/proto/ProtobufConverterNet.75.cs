@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using com.obrevel.xy.modules.player.data;
-using com.obrevel.xy.modules.beauty.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.player.dto.question;
 using com.obrevel.xy.modules.player.data.props;
@@ -11,25 +10,13 @@ using com.obrevel.xy.modules.active.data;
 using com.obrevel.xy.modules.active.dto;
 using com.obrevel.xy.modules.team.data;
 using com.obrevel.xy.modules.team.dto;
-using com.obrevel.xy.modules.idler.data;
-using com.obrevel.xy.modules.game;
 using com.obrevel.xy.modules.game.dto;
 using com.obrevel.xy.modules.game.data;
-using com.obrevel.xy.modules.game.trumpet;
 using com.obrevel.xy.modules.activitys.dto;
 using com.obrevel.xy.modules.activitys.data;
-using com.obrevel.xy.modules.activitys.data.option;
-using com.obrevel.xy.modules.chat.dto;
-using com.obrevel.xy.modules.scene;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.scene.dto;
-using com.obrevel.xy.modules.account;
-using com.obrevel.xy.modules.account.dto;
-using com.obrevel.xy.modules.elite;
 using com.obrevel.xy.modules.elite.dto;
-using com.obrevel.xy.modules.task.data;
-using com.obrevel.xy.modules.task.dto;
-using com.obrevel.xy.modules.npc.data.logic;
 
 namespace com.obrevel.xy.proto {
 	public partial class ProtobufConverterNet

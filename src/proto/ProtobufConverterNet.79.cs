@@ -1,33 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Com.Obrevel.Xy.Modules.Active.Model;
-using Com.Obrevel.Xy.Modules.Active.Data;
-using Com.Obrevel.Xy.Modules.Active.Dto;
-using Com.Obrevel.Xy.Modules.Battle.Model;
-using Com.Obrevel.Xy.Modules.Bless.Dto;
-using Com.Obrevel.Xy.Modules.Bless.View;
-using Com.Obrevel.Xy.Modules.Elite.Dto;
-using Com.Obrevel.Xy.Modules.Equipment.Model;
-using Com.Obrevel.Xy.Modules.Faction.Model;
-using Com.Obrevel.Xy.Modules.Gift.Model;
-using Com.Obrevel.Xy.Modules.God.Model;
-using Com.Obrevel.Xy.Modules.Guild.Dto;
-using Com.Obrevel.Xy.Modules.Guild.Model;
-using Com.Obrevel.Xy.Modules.Mail.Data;
-using Com.Obrevel.Xy.Modules.Pet.Dto;
-using Com.Obrevel.Xy.Modules.Pet.Model;
-using Com.Obrevel.Xy.Modules.Pvp.Model;
-using Com.Obrevel.Xy.Modules.Pvp.Data;
-using Com.Obrevel.Xy.Modules.Pvp.Dto;
-using Com.Obrevel.Xy.Modules.Pvp.Model.Data;
-using Com.Obrevel.Xy.Modules.RePvp.Dto;
-using Com.Obrevel.Xy.Modules.RePvp.Model;
-using Com.Obrevel.Xy.Modules.GreenPlum.Data.Dto;
-using Com.Obrevel.Xy.Modules.GreenPlum.Data.Model;
-using Com.Obrevel.Xy.Modules.Role.Data.Dto;
-using Com.Obrevel.Xy.Modules.Role.Data.Model;
-using Com.Obrevel.Xy.Modules.Scene.Data.Model;
-using Com.Obrevel.Xy.Modules.Player.Data;
 namespace com.obrevel.xy.proto {
     public partial class ProtobufConverterNet {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Star-upgrade state. The shared response block is nested in field 1 rather than inherited, so

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ParentMsg.proto;
 namespace com.obrevel.xy.proto
 {
 	[ProtoBuf.ProtoContract(Name = @"SystemNoticeNotify_58")]

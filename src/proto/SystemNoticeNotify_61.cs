@@ -1,5 +1,4 @@
 using System;
-using ParentMsg.proto;
 namespace com.obrevel.xy.proto
 {
 	[ProtoBuf.ProtoContract(Name = @"SystemNoticeNotify_61")]

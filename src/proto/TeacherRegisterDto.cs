@@ -1,5 +1,4 @@
 using System;
-using ResponseComm;
 namespace com.obrevel.xy.proto
 {
 	[ProtoBuf.ProtoContract(Name = @"TeacherRegisterDto")]

@@ -1,5 +1,4 @@
 using System;
-using com.net.u3d.common.proto;
 namespace com.obrevel.xy.proto{
   /// <summary>
   /// Refusal of a team invitation. Player ids travel as strings rather than numbers, so compare

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.data;
 
 namespace com.obrevel.xy.modules.active.data
 {

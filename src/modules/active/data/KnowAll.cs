@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.data;
 using System.Collections.Generic;
 
 namespace com.obrevel.xy.modules.active.data

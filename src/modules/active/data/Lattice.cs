@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using cn.gecko.broadcast.data;
 
 namespace com.obrevel.xy.modules.active.data
 {

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.dto;
 using com.obrevel.xy.modules.active.data;
 
 namespace com.obrevel.xy.modules.active.dto

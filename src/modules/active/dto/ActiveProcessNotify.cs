@@ -1,5 +1,3 @@
-using cn.gecko.broadcast.data;
-using cn.gecko.broadcast.dto;
 
 namespace com.obrevel.xy.modules.active.dto
 {

@@ -1,6 +1,5 @@
 using cn.gecko.broadcast;
 using System.Collections.Generic;
-using cn.gecko.broadcast.data;
 using com.obrevel.xy.modules.player.dto;
 
 namespace com.obrevel.xy.modules.active.dto

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.dto;
 using System.Collections.Generic;
 
 namespace com.obrevel.xy.modules.active.dto

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.dto;
 
 namespace com.obrevel.xy.modules.active.dto
 {

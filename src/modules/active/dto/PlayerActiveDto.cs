@@ -1,5 +1,3 @@
-using cn.gecko.broadcast.data;
-using cn.gecko.broadcast.dto;
 using System.Collections.Generic;
 using cn.gecko.broadcast;
 

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.data;
 using cn.gecko.broadcast;
 
 namespace com.obrevel.xy.modules.active.dto

@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.data;
 using cn.gecko.broadcast;
 using System.Collections.Generic;
 

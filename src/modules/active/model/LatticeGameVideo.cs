@@ -1,4 +1,3 @@
-using cn.gecko.broadcast.dto;
 using com.obrevel.xy.modules.scene.model;
 
 namespace com.obrevel.xy.modules.active.model

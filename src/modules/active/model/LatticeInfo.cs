@@ -1,5 +1,3 @@
-using cn.gecko.broadcast.data;
-using cn.gecko.broadcast.dto;
 using cn.gecko.broadcast;
 
 namespace com.obrevel.xy.modules.active.model

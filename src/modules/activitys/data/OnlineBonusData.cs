@@ -1,5 +1,4 @@
 using cn.gecko.broadcast;
-using cn.gecko.broadcast.data;
 using System.Collections.Generic;
 using cn.gecko.player.data;
 

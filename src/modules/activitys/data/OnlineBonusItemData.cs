@@ -1,5 +1,4 @@
 using cn.gecko.broadcast;
-using cn.gecko.broadcast.data;
 using cn.gecko.player.data;
 
 namespace com.obrevel.xy.modules.activitys.data

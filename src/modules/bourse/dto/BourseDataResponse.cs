@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using cn.gecko.player.msg;
   
   namespace com.obrevel.xy.modules.bourse.dto

@@ -1,6 +1,5 @@
   using System.Collections.Generic;
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using cn.gecko.player.msg;
   
   namespace com.obrevel.xy.modules.bourse.dto

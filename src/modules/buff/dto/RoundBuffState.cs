@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.game.data;
   using com.obrevel.xy.modules.game.dto;
   using com.obrevel.xy.modules.buff.data;

@@ -1,4 +1,3 @@
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.player.dto;
   
   namespace com.obrevel.xy.modules.challenge.dto

@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.modules.messagebox.scene_box;
   using com.obrevel.xy.modules.scene.model;
   
   namespace com.obrevel.xy.modules.challenge.dto

@@ -1,6 +1,5 @@
   using System.Collections.Generic;
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.commerce.data;
   
   namespace com.obrevel.xy.modules.commerce.dto

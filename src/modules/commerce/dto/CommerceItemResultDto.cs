@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.commerce.data;
   
   namespace com.obrevel.xy.modules.commerce.dto

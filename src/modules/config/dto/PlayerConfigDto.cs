@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   
   namespace com.obrevel.xy.modules.config.dto
   {

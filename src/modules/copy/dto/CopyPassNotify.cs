@@ -1,5 +1,4 @@
   using System.Collections.Generic;
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.player.dto;
   
   namespace com.obrevel.xy.modules.copy.dto

@@ -1,6 +1,5 @@
   using cn.gecko.broadcast;
   using com.obrevel.xy.modules.cross.data;
-  using com.obrevel.xy.protocol;
   
   namespace com.obrevel.xy.modules.cross.dto
   {

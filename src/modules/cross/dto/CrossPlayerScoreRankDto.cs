@@ -1,7 +1,6 @@
   using cn.gecko.broadcast;
   using com.obrevel.xy.modules.player.dto;
   using com.obrevel.xy.modules.cross.data;
-  using com.obrevel.xy.protocol;
   
   namespace com.obrevel.xy.modules.cross.dto
   {

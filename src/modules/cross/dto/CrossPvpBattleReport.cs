@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.modules.messagebox.scene_box;
   
   namespace com.obrevel.xy.modules.cross.dto
   {

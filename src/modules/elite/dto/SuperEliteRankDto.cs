@@ -1,4 +1,3 @@
-  using com.obrevel.xy.protocol;
   
   namespace com.obrevel.xy.modules.elite.dto
   {

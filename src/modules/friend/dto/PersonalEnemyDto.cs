@@ -1,5 +1,4 @@
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.player.dto;
   
   namespace com.obrevel.xy.modules.friend.dto

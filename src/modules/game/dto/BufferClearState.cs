@@ -1,4 +1,3 @@
-  using com.obrevel.xy.protocol;
   using com.obrevel.xy.modules.game.data;
   using com.obrevel.xy.modules.game.dto;
   

@@ -1,6 +1,5 @@
   using System.Collections.Generic;
   using cn.gecko.broadcast;
-  using com.obrevel.xy.protocol;
   
   namespace com.obrevel.xy.modules.game.dto
   {

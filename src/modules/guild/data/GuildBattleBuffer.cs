@@ -7,7 +7,7 @@ namespace com.obrevel.xy.modules.guild.data
     /// <summary>
     /// Guild battle buff with its source, scope, stack count and duration.
     /// </summary>
-    public class GuildBattleBuffer : Buffer
+    public class GuildBattleBuffer : com.obrevel.xy.modules.buff.data.Buffer
     {
         /// <summary>
         /// Codes for how the buff is obtained; getWay itself is a string.

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using pkg.logic;
 using cn.gecko.broadcast;
-using pkg.gecko.core;
 using UnityEngine;
 using com.obrevel.xy.modules.scene.data;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using pkg.logic;
 using cn.gecko.broadcast;
-using pkg.gecko.core;
 using UnityEngine;
 
 namespace com.obrevel.xy.modules.notice.dto

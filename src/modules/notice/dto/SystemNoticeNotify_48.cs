@@ -1,6 +1,4 @@
-using pkg.logic;
 using cn.gecko.broadcast;
-using pkg.gecko.core;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.player.data;
 using UnityEngine;

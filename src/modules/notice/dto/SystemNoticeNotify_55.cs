@@ -1,6 +1,4 @@
-using pkg.logic;
 using cn.gecko.broadcast;
-using pkg.gecko.core;
 using UnityEngine;
 
 namespace com.obrevel.xy.modules.notice.dto

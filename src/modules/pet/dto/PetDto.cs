@@ -1,15 +1,11 @@
-using cn.gecko.cache;
 using cn.gecko.player.msg;
-using ilib.vo;
 using cn.gecko.player.data;
 using cn.gecko.commons.data;
-using com.obrevel.xy.data;
 using System.Collections.Generic;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.player.dto;
 using com.obrevel.xy.modules.game.data;
-using cn.gecko.net;
 
 namespace com.obrevel.xy.modules.pet.dto
 {

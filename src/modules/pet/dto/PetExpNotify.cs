@@ -1,8 +1,5 @@
-using cn.gecko.cache;
 using cn.gecko.commons.data;
-using ilib.vo;
 using cn.gecko.player.data;
-using com.obrevel.xy.data;
 
 namespace com.obrevel.xy.modules.pet.dto
 {

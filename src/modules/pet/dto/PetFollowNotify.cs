@@ -1,5 +1,3 @@
-using cn.gecko.cache;
-using ilib.vo;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.pet.data;
 using System.Collections.Generic;

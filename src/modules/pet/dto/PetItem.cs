@@ -1,6 +1,4 @@
-using cn.gecko.cache;
 using cn.gecko.broadcast;
-using ilib.vo;
 using cn.gecko.player.data;
 using com.obrevel.xy.modules.pet.data;
 

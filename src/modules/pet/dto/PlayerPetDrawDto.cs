@@ -1,4 +1,3 @@
-using ilib.vo;
 using cn.gecko.broadcast;
 using com.obrevel.xy.modules.pet.data;
 

@@ -1,5 +1,3 @@
-using cn.gecko.cache;
-using ilib.vo;
 using com.obrevel.xy.modules.game.data;
 
 namespace com.obrevel.xy.modules.pet.dto

@@ -1,6 +1,4 @@
-using cn.gecko.cache;
 using cn.gecko.broadcast;
-using ilib.vo;
 using System.Collections.Generic;
 using com.obrevel.xy.modules.pet.module;
 

@@ -1,5 +1,3 @@
-using ilib.vo;
-using cn.gecko.cache;
 using com.obrevel.xy.modules.player.data;
 
 namespace com.obrevel.xy.modules.player.data

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using cn.gecko.cache;
 using cn.gecko.player.data;
 
 namespace com.obrevel.xy.modules.player.data

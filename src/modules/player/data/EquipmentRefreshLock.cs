@@ -1,5 +1,3 @@
-using ilib.vo;
-using cn.gecko.cache;
 
 namespace com.obrevel.xy.modules.player.data
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using cn.gecko.broadcast;
 using cn.gecko.player.data;
-using cn.gecko.logic.data;
-using com.obrevel.xy.logic;
 using cn.gecko;
 
 //过滤字段: id,gradeLowerLimit,gradeUpperLimit,minEffect,maxEffect,propertyId,identityMaxEffect,seat,factor1,factor2,formula

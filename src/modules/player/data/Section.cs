@@ -1,8 +1,6 @@
 using System;
 using cn.gecko.broadcast;
 using cn.gecko.player.data;
-using cn.gecko.logic.data;
-using com.obrevel.xy.logic;
 using cn.gecko;
 
 //过滤字段: id,itemConfigId,grade,all

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using cn.gecko.broadcast;
 using cn.gecko.player.data;
-using cn.gecko.logic.data;
-using com.obrevel.xy.logic;
 using cn.gecko;
 
 //过滤字段: id,logicId,trickType,targetSelectType,buffId,buffRound,propertyId,specialEffectType,triggerType,triggerTip,targetExistenceType

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using cn.gecko.broadcast;
 using cn.gecko.player.data;
-using cn.gecko.logic.data;
-using com.obrevel.xy.logic;
 using cn.gecko;
 
 //过滤字段: id,credit,price,itemConfigId,pvePlayerExpRate,pvePetExpRate,buyCopyChallengeTime,buyPointTime,buyAddPoint,buyTowerChallengeTime,challengeCd,freeTransmitTimes,gameOnHookTime,gameOverTime,appendPlayerPoint,towerChallengeTime,catchPetRate,gemMixRate,openVipHole,pact,extraRewardTaskCount,openVipMall,openTowerGlod,ingoreStair,refineCritRate,maxStarId,maxRefineCount,maxWaterCount,restoreWaterCount,saleCount,expLimitCount,expLimitRate

@@ -1,4 +1,5 @@
 using System;
+using cn.gecko.broadcast;
 using com.obrevel.xy.modules.player.data;
 using cn.gecko.player.data;
 

@@ -2,7 +2,6 @@ using System;
 using cn.gecko.broadcast;
 using System.Collections.Generic;
 using com.obrevel.xy.modules.player.data;
-using com.obrevel.xy.modules.equipment.xml;
 using Object = System.Object;
 
 namespace com.obrevel.xy.modules.player.dto

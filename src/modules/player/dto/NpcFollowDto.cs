@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using cn.gecko.broadcast;
-using cn.gecko.player.service;
 
 namespace com.obrevel.xy.modules.player.dto
 {

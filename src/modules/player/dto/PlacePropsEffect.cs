@@ -1,5 +1,4 @@
 using cn.gecko.broadcast;
-using cn.gecko.unity.login.gameLoginHandle;
 
 namespace com.obrevel.xy.modules.player.dto
 {

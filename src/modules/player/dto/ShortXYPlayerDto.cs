@@ -1,4 +1,3 @@
-using com.obrevel.xy.modules.equipment.data;
 using com.obrevel.xy.modules.pet.data;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.player.data.title;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.obrevel.xy.modules.equipment.data;
 using com.obrevel.xy.modules.friend.data;
 using cn.gecko.player.data;
 using com.obrevel.xy.modules.pet.data;

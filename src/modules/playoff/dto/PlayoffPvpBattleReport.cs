@@ -1,9 +1,6 @@
 using cn.gecko.broadcast;
-using com.obrevel.xy.utils.drop.dto;
 
 using com.obrevel.xy.modules.scene.data;
-using com.obrevel.xy.modules.battle.dto;
-using com.obrevel.xy.utils;
 
 namespace com.obrevel.xy.modules.playoff.dto
 {

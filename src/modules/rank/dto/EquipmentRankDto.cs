@@ -1,5 +1,4 @@
 using cn.gecko.broadcast;
-using com.obrevel.xy.modules.beast.data;
 
 namespace com.obrevel.xy.modules.rank.dto {
 	/// <summary>

@@ -1,5 +1,4 @@
 using cn.gecko.broadcast;
-using cn.gecko.broadcast.data;
 using com.obrevel.xy.modules.scene.dto;
 
 namespace com.obrevel.xy.modules.activitys.boss.dto

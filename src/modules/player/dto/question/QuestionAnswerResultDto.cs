@@ -2,7 +2,6 @@ using cn.gecko.broadcast;
 using com.obrevel.xy.modules.scene.data;
 using com.obrevel.xy.modules.mission.data;
 using com.obrevel.xy.modules.mission.dto;
-using com.obrevel.xy.utils.drop.dto;
 using com.obrevel.xy.modules.player.data;
 
 namespace com.obrevel.xy.modules.player.dto.question {

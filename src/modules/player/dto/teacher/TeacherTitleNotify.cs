@@ -1,5 +1,4 @@
 using com.obrevel.xy.modules.player.data;
-using com.obrevel.xy.modules.pve.data;
 
 namespace com.obrevel.xy.modules.player.dto.teacher
 {
