@@ -1,0 +1,19 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AddAllianceNotify")]
+  public class AddAllianceNotify : global::ProtoBuf.IExtensible
+  {
+    public AddAllianceNotify() {}
+    
+    private global::com.obrevel.xy.proto.SimpleGuildDto _guild = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"guild", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::com.obrevel.xy.proto.SimpleGuildDto guild
+    {
+      get { return _guild; }
+      set { _guild = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

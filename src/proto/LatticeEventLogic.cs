@@ -1,0 +1,59 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LatticeEventLogic")]
+  public class LatticeEventLogic : global::ProtoBuf.IExtensible
+  {
+    public LatticeEventLogic() {}
+    
+    private int _id = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private string _name = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
+    private string _icon = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string icon
+    {
+      get { return _icon; }
+      set { _icon = value; }
+    }
+    private string _desc = null;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string desc
+    {
+      get { return _desc; }
+      set { _desc = value; }
+    }
+    private string _tips = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"tips", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string tips
+    {
+      get { return _tips; }
+      set { _tips = value; }
+    }
+    private string _effect = null;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string effect
+    {
+      get { return _effect; }
+      set { _effect = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,27 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LatticeLogicNotify_8")]
+  public class LatticeLogicNotify_8 : global::ProtoBuf.IExtensible
+  {
+    public LatticeLogicNotify_8() {}
+    
+    private int _actionForce = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"actionForce", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int actionForce
+    {
+      get { return _actionForce; }
+      set { _actionForce = value; }
+    }
+    private int _type = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int type
+    {
+      get { return _type; }
+      set { _type = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,59 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SkillParam_64")]
+  public class SkillParam_64 : global::ProtoBuf.IExtensible
+  {
+    public SkillParam_64() {}
+    
+    private SkillParam _parentSkillParam_64 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSkillParam_64", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public SkillParam parentSkillParam_64
+    {
+      get { return _parentSkillParam_64; }
+      set { _parentSkillParam_64 = value; }
+    }
+    private string _hpRate = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"hpRate", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public string hpRate
+    {
+      get { return _hpRate; }
+      set { _hpRate = value; }
+    }
+    private readonly global::System.Collections.Generic.List<string> _buffRates = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"buffRates", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<string> buffRates
+    {
+      get { return _buffRates; }
+    }
+    private readonly global::System.Collections.Generic.List<int> _buffIds = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"buffIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> buffIds
+    {
+      get { return _buffIds; }
+    }
+    private readonly global::System.Collections.Generic.List<string> _effects = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(5, Name=@"effects", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<string> effects
+    {
+      get { return _effects; }
+    }
+    private readonly global::System.Collections.Generic.List<string> _rounds = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(6, Name=@"rounds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<string> rounds
+    {
+      get { return _rounds; }
+    }
+    private int _fireCount = default(int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"fireCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int fireCount
+    {
+      get { return _fireCount; }
+      set { _fireCount = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

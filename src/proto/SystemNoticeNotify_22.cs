@@ -1,0 +1,43 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SystemNoticeNotify_22")]
+  public class SystemNoticeNotify_22 : global::ProtoBuf.IExtensible
+  {
+    public SystemNoticeNotify_22() {}
+    
+    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_22 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_22", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_22
+    {
+      get { return _parentSystemNoticeNotify_22; }
+      set { _parentSystemNoticeNotify_22 = value; }
+    }
+    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    {
+      get { return _playerInfo; }
+      set { _playerInfo = value; }
+    }
+    private int _itemId = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int itemId
+    {
+      get { return _itemId; }
+      set { _itemId = value; }
+    }
+    private int _itemCount = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"itemCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int itemCount
+    {
+      get { return _itemCount; }
+      set { _itemCount = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,43 @@
+namespace com.obrevel.xy.proto{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SystemNoticeNotify_40")]
+  public class SystemNoticeNotify_40 : global::ProtoBuf.IExtensible
+  {
+    public SystemNoticeNotify_40() {}
+    
+    private SystemNotify _parentSystemNoticeNotify_40 = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_40", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public SystemNotify parentSystemNoticeNotify_40
+    {
+      get { return _parentSystemNoticeNotify_40; }
+      set { _parentSystemNoticeNotify_40 = value; }
+    }
+    private int _npcMonsterId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"npcMonsterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int npcMonsterId
+    {
+      get { return _npcMonsterId; }
+      set { _npcMonsterId = value; }
+    }
+    private PlayerInfoNotify _playerInfo = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public PlayerInfoNotify playerInfo
+    {
+      get { return _playerInfo; }
+      set { _playerInfo = value; }
+    }
+    private int _itemId = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int itemId
+    {
+      get { return _itemId; }
+      set { _itemId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
