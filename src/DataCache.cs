@@ -5,6 +5,7 @@ using System.Threading;
 using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.proto;
+using DataList = com.obrevel.xy.modules.DataList;
 
 /// <summary>
 /// Config tables kept per type, both as an id map and as a list in their loaded order. Serialized

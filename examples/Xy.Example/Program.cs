@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 using cn.gecko.broadcast;
 using com.obrevel.xy.services;
 using UnityEngine;
+using ProtobufUtilsNet = com.obrevel.xy.proto.ProtobufUtilsNet;
 
 public static class Program
 {
@@ -12,6 +14,15 @@ public static class Program
 		// A request as a service builds it.
 		GeneralRequest request = ChatService.talk(1, "player-7", "hello");
 		Console.WriteLine("request: " + request.action + " [" + string.Join(", ", request.xparams) + "]");
+
+		// The request packed to bytes and parsed back.
+		byte[] requestBytes = Encode(request);
+		GeneralRequest parsed = (GeneralRequest)ProtobufUtilsNet.parseTypedMessageFrom(requestBytes);
+		Console.WriteLine("request bytes: " + requestBytes.Length + ", parsed: " + parsed.action + " [" + string.Join(", ", parsed.xparams) + "]");
+
+		// A response encoded as the server would, then decoded.
+		ErrorResponse error = (ErrorResponse)ProtobufUtilsNet.parseTypedMessageFrom(Encode(new ErrorResponse { serial = 3, errorCode = 1002, serialCode = 17, message = "bag full" }));
+		Console.WriteLine("response: serial " + error.serial + ", errorCode " + error.errorCode + ", serialCode " + error.serialCode + ", message " + error.message);
 
 		// A notification posted to an observer.
 		NotificationCenter.DefaultCenter.AddObserver("levelUp", n => Console.WriteLine("notification: " + n.name + " level " + n.userInfo["level"]));
@@ -32,5 +43,13 @@ public static class Program
 		// A pool registered by name.
 		PoolManager.Pools["effects"] = new GameObject();
 		Console.WriteLine("pools: " + string.Join(", ", PoolManager.Pools.Keys));
+	}
+
+	// A typed message serialized with protobuf-net, as it crosses the wire.
+	static byte[] Encode(object clientObject)
+	{
+		MemoryStream stream = new MemoryStream();
+		ProtoBuf.Serializer.Serialize(stream, ProtobufUtilsNet.packInto(clientObject));
+		return stream.ToArray();
 	}
 }

@@ -46,7 +46,7 @@ namespace com.obrevel.xy.proto
         public GeneralResponse parentChallengeInfo
         {
             get => this._parentChallengeInfo;
-            set => (this._parentChallengeInfo = value);
+            set => this._parentChallengeInfo = value;
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace com.obrevel.xy.proto
         public int maxCount
         {
             get => this._maxCount;
-            set => (this._maxCount = value);
+            set => this._maxCount = value;
         }
 
         /// <summary>
@@ -69,14 +69,14 @@ namespace com.obrevel.xy.proto
         public int remainCount
         {
             get => this._remainCount;
-            set => (this._remainCount = value);
+            set => this._remainCount = value;
         }
 
         [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="coolTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int coolTime
         {
             get => this._coolTime;
-            set => (this._coolTime = value);
+            set => this._coolTime = value;
         }
 
         /// <summary>
@@ -93,42 +93,42 @@ namespace com.obrevel.xy.proto
         public int rank
         {
             get => this._rank;
-            set => (this._rank = value);
+            set => this._rank = value;
         }
 
         [global::ProtoBuf.ProtoMember(7, IsRequired=false, Name="rankAwardsId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int rankAwardsId
         {
             get => this._rankAwardsId;
-            set => (this._rankAwardsId = value);
+            set => this._rankAwardsId = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="status", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int status
         {
             get => this._status;
-            set => (this._status = value);
+            set => this._status = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(9, IsRequired=false, Name="buyCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int buyCount
         {
             get => this._buyCount;
-            set => (this._buyCount = value);
+            set => this._buyCount = value;
         }
 
         [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name="winStreak", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int winStreak
         {
             get => this._winStreak;
-            set => (this._winStreak = value);
+            set => this._winStreak = value;
         }
 
         [global::ProtoBuf.ProtoMember(11, IsRequired=false, Name="fighting", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int fighting
         {
             get => this._fighting;
-            set => (this._fighting = value);
+            set => this._fighting = value;
         }
 
         /// <summary>
@@ -138,28 +138,28 @@ namespace com.obrevel.xy.proto
         public bool onOff
         {
             get => this._onOff;
-            set => (this._onOff = value);
+            set => this._onOff = value;
         }
 
         [global::ProtoBuf.ProtoMember(13, IsRequired=false, Name="topRank", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int topRank
         {
             get => this._topRank;
-            set => (this._topRank = value);
+            set => this._topRank = value;
         }
 
         [global::ProtoBuf.ProtoMember(14, IsRequired=false, Name="score", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int score
         {
             get => this._score;
-            set => (this._score = value);
+            set => this._score = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(15, IsRequired=false, Name="stairId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int stairId
         {
             get => this._stairId;
-            set => (this._stairId = value);
+            set => this._stairId = value;
         }
 
         /// <summary>
@@ -202,35 +202,35 @@ namespace com.obrevel.xy.proto
         public GeneralResponse parentChallengePlayerDto
         {
             get => this._parentChallengePlayerDto;
-            set => (this._parentChallengePlayerDto = value);
+            set => this._parentChallengePlayerDto = value;
         }
 
         [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="rank", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int rank
         {
             get => this._rank;
-            set => (this._rank = value);
+            set => this._rank = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="protectTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int protectTime
         {
             get => this._protectTime;
-            set => (this._protectTime = value);
+            set => this._protectTime = value;
         }
 
         [global::ProtoBuf.ProtoMember(7, IsRequired=false, Name="player", DataFormat=global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue(default(ShortXYPlayerDto))]
         public ShortXYPlayerDto player
         {
             get => this._player;
-            set => (this._player = value);
+            set => this._player = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(9, IsRequired=false, Name="fighting", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int fighting
         {
             get => this._fighting;
-            set => (this._fighting = value);
+            set => this._fighting = value;
         }
 
         /// <summary>
@@ -240,14 +240,14 @@ namespace com.obrevel.xy.proto
         public ShortLineupDto shortLineupDto
         {
             get => this._shortLineupDto;
-            set => (this._shortLineupDto = value);
+            set => this._shortLineupDto = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(11, IsRequired=false, Name="reincarnateId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int reincarnateId
         {
             get => this._reincarnateId;
-            set => (this._reincarnateId = value);
+            set => this._reincarnateId = value;
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -301,35 +301,35 @@ namespace com.obrevel.xy.proto
         public int id
         {
             get => this._id;
-            set => (this._id = value);
+            set => this._id = value;
         }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="name", DataFormat=global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string name
         {
             get => this._name;
-            set => (this._name = value);
+            set => this._name = value;
         }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="description", DataFormat=global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
         public string description
         {
             get => this._description;
-            set => (this._description = value);
+            set => this._description = value;
         }
 
         [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="minGrade", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int minGrade
         {
             get => this._minGrade;
-            set => (this._minGrade = value);
+            set => this._minGrade = value;
         }
 
         [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="maxCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int maxCount
         {
             get => this._maxCount;
-            set => (this._maxCount = value);
+            set => this._maxCount = value;
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace com.obrevel.xy.proto
         public int exitSceneId
         {
             get => this._exitSceneId;
-            set => (this._exitSceneId = value);
+            set => this._exitSceneId = value;
         }
 
         /// <summary>
@@ -364,21 +364,21 @@ namespace com.obrevel.xy.proto
         public float x
         {
             get => this._x;
-            set => (this._x = value);
+            set => this._x = value;
         }
 
         [global::System.ComponentModel.DefaultValue(default(float)), global::ProtoBuf.ProtoMember(12, IsRequired=false, Name="y", DataFormat=global::ProtoBuf.DataFormat.FixedSize)]
         public float y
         {
             get => this._y;
-            set => (this._y = value);
+            set => this._y = value;
         }
 
         [global::ProtoBuf.ProtoMember(13, IsRequired=false, Name="radius", DataFormat=global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue(default(float))]
         public float radius
         {
             get => this._radius;
-            set => (this._radius = value);
+            set => this._radius = value;
         }
 
         [global::ProtoBuf.ProtoMember(14, Name="easyTeleport", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
@@ -408,7 +408,7 @@ namespace com.obrevel.xy.proto
         public int toSceneId
         {
             get => this._toSceneId;
-            set => (this._toSceneId = value);
+            set => this._toSceneId = value;
         }
 
         /// <summary>
@@ -419,14 +419,14 @@ namespace com.obrevel.xy.proto
         public int easyFallGroupId
         {
             get => this._easyFallGroupId;
-            set => (this._easyFallGroupId = value);
+            set => this._easyFallGroupId = value;
         }
 
         [global::ProtoBuf.ProtoMember(19, IsRequired=false, Name="hardFallGroupId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int hardFallGroupId
         {
             get => this._hardFallGroupId;
-            set => (this._hardFallGroupId = value);
+            set => this._hardFallGroupId = value;
         }
 
         [global::ProtoBuf.ProtoMember(22, Name="easyItemIdShowcase", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
@@ -445,7 +445,7 @@ namespace com.obrevel.xy.proto
         public int minHardGrade
         {
             get => this._minHardGrade;
-            set => (this._minHardGrade = value);
+            set => this._minHardGrade = value;
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace com.obrevel.xy.proto
         public int needPerson
         {
             get => this._needPerson;
-            set => (this._needPerson = value);
+            set => this._needPerson = value;
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -497,28 +497,28 @@ namespace com.obrevel.xy.proto
         public GeneralResponse parentPlayerCopyDto
         {
             get => this._parentPlayerCopyDto;
-            set => (this._parentPlayerCopyDto = value);
+            set => this._parentPlayerCopyDto = value;
         }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="copyId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int copyId
         {
             get => this._copyId;
-            set => (this._copyId = value);
+            set => this._copyId = value;
         }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="lastTimes", DataFormat=global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int lastTimes
         {
             get => this._lastTimes;
-            set => (this._lastTimes = value);
+            set => this._lastTimes = value;
         }
 
         [global::System.ComponentModel.DefaultValue(default(bool)), global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="hasPassedBase", DataFormat=global::ProtoBuf.DataFormat.Default)]
         public bool hasPassedBase
         {
             get => this._hasPassedBase;
-            set => (this._hasPassedBase = value);
+            set => this._hasPassedBase = value;
         }
 
         /// <summary>
@@ -545,14 +545,14 @@ namespace com.obrevel.xy.proto
         public int keepCopyId
         {
             get => this._keepCopyId;
-            set => (this._keepCopyId = value);
+            set => this._keepCopyId = value;
         }
 
         [global::System.ComponentModel.DefaultValue(0), global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="challengeType", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public int challengeType
         {
             get => this._challengeType;
-            set => (this._challengeType = value);
+            set => this._challengeType = value;
         }
 
         /// <summary>
@@ -564,7 +564,7 @@ namespace com.obrevel.xy.proto
         public int buyVipChannengeTime
         {
             get => this._buyVipChannengeTime;
-            set => (this._buyVipChannengeTime = value);
+            set => this._buyVipChannengeTime = value;
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

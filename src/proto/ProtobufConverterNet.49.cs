@@ -7,7 +7,7 @@ namespace com.obrevel.xy.proto
         /// Copies the client-side notice into the wire message. The shared notice fields go into a
         /// nested parent message, and each player entry is appended to the target list.
         /// </summary>
-        public void SystemNoticeNotify_9Converter_fillInto(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_9 source, global::SystemNoticeNotify_9 target)
+        public void SystemNoticeNotify_9Converter_fillInto(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_9 source, SystemNoticeNotify_9 target)
         {
             if (source == null)
             {
@@ -21,7 +21,7 @@ namespace com.obrevel.xy.proto
             // new one is created only when none is present.
             if (target.parentSystemNoticeNotify_9 == null)
             {
-                target.parentSystemNoticeNotify_9 = new global::SystemNotify();
+                target.parentSystemNoticeNotify_9 = new SystemNotify();
             }
             // The notice DTO itself is passed as the base-notice source. The shared fields are
             // therefore read from the same object whose own fields follow.
@@ -33,7 +33,7 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.playerInfos)
                 {
-                    var targetEntity = new global::PlayerInfoNotify();
+                    var targetEntity = new PlayerInfoNotify();
                     this.PlayerInfoNotifyConverter_fillInto(sourceEntity, targetEntity);
                     target.playerInfos.Add(targetEntity);
                 }
@@ -44,7 +44,7 @@ namespace com.obrevel.xy.proto
         /// Reads a wire notice into the client DTO. When the wire message carries no parent part,
         /// the DTO's base-notice fields keep whatever values they had.
         /// </summary>
-        public void SystemNoticeNotify_10Converter_fillFrom(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_10 target, global::SystemNoticeNotify_10 source)
+        public void SystemNoticeNotify_10Converter_fillFrom(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_10 target, SystemNoticeNotify_10 source)
         {
             if (source == null)
             {
@@ -74,7 +74,7 @@ namespace com.obrevel.xy.proto
         /// Wire-side counterpart of the fillFrom above. Unlike fillFrom, it always writes a parent
         /// message, even when every base field is at its default.
         /// </summary>
-        public void SystemNoticeNotify_10Converter_fillInto(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_10 source, global::SystemNoticeNotify_10 target)
+        public void SystemNoticeNotify_10Converter_fillInto(com.obrevel.xy.modules.notice.dto.SystemNoticeNotify_10 source, SystemNoticeNotify_10 target)
         {
             if (source == null)
             {
@@ -86,7 +86,7 @@ namespace com.obrevel.xy.proto
             }
             if (target.parentSystemNoticeNotify_10 == null)
             {
-                target.parentSystemNoticeNotify_10 = new global::SystemNotify();
+                target.parentSystemNoticeNotify_10 = new SystemNotify();
             }
             SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_10);
             target.petId = source.petId;
@@ -94,7 +94,7 @@ namespace com.obrevel.xy.proto
             // the DTO's own player object is never shared with the message.
             if (source.playerInfo != null)
             {
-                var targetEntity = new global::PlayerInfoNotify();
+                var targetEntity = new PlayerInfoNotify();
                 PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetEntity);
                 target.playerInfo = targetEntity;
             }
@@ -105,7 +105,7 @@ namespace com.obrevel.xy.proto
         /// Copies the pet's stats field by field. The battle properties arrive as a typed envelope
         /// that must be decoded separately.
         /// </summary>
-        public void ShortPetDtoConverter_fillFrom(com.obrevel.xy.modules.pet.dto.ShortPetDto target, global::ShortPetDto source)
+        public void ShortPetDtoConverter_fillFrom(com.obrevel.xy.modules.pet.dto.ShortPetDto target, ShortPetDto source)
         {
             if (source == null)
             {
@@ -125,9 +125,9 @@ namespace com.obrevel.xy.proto
             target.spirit = source.spirit;
             // Only an envelope of type GameObjectTypedMessage is decoded. Any other value, or
             // null, leaves target.bpDto as it was.
-            if (source.bpDto != null && source.bpDto is global::GameObjectTypedMessage)
+            if (source.bpDto != null && source.bpDto is GameObjectTypedMessage)
             {
-                global::GameObjectTypedMessage sourceMessage = (global::GameObjectTypedMessage)source.bpDto;
+                GameObjectTypedMessage sourceMessage = (GameObjectTypedMessage)source.bpDto;
                 // The payload is decoded by its type id. A null result means the id or the bytes
                 // could not be decoded.
                 object targetObject = global::com.obrevel.xy.proto.ProtobufUtilsNet.parseFrom(sourceMessage.message_type_id, sourceMessage.message_data);
@@ -147,7 +147,7 @@ namespace com.obrevel.xy.proto
         /// Encodes a pet DTO into its wire message. The battle properties are wrapped into a typed
         /// envelope before being stored.
         /// </summary>
-        public void ShortPetDtoConverter_fillInto(com.obrevel.xy.modules.pet.dto.ShortPetDto source, global::ShortPetDto target)
+        public void ShortPetDtoConverter_fillInto(com.obrevel.xy.modules.pet.dto.ShortPetDto source, ShortPetDto target)
         {
             if (source == null)
             {
@@ -174,7 +174,7 @@ namespace com.obrevel.xy.proto
             {
                 // Packing yields the type id plus serialized bytes. A null result is turned into
                 // an IOException below, so a half-filled pet is never passed on silently.
-                global::GameObjectTypedMessage targetProtobuf = com.obrevel.xy.proto.ProtobufUtilsNet.packInto(source.bpDto);
+                GameObjectTypedMessage targetProtobuf = com.obrevel.xy.proto.ProtobufUtilsNet.packInto(source.bpDto);
                 if (targetProtobuf == null)
                 {
                     throw new global::System.IO.IOException("pack data error");
@@ -186,7 +186,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Plain copy from wire to DTO. Strings are taken as they are, including null or empty.
         /// </summary>
-        public void AnnouncementDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementDto target, global::AnnouncementDto source)
+        public void AnnouncementDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementDto target, AnnouncementDto source)
         {
             if (source == null)
             {
@@ -209,7 +209,7 @@ namespace com.obrevel.xy.proto
         /// Each null string on the DTO is skipped and leaves the message's current value, so a
         /// reused message can keep an older text. Ids and times are always copied.
         /// </summary>
-        public void AnnouncementDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementDto source, global::AnnouncementDto target)
+        public void AnnouncementDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementDto source, AnnouncementDto target)
         {
             if (source == null)
             {
@@ -240,7 +240,7 @@ namespace com.obrevel.xy.proto
             target.endTime = source.endTime;
         }
 
-        public void AnnouncementExpiredNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementExpiredNotify target, global::AnnouncementExpiredNotify source)
+        public void AnnouncementExpiredNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementExpiredNotify target, AnnouncementExpiredNotify source)
         {
             if (source == null)
             {
@@ -253,7 +253,7 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
         }
 
-        public void AnnouncementExpiredNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementExpiredNotify source, global::AnnouncementExpiredNotify target)
+        public void AnnouncementExpiredNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementExpiredNotify source, AnnouncementExpiredNotify target)
         {
             if (source == null)
             {
@@ -270,7 +270,7 @@ namespace com.obrevel.xy.proto
         /// Reads the list response. The DTO list is always replaced by a new list, so it is never
         /// null afterwards and never shares storage with the message.
         /// </summary>
-        public void AnnouncementListConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementList target, global::AnnouncementList source)
+        public void AnnouncementListConverter_fillFrom(com.obrevel.xy.modules.receive.dto.AnnouncementList target, AnnouncementList source)
         {
             if (source == null)
             {
@@ -306,7 +306,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Writes the list response. The general-response parent is always present in the result.
         /// </summary>
-        public void AnnouncementListConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementList source, global::AnnouncementList target)
+        public void AnnouncementListConverter_fillInto(com.obrevel.xy.modules.receive.dto.AnnouncementList source, AnnouncementList target)
         {
             if (source == null)
             {
@@ -318,7 +318,7 @@ namespace com.obrevel.xy.proto
             }
             if (target.parentAnnouncementList == null)
             {
-                target.parentAnnouncementList = new global::GeneralResponse();
+                target.parentAnnouncementList = new GeneralResponse();
             }
             GeneralResponseConverter_fillInto(source, target.parentAnnouncementList);
             // Entries are appended to target.announcements without clearing it first. An empty or
@@ -327,7 +327,7 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.announcements)
                 {
-                    var targetEntity = new global::AnnouncementDto();
+                    var targetEntity = new AnnouncementDto();
                     AnnouncementDtoConverter_fillInto(sourceEntity, targetEntity);
                     target.announcements.Add(targetEntity);
                 }
@@ -339,7 +339,7 @@ namespace com.obrevel.xy.proto
         /// fill writes any member that is also set above, the parent's value is the one that
         /// remains.
         /// </summary>
-        public void ActivityDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityDto target, global::ActivityDto source)
+        public void ActivityDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityDto target, ActivityDto source)
         {
             if (source == null)
             {
@@ -405,7 +405,7 @@ namespace com.obrevel.xy.proto
         /// Strings are copied only when non-null. Numeric fields, times and flags are always
         /// copied, even when zero or false.
         /// </summary>
-        public void ActivityDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityDto source, global::ActivityDto target)
+        public void ActivityDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityDto source, ActivityDto target)
         {
             if (source == null)
             {
@@ -443,7 +443,7 @@ namespace com.obrevel.xy.proto
             // DTO.
             if (target.parentActivityDto == null)
             {
-                target.parentActivityDto = new global::GeneralResponse();
+                target.parentActivityDto = new GeneralResponse();
             }
             GeneralResponseConverter_fillInto(source, target.parentActivityDto);
             // Reward and rank entries are appended in source order. A target that is filled again
@@ -452,7 +452,7 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.rewardItemDto)
                 {
-                    var targetEntity = new global::ActivityRewardItemDto();
+                    var targetEntity = new ActivityRewardItemDto();
                     ActivityRewardItemDtoConverter_fillInto(sourceEntity, targetEntity);
                     target.rewardItemDto.Add(targetEntity);
                 }
@@ -461,14 +461,14 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.activityPlayerRanks)
                 {
-                    var targetEntity = new global::ActivityPlayerRankDto();
+                    var targetEntity = new ActivityPlayerRankDto();
                     ActivityPlayerRankDtoConverter_fillInto(sourceEntity, targetEntity);
                     target.activityPlayerRanks.Add(targetEntity);
                 }
             }
         }
 
-        public void ActivityExpiredNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityExpiredNotify target, global::ActivityExpiredNotify source)
+        public void ActivityExpiredNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityExpiredNotify target, ActivityExpiredNotify source)
         {
             if (source == null)
             {
@@ -481,7 +481,7 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
         }
 
-        public void ActivityExpiredNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityExpiredNotify source, global::ActivityExpiredNotify target)
+        public void ActivityExpiredNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityExpiredNotify source, ActivityExpiredNotify target)
         {
             if (source == null)
             {
@@ -498,7 +498,7 @@ namespace com.obrevel.xy.proto
         /// Activities are converted before the parent part is read. Each nested activity gets its
         /// own new lists through ActivityDtoConverter_fillFrom.
         /// </summary>
-        public void ActivityListDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityListDto target, global::ActivityListDto source)
+        public void ActivityListDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityListDto target, ActivityListDto source)
         {
             if (source == null)
             {
@@ -534,7 +534,7 @@ namespace com.obrevel.xy.proto
         /// Appends the converted activities, then ensures the general-response parent exists and
         /// fills it.
         /// </summary>
-        public void ActivityListDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityListDto source, global::ActivityListDto target)
+        public void ActivityListDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityListDto source, ActivityListDto target)
         {
             if (source == null)
             {
@@ -548,14 +548,14 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.activities)
                 {
-                    var targetEntity = new global::ActivityDto();
+                    var targetEntity = new ActivityDto();
                     ActivityDtoConverter_fillInto(sourceEntity, targetEntity);
                     target.activities.Add(targetEntity);
                 }
             }
             if (target.parentActivityListDto == null)
             {
-                target.parentActivityListDto = new global::GeneralResponse();
+                target.parentActivityListDto = new GeneralResponse();
             }
             GeneralResponseConverter_fillInto(source, target.parentActivityListDto);
         }
@@ -563,7 +563,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Copies only the player id. The start and finish focus notices share this single field.
         /// </summary>
-        public void GameFinishFocusNotifyConverter_fillFrom(com.obrevel.xy.modules.game.dto.GameFinishFocusNotify target, global::GameFinishFocusNotify source)
+        public void GameFinishFocusNotifyConverter_fillFrom(com.obrevel.xy.modules.game.dto.GameFinishFocusNotify target, GameFinishFocusNotify source)
         {
             if (source == null)
             {
@@ -576,7 +576,7 @@ namespace com.obrevel.xy.proto
             target.gamePlayerId = source.gamePlayerId;
         }
 
-        public void GameFinishFocusNotifyConverter_fillInto(com.obrevel.xy.modules.game.dto.GameFinishFocusNotify source, global::GameFinishFocusNotify target)
+        public void GameFinishFocusNotifyConverter_fillInto(com.obrevel.xy.modules.game.dto.GameFinishFocusNotify source, GameFinishFocusNotify target)
         {
             if (source == null)
             {
@@ -593,7 +593,7 @@ namespace com.obrevel.xy.proto
             }
         }
 
-        public void GameStartFocusNotifyConverter_fillFrom(com.obrevel.xy.modules.game.dto.GameStartFocusNotify target, global::GameStartFocusNotify source)
+        public void GameStartFocusNotifyConverter_fillFrom(com.obrevel.xy.modules.game.dto.GameStartFocusNotify target, GameStartFocusNotify source)
         {
             if (source == null)
             {
@@ -606,7 +606,7 @@ namespace com.obrevel.xy.proto
             target.gamePlayerId = source.gamePlayerId;
         }
 
-        public void GameStartFocusNotifyConverter_fillInto(com.obrevel.xy.modules.game.dto.GameStartFocusNotify source, global::GameStartFocusNotify target)
+        public void GameStartFocusNotifyConverter_fillInto(com.obrevel.xy.modules.game.dto.GameStartFocusNotify source, GameStartFocusNotify target)
         {
             if (source == null)
             {
@@ -626,7 +626,7 @@ namespace com.obrevel.xy.proto
         /// All of a demo replay's data lives in the GameVideo parent. Without a parent, nothing is
         /// changed on the DTO.
         /// </summary>
-        public void DemoGameVideoConverter_fillFrom(com.obrevel.xy.modules.demo.dto.DemoGameVideo target, global::DemoGameVideo source)
+        public void DemoGameVideoConverter_fillFrom(com.obrevel.xy.modules.demo.dto.DemoGameVideo target, DemoGameVideo source)
         {
             if (source == null)
             {
@@ -642,7 +642,7 @@ namespace com.obrevel.xy.proto
             }
         }
 
-        public void DemoGameVideoConverter_fillInto(com.obrevel.xy.modules.demo.dto.DemoGameVideo source, global::DemoGameVideo target)
+        public void DemoGameVideoConverter_fillInto(com.obrevel.xy.modules.demo.dto.DemoGameVideo source, DemoGameVideo target)
         {
             if (source == null)
             {
@@ -656,7 +656,7 @@ namespace com.obrevel.xy.proto
             // empty.
             if (target.parentDemoGameVideo == null)
             {
-                target.parentDemoGameVideo = new global::GameVideo();
+                target.parentDemoGameVideo = new GameVideo();
             }
             GameVideoConverter_fillInto(source, target.parentDemoGameVideo);
         }
@@ -664,7 +664,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Same layout as the demo replay: only the GameVideo parent carries data.
         /// </summary>
-        public void ExampleGameVideoConverter_fillFrom(com.obrevel.xy.modules.demo.dto.ExampleGameVideo target, global::ExampleGameVideo source)
+        public void ExampleGameVideoConverter_fillFrom(com.obrevel.xy.modules.demo.dto.ExampleGameVideo target, ExampleGameVideo source)
         {
             if (source == null)
             {
@@ -680,7 +680,7 @@ namespace com.obrevel.xy.proto
             }
         }
 
-        public void ExampleGameVideoConverter_fillInto(com.obrevel.xy.modules.demo.dto.ExampleGameVideo source, global::ExampleGameVideo target)
+        public void ExampleGameVideoConverter_fillInto(com.obrevel.xy.modules.demo.dto.ExampleGameVideo source, ExampleGameVideo target)
         {
             if (source == null)
             {
@@ -692,7 +692,7 @@ namespace com.obrevel.xy.proto
             }
             if (target.parentExampleGameVideo == null)
             {
-                target.parentExampleGameVideo = new global::GameVideo();
+                target.parentExampleGameVideo = new GameVideo();
             }
             GameVideoConverter_fillInto(source, target.parentExampleGameVideo);
         }
@@ -701,7 +701,7 @@ namespace com.obrevel.xy.proto
         /// Copies the activity logic type. The lable field keeps the spelling used by both the DTO
         /// and the message.
         /// </summary>
-        public void ActivityLogicTypeConverter_fillFrom(com.obrevel.xy.modules.receive.data.ActivityLogicType target, global::ActivityLogicType source)
+        public void ActivityLogicTypeConverter_fillFrom(com.obrevel.xy.modules.receive.data.ActivityLogicType target, ActivityLogicType source)
         {
             if (source == null)
             {
@@ -720,7 +720,7 @@ namespace com.obrevel.xy.proto
             target.show = source.show;
         }
 
-        public void ActivityLogicTypeConverter_fillInto(com.obrevel.xy.modules.receive.data.ActivityLogicType source, global::ActivityLogicType target)
+        public void ActivityLogicTypeConverter_fillInto(com.obrevel.xy.modules.receive.data.ActivityLogicType source, ActivityLogicType target)
         {
             if (source == null)
             {
@@ -759,7 +759,7 @@ namespace com.obrevel.xy.proto
         /// Identifies which reward was received by activity, logic id and day. All three values are
         /// copied as they are, in both directions.
         /// </summary>
-        public void ActivityRewardReceiveNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityRewardReceiveNotify target, global::ActivityRewardReceiveNotify source)
+        public void ActivityRewardReceiveNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityRewardReceiveNotify target, ActivityRewardReceiveNotify source)
         {
             if (source == null)
             {
@@ -774,7 +774,7 @@ namespace com.obrevel.xy.proto
             target.day = source.day;
         }
 
-        public void ActivityRewardReceiveNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityRewardReceiveNotify source, global::ActivityRewardReceiveNotify target)
+        public void ActivityRewardReceiveNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityRewardReceiveNotify source, ActivityRewardReceiveNotify target)
         {
             if (source == null)
             {
@@ -792,7 +792,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// A PvP replay is only its GameVideo parent. An absent parent changes nothing.
         /// </summary>
-        public void PvpGameVideoConverter_fillFrom(com.obrevel.xy.modules.scene.model.PvpGameVideo target, global::PvpGameVideo source)
+        public void PvpGameVideoConverter_fillFrom(com.obrevel.xy.modules.scene.model.PvpGameVideo target, PvpGameVideo source)
         {
             if (source == null)
             {
@@ -808,7 +808,7 @@ namespace com.obrevel.xy.proto
             }
         }
 
-        public void PvpGameVideoConverter_fillInto(com.obrevel.xy.modules.scene.model.PvpGameVideo source, global::PvpGameVideo target)
+        public void PvpGameVideoConverter_fillInto(com.obrevel.xy.modules.scene.model.PvpGameVideo source, PvpGameVideo target)
         {
             if (source == null)
             {
@@ -821,7 +821,7 @@ namespace com.obrevel.xy.proto
             // The parent is created when missing, so the message always carries a GameVideo part.
             if (target.parentPvpGameVideo == null)
             {
-                target.parentPvpGameVideo = new global::GameVideo();
+                target.parentPvpGameVideo = new GameVideo();
             }
             GameVideoConverter_fillInto(source, target.parentPvpGameVideo);
         }
@@ -830,7 +830,7 @@ namespace com.obrevel.xy.proto
         /// Copies one growth hole's settings. preHoleId is only passed on here; no chain between
         /// holes is checked.
         /// </summary>
-        public void PetGrowthHoleConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetGrowthHole target, global::PetGrowthHole source)
+        public void PetGrowthHoleConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetGrowthHole target, PetGrowthHole source)
         {
             if (source == null)
             {
@@ -850,7 +850,7 @@ namespace com.obrevel.xy.proto
             target.intimate = source.intimate;
         }
 
-        public void PetGrowthHoleConverter_fillInto(com.obrevel.xy.modules.pet.data.PetGrowthHole source, global::PetGrowthHole target)
+        public void PetGrowthHoleConverter_fillInto(com.obrevel.xy.modules.pet.data.PetGrowthHole source, PetGrowthHole target)
         {
             if (source == null)
             {
@@ -878,7 +878,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Copies one growth tool's costs and multipliers without any range checks.
         /// </summary>
-        public void PetGrowthToolConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetGrowthTool target, global::PetGrowthTool source)
+        public void PetGrowthToolConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetGrowthTool target, PetGrowthTool source)
         {
             if (source == null)
             {
@@ -897,7 +897,7 @@ namespace com.obrevel.xy.proto
             target.consumeSilver = source.consumeSilver;
         }
 
-        public void PetGrowthToolConverter_fillInto(com.obrevel.xy.modules.pet.data.PetGrowthTool source, global::PetGrowthTool target)
+        public void PetGrowthToolConverter_fillInto(com.obrevel.xy.modules.pet.data.PetGrowthTool source, PetGrowthTool target)
         {
             if (source == null)
             {
@@ -923,7 +923,7 @@ namespace com.obrevel.xy.proto
         /// The item ids and counts are copied element by element into new lists, each kept in its
         /// own source order. Absent lists become empty.
         /// </summary>
-        public void ActivityRewardItemDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto target, global::ActivityRewardItemDto source)
+        public void ActivityRewardItemDtoConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto target, ActivityRewardItemDto source)
         {
             if (source == null)
             {
@@ -973,7 +973,7 @@ namespace com.obrevel.xy.proto
             target.receiveState = source.receiveState;
         }
 
-        public void ActivityRewardItemDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto source, global::ActivityRewardItemDto target)
+        public void ActivityRewardItemDtoConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto source, ActivityRewardItemDto target)
         {
             if (source == null)
             {
@@ -987,7 +987,7 @@ namespace com.obrevel.xy.proto
             // cleared.
             if (target.parentActivityRewardItemDto == null)
             {
-                target.parentActivityRewardItemDto = new global::GeneralResponse();
+                target.parentActivityRewardItemDto = new GeneralResponse();
             }
             GeneralResponseConverter_fillInto(source, target.parentActivityRewardItemDto);
             target.rank = source.rank;
@@ -1013,7 +1013,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Copies a draw prize as is. The level limits and rate are not checked against each other.
         /// </summary>
-        public void PetDrawPrizeConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetDrawPrize target, global::PetDrawPrize source)
+        public void PetDrawPrizeConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetDrawPrize target, PetDrawPrize source)
         {
             if (source == null)
             {
@@ -1034,7 +1034,7 @@ namespace com.obrevel.xy.proto
             target.openLevel = source.openLevel;
         }
 
-        public void PetDrawPrizeConverter_fillInto(com.obrevel.xy.modules.pet.data.PetDrawPrize source, global::PetDrawPrize target)
+        public void PetDrawPrizeConverter_fillInto(com.obrevel.xy.modules.pet.data.PetDrawPrize source, PetDrawPrize target)
         {
             if (source == null)
             {
@@ -1058,7 +1058,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Copies the draw quantity and its id. No validation happens here.
         /// </summary>
-        public void PetDrawQuantityConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetDrawQuantity target, global::PetDrawQuantity source)
+        public void PetDrawQuantityConverter_fillFrom(com.obrevel.xy.modules.pet.data.PetDrawQuantity target, PetDrawQuantity source)
         {
             if (source == null)
             {
@@ -1072,7 +1072,7 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
         }
 
-        public void PetDrawQuantityConverter_fillInto(com.obrevel.xy.modules.pet.data.PetDrawQuantity source, global::PetDrawQuantity target)
+        public void PetDrawQuantityConverter_fillInto(com.obrevel.xy.modules.pet.data.PetDrawQuantity source, PetDrawQuantity target)
         {
             if (source == null)
             {

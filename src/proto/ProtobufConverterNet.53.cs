@@ -19,7 +19,7 @@ namespace com.obrevel.xy.proto
 		/// copied as received, so a maintainer adding a field to the message must add it here and
 		/// in the reverse method.
 		/// </summary>
-		public void PropertyRarityConverter_fillFrom(PropertyRarity target, global::PropertyRarity source)
+		public void PropertyRarityConverter_fillFrom(com.obrevel.xy.modules.player.data.PropertyRarity target, PropertyRarity source)
 		{
 			if (source == null)
 			{
@@ -38,7 +38,7 @@ namespace com.obrevel.xy.proto
 		/// Reverse of the method above. It writes the client rarity entry into an existing network
 		/// message and overwrites id, min and max without checking their range.
 		/// </summary>
-		public void PropertyRarityConverter_fillInto(PropertyRarity source, global::PropertyRarity target)
+		public void PropertyRarityConverter_fillInto(com.obrevel.xy.modules.player.data.PropertyRarity source, PropertyRarity target)
 		{
 			if (source == null)
 			{
@@ -58,7 +58,7 @@ namespace com.obrevel.xy.proto
 		/// read first, and only when the message carries it. A missing parent leaves the inherited
 		/// fields of the target as they were.
 		/// </summary>
-		public void PlayerCopyListDtoConverter_fillFrom(PlayerCopyListDto target, global::PlayerCopyListDto source)
+		public void PlayerCopyListDtoConverter_fillFrom(com.obrevel.xy.modules.copy.dto.PlayerCopyListDto target, PlayerCopyListDto source)
 		{
 			if (source == null)
 			{
@@ -80,18 +80,18 @@ namespace com.obrevel.xy.proto
 				// A new list is always assigned instead of clearing the old one. Any earlier
 				// reference to target.copys still holds the previous entries and does not see this
 				// update.
-				List<PlayerSimpleCopyDto> _copys = new List<PlayerSimpleCopyDto>();
+				List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto> _copys = new List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto>();
 				target.copys = _copys;
 				foreach (var v in source.copys)
 				{
-					PlayerSimpleCopyDto __v = new PlayerSimpleCopyDto();
+					com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto __v = new com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto();
 					PlayerSimpleCopyDtoConverter_fillFrom(__v, v);
 					_copys.Add(__v);
 				}
 			}
 			else
 			{
-				List<PlayerSimpleCopyDto> _copys = new List<PlayerSimpleCopyDto>();
+				List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto> _copys = new List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto>();
 				target.copys = _copys;
 			}
 			target.challengeType = source.challengeType;
@@ -102,7 +102,7 @@ namespace com.obrevel.xy.proto
 		/// created on demand, so a target that has just been constructed can be filled without any
 		/// set-up first.
 		/// </summary>
-		public void PlayerCopyListDtoConverter_fillInto(PlayerCopyListDto source, global::PlayerCopyListDto target)
+		public void PlayerCopyListDtoConverter_fillInto(com.obrevel.xy.modules.copy.dto.PlayerCopyListDto source, PlayerCopyListDto target)
 		{
 			if (source == null)
 			{
@@ -114,7 +114,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentPlayerCopyListDto == null)
 			{
-				target.parentPlayerCopyListDto = new global::GeneralResponse();
+				target.parentPlayerCopyListDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPlayerCopyListDto);
 			target.keepCopyId = source.keepCopyId;
@@ -123,9 +123,9 @@ namespace com.obrevel.xy.proto
 			// being non-null before the call.
 			if (source.copys != null)
 			{
-				foreach (PlayerSimpleCopyDto v in source.copys)
+				foreach (com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto v in source.copys)
 				{
-					var _v = new global::PlayerSimpleCopyDto();
+					var _v = new PlayerSimpleCopyDto();
 					PlayerSimpleCopyDtoConverter_fillInto(v, _v);
 					target.copys.Add(_v);
 				}
@@ -137,7 +137,7 @@ namespace com.obrevel.xy.proto
 		/// Copies one dungeon entry. A missing parent response in the message is skipped, so the
 		/// inherited fields keep whatever values the target had before.
 		/// </summary>
-		public void PlayerSimpleCopyDtoConverter_fillFrom(PlayerSimpleCopyDto target, global::PlayerSimpleCopyDto source)
+		public void PlayerSimpleCopyDtoConverter_fillFrom(com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto target, PlayerSimpleCopyDto source)
 		{
 			if (source == null)
 			{
@@ -161,7 +161,7 @@ namespace com.obrevel.xy.proto
 		/// Writes one dungeon entry into a network message. The parent response is created when it
 		/// is absent, so a fresh target always ends with a parent attached.
 		/// </summary>
-		public void PlayerSimpleCopyDtoConverter_fillInto(PlayerSimpleCopyDto source, global::PlayerSimpleCopyDto target)
+		public void PlayerSimpleCopyDtoConverter_fillInto(com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto source, PlayerSimpleCopyDto target)
 		{
 			if (source == null)
 			{
@@ -173,7 +173,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentPlayerSimpleCopyDto == null)
 			{
-				target.parentPlayerSimpleCopyDto = new global::GeneralResponse();
+				target.parentPlayerSimpleCopyDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPlayerSimpleCopyDto);
 			target.copyId = source.copyId;
@@ -187,7 +187,7 @@ namespace com.obrevel.xy.proto
 		/// non-null list, with one converted entry for each scene in the message, in the same
 		/// order.
 		/// </summary>
-		public void AreaMapDtoConverter_fillFrom(AreaMapDto target, global::AreaMapDto source)
+		public void AreaMapDtoConverter_fillFrom(com.obrevel.xy.modules.scene.dto.AreaMapDto target, AreaMapDto source)
 		{
 			if (source == null)
 			{
@@ -203,18 +203,18 @@ namespace com.obrevel.xy.proto
 			}
 			if (source.scenes != null)
 			{
-				List<AreaMapSceneDto> _scenes = new List<AreaMapSceneDto>();
+				List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto> _scenes = new List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto>();
 				target.scenes = _scenes;
 				foreach (var v in source.scenes)
 				{
-					AreaMapSceneDto __v = new AreaMapSceneDto();
+					com.obrevel.xy.modules.scene.dto.AreaMapSceneDto __v = new com.obrevel.xy.modules.scene.dto.AreaMapSceneDto();
 					AreaMapSceneDtoConverter_fillFrom(__v, v);
 					_scenes.Add(__v);
 				}
 			}
 			else
 			{
-				List<AreaMapSceneDto> _scenes = new List<AreaMapSceneDto>();
+				List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto> _scenes = new List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto>();
 				target.scenes = _scenes;
 			}
 			target.showTransmit = source.showTransmit;
@@ -228,7 +228,7 @@ namespace com.obrevel.xy.proto
 		/// Writes the client area map into a network message. Scenes are appended to the existing
 		/// target list, so a target that is reused keeps its old scenes ahead of the new ones.
 		/// </summary>
-		public void AreaMapDtoConverter_fillInto(AreaMapDto source, global::AreaMapDto target)
+		public void AreaMapDtoConverter_fillInto(com.obrevel.xy.modules.scene.dto.AreaMapDto source, AreaMapDto target)
 		{
 			if (source == null)
 			{
@@ -240,16 +240,16 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentAreaMapDto == null)
 			{
-				target.parentAreaMapDto = new global::GeneralResponse();
+				target.parentAreaMapDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentAreaMapDto);
 			// A null scene list on the client side writes nothing, and the target scene list is
 			// left untouched rather than emptied.
 			if (source.scenes != null)
 			{
-				foreach (AreaMapSceneDto v in source.scenes)
+				foreach (com.obrevel.xy.modules.scene.dto.AreaMapSceneDto v in source.scenes)
 				{
-					var _v = new global::AreaMapSceneDto();
+					var _v = new AreaMapSceneDto();
 					AreaMapSceneDtoConverter_fillInto(v, _v);
 					target.scenes.Add(_v);
 				}
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto
 		/// Copies one scene entry, that is its id and its explored flag, together with the shared
 		/// response fields when the message carries them.
 		/// </summary>
-		public void AreaMapSceneDtoConverter_fillFrom(AreaMapSceneDto target, global::AreaMapSceneDto source)
+		public void AreaMapSceneDtoConverter_fillFrom(com.obrevel.xy.modules.scene.dto.AreaMapSceneDto target, AreaMapSceneDto source)
 		{
 			if (source == null)
 			{
@@ -287,7 +287,7 @@ namespace com.obrevel.xy.proto
 		/// Reverse of the method above. The parent response object is created first so that the
 		/// shared fields always have a place to be written.
 		/// </summary>
-		public void AreaMapSceneDtoConverter_fillInto(AreaMapSceneDto source, global::AreaMapSceneDto target)
+		public void AreaMapSceneDtoConverter_fillInto(com.obrevel.xy.modules.scene.dto.AreaMapSceneDto source, AreaMapSceneDto target)
 		{
 			if (source == null)
 			{
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentAreaMapSceneDto == null)
 			{
-				target.parentAreaMapSceneDto = new global::GeneralResponse();
+				target.parentAreaMapSceneDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentAreaMapSceneDto);
 			target.sceneId = source.sceneId;
@@ -310,7 +310,7 @@ namespace com.obrevel.xy.proto
 		/// Copies a guild tree grade notice. guildId is copied as received, so a null value in the
 		/// message becomes null on the client.
 		/// </summary>
-		public void GuildHolyTreeUpGradeNotifyConverter_fillFrom(GuildHolyTreeUpGradeNotify target, global::GuildHolyTreeUpGradeNotify source)
+		public void GuildHolyTreeUpGradeNotifyConverter_fillFrom(com.obrevel.xy.modules.guild.dto.GuildHolyTreeUpGradeNotify target, GuildHolyTreeUpGradeNotify source)
 		{
 			if (source == null)
 			{
@@ -328,7 +328,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a guild tree grade notice. A null guildId is skipped, which leaves the target's
 		/// existing value in place instead of setting it to null.
 		/// </summary>
-		public void GuildHolyTreeUpGradeNotifyConverter_fillInto(GuildHolyTreeUpGradeNotify source, global::GuildHolyTreeUpGradeNotify target)
+		public void GuildHolyTreeUpGradeNotifyConverter_fillInto(com.obrevel.xy.modules.guild.dto.GuildHolyTreeUpGradeNotify source, GuildHolyTreeUpGradeNotify target)
 		{
 			if (source == null)
 			{
@@ -348,7 +348,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies a section entry. name is taken as received, so it may be null on the client.
 		/// </summary>
-		public void SectionConverter_fillFrom(Section target, global::Section source)
+		public void SectionConverter_fillFrom(com.obrevel.xy.modules.player.data.Section target, Section source)
 		{
 			if (source == null)
 			{
@@ -369,7 +369,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a section entry. A null name is left out, so the target keeps its previous name
 		/// rather than receiving null.
 		/// </summary>
-		public void SectionConverter_fillInto(Section source, global::Section target)
+		public void SectionConverter_fillInto(com.obrevel.xy.modules.player.data.Section source, Section target)
 		{
 			if (source == null)
 			{
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto
 		/// list, and a list missing from the message becomes an empty one. Their lengths are not
 		/// checked against each other, so mainPropertyId and mainPropertyValue can differ in count.
 		/// </summary>
-		public void DressConverter_fillFrom(Dress target, global::Dress source)
+		public void DressConverter_fillFrom(com.obrevel.xy.modules.player.data.Dress target, Dress source)
 		{
 			if (source == null)
 			{
@@ -488,7 +488,7 @@ namespace com.obrevel.xy.proto
 		/// five lists are appended to the existing target lists and never cleared, so a reused
 		/// target gathers duplicate values.
 		/// </summary>
-		public void DressConverter_fillInto(Dress source, global::Dress target)
+		public void DressConverter_fillInto(com.obrevel.xy.modules.player.data.Dress source, Dress target)
 		{
 			if (source == null)
 			{
@@ -549,7 +549,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies a guild tree maturity notice, that is the guild id and the number of fruit added.
 		/// </summary>
-		public void GuildHolyTreeMatureNotifyConverter_fillFrom(GuildHolyTreeMatureNotify target, global::GuildHolyTreeMatureNotify source)
+		public void GuildHolyTreeMatureNotifyConverter_fillFrom(com.obrevel.xy.modules.guild.dto.GuildHolyTreeMatureNotify target, GuildHolyTreeMatureNotify source)
 		{
 			if (source == null)
 			{
@@ -567,7 +567,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a guild tree maturity notice. A null guildId is skipped, so the value the target
 		/// had before stays.
 		/// </summary>
-		public void GuildHolyTreeMatureNotifyConverter_fillInto(GuildHolyTreeMatureNotify source, global::GuildHolyTreeMatureNotify target)
+		public void GuildHolyTreeMatureNotifyConverter_fillInto(com.obrevel.xy.modules.guild.dto.GuildHolyTreeMatureNotify source, GuildHolyTreeMatureNotify target)
 		{
 			if (source == null)
 			{
@@ -588,7 +588,7 @@ namespace com.obrevel.xy.proto
 		/// Copies a costume item. Its base item fields come from the parent props part, and only
 		/// when the message carries that part.
 		/// </summary>
-		public void DressPropConverter_fillFrom(DressProp target, global::DressProp source)
+		public void DressPropConverter_fillFrom(com.obrevel.xy.modules.player.data.DressProp target, DressProp source)
 		{
 			if (source == null)
 			{
@@ -609,7 +609,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a costume item. The parent props object is created when it is absent, so the base
 		/// item fields always have somewhere to go.
 		/// </summary>
-		public void DressPropConverter_fillInto(DressProp source, global::DressProp target)
+		public void DressPropConverter_fillInto(com.obrevel.xy.modules.player.data.DressProp source, DressProp target)
 		{
 			if (source == null)
 			{
@@ -621,7 +621,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentDressProp == null)
 			{
-				target.parentDressProp = new global::Props();
+				target.parentDressProp = new Props();
 			}
 			PropsConverter_fillInto(source, target.parentDressProp);
 			target.dressId = source.dressId;
@@ -630,7 +630,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies a guild tree state notice: the guild id, the tree grade and the current maturity.
 		/// </summary>
-		public void GuildHolytreeNofityConverter_fillFrom(GuildHolytreeNofity target, global::GuildHolytreeNofity source)
+		public void GuildHolytreeNofityConverter_fillFrom(com.obrevel.xy.modules.guild.dto.GuildHolytreeNofity target, GuildHolytreeNofity source)
 		{
 			if (source == null)
 			{
@@ -649,7 +649,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a guild tree state notice. A null guildId is skipped, and the other fields are
 		/// always overwritten.
 		/// </summary>
-		public void GuildHolytreeNofityConverter_fillInto(GuildHolytreeNofity source, global::GuildHolytreeNofity target)
+		public void GuildHolytreeNofityConverter_fillInto(com.obrevel.xy.modules.guild.dto.GuildHolytreeNofity source, GuildHolytreeNofity target)
 		{
 			if (source == null)
 			{
@@ -671,7 +671,7 @@ namespace com.obrevel.xy.proto
 		/// Copies one owned costume, including the value expireAt, exactly as received, with no
 		/// conversion of units.
 		/// </summary>
-		public void DressDtoConverter_fillFrom(DressDto target, global::DressDto source)
+		public void DressDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.DressDto target, DressDto source)
 		{
 			if (source == null)
 			{
@@ -695,7 +695,7 @@ namespace com.obrevel.xy.proto
 		/// Writes one owned costume. A null uniqueId is skipped, and the target keeps its previous
 		/// id.
 		/// </summary>
-		public void DressDtoConverter_fillInto(DressDto source, global::DressDto target)
+		public void DressDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.DressDto source, DressDto target)
 		{
 			if (source == null)
 			{
@@ -707,7 +707,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentDressDto == null)
 			{
-				target.parentDressDto = new global::GeneralResponse();
+				target.parentDressDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentDressDto);
 			if (source.uniqueId != null)
@@ -723,7 +723,7 @@ namespace com.obrevel.xy.proto
 		/// Builds the client list of owned costumes. The list is always a new non-null list, and it
 		/// is empty when the message has none.
 		/// </summary>
-		public void PlayerDressDtoConverter_fillFrom(PlayerDressDto target, global::PlayerDressDto source)
+		public void PlayerDressDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.PlayerDressDto target, PlayerDressDto source)
 		{
 			if (source == null)
 			{
@@ -739,18 +739,18 @@ namespace com.obrevel.xy.proto
 			}
 			if (source.dress != null)
 			{
-				List<DressDto> _dress = new List<DressDto>();
+				List<com.obrevel.xy.modules.player.dto.DressDto> _dress = new List<com.obrevel.xy.modules.player.dto.DressDto>();
 				target.dress = _dress;
 				foreach (var v in source.dress)
 				{
-					DressDto __v = new DressDto();
+					com.obrevel.xy.modules.player.dto.DressDto __v = new com.obrevel.xy.modules.player.dto.DressDto();
 					DressDtoConverter_fillFrom(__v, v);
 					_dress.Add(__v);
 				}
 			}
 			else
 			{
-				List<DressDto> _dress = new List<DressDto>();
+				List<com.obrevel.xy.modules.player.dto.DressDto> _dress = new List<com.obrevel.xy.modules.player.dto.DressDto>();
 				target.dress = _dress;
 			}
 		}
@@ -759,7 +759,7 @@ namespace com.obrevel.xy.proto
 		/// Writes the list of owned costumes. Entries are appended to target.dress, so filling the
 		/// same target twice doubles every entry.
 		/// </summary>
-		public void PlayerDressDtoConverter_fillInto(PlayerDressDto source, global::PlayerDressDto target)
+		public void PlayerDressDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.PlayerDressDto source, PlayerDressDto target)
 		{
 			if (source == null)
 			{
@@ -771,14 +771,14 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentPlayerDressDto == null)
 			{
-				target.parentPlayerDressDto = new global::GeneralResponse();
+				target.parentPlayerDressDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPlayerDressDto);
 			if (source.dress != null)
 			{
-				foreach (DressDto v in source.dress)
+				foreach (com.obrevel.xy.modules.player.dto.DressDto v in source.dress)
 				{
-					var _v = new global::DressDto();
+					var _v = new DressDto();
 					DressDtoConverter_fillInto(v, _v);
 					target.dress.Add(_v);
 				}
@@ -789,7 +789,31 @@ namespace com.obrevel.xy.proto
 		/// Copies a costume change notice. When the message has no costume, target.dress is left as
 		/// it was and is not cleared, so a stale costume from an earlier fill can remain.
 		/// </summary>
-		public void DressUpdateNotifyConverter_fillFrom(DressUpdateNotify target, global::DressUpdateNotify source)
+		public void DressUpdateNotifyConverter_fillFrom(com.obrevel.xy.modules.player.dto.DressUpdateNotify target, DressUpdateNotify source)
+		{
+			if (source == null)
+			{
+				throw new ArgumentNullException("source == null");
+			}
+			if (target == null)
+			{
+				throw new ArgumentNullException("target == null");
+			}
+			target.opType = source.opType;
+			if (source.dress != null)
+			{
+				com.obrevel.xy.modules.player.dto.DressDto _dress = new com.obrevel.xy.modules.player.dto.DressDto();
+				DressDtoConverter_fillFrom(_dress, source.dress);
+				target.dress = _dress;
+			}
+			target.playerId = source.playerId;
+		}
+
+		/// <summary>
+		/// Writes a costume change notice. A null costume or a null playerId leaves the target
+		/// field unchanged.
+		/// </summary>
+		public void DressUpdateNotifyConverter_fillInto(com.obrevel.xy.modules.player.dto.DressUpdateNotify source, DressUpdateNotify target)
 		{
 			if (source == null)
 			{
@@ -803,30 +827,6 @@ namespace com.obrevel.xy.proto
 			if (source.dress != null)
 			{
 				DressDto _dress = new DressDto();
-				DressDtoConverter_fillFrom(_dress, source.dress);
-				target.dress = _dress;
-			}
-			target.playerId = source.playerId;
-		}
-
-		/// <summary>
-		/// Writes a costume change notice. A null costume or a null playerId leaves the target
-		/// field unchanged.
-		/// </summary>
-		public void DressUpdateNotifyConverter_fillInto(DressUpdateNotify source, global::DressUpdateNotify target)
-		{
-			if (source == null)
-			{
-				throw new ArgumentNullException("source == null");
-			}
-			if (target == null)
-			{
-				throw new ArgumentNullException("target == null");
-			}
-			target.opType = source.opType;
-			if (source.dress != null)
-			{
-				global::DressDto _dress = new global::DressDto();
 				DressDtoConverter_fillInto(source.dress, _dress);
 				target.dress = _dress;
 			}
@@ -840,7 +840,7 @@ namespace com.obrevel.xy.proto
 		/// Copies a shop purchase result. Here the item fields are read before the shared response
 		/// part, but the fields do not overlap, so the order has no effect on the result.
 		/// </summary>
-		public void PlayerBuyMallItemDtoConverter_fillFrom(PlayerBuyMallItemDto target, global::PlayerBuyMallItemDto source)
+		public void PlayerBuyMallItemDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto target, PlayerBuyMallItemDto source)
 		{
 			if (source == null)
 			{
@@ -864,7 +864,7 @@ namespace com.obrevel.xy.proto
 		/// Writes a shop purchase result. The parent response is created when it is absent, and
 		/// then the shared fields are filled in.
 		/// </summary>
-		public void PlayerBuyMallItemDtoConverter_fillInto(PlayerBuyMallItemDto source, global::PlayerBuyMallItemDto target)
+		public void PlayerBuyMallItemDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto source, PlayerBuyMallItemDto target)
 		{
 			if (source == null)
 			{
@@ -878,7 +878,7 @@ namespace com.obrevel.xy.proto
 			target.mallItemCount = source.mallItemCount;
 			if (target.parentPlayerBuyMallItemDto == null)
 			{
-				target.parentPlayerBuyMallItemDto = new global::GeneralResponse();
+				target.parentPlayerBuyMallItemDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPlayerBuyMallItemDto);
 			target.serverResidue = source.serverResidue;
@@ -889,7 +889,7 @@ namespace com.obrevel.xy.proto
 		/// Builds the client list of purchases. Items are converted before the shared response
 		/// part, and the list is always a new non-null list.
 		/// </summary>
-		public void PlayerBuyMallItemListDtoConverter_fillFrom(PlayerBuyMallItemListDto target, global::PlayerBuyMallItemListDto source)
+		public void PlayerBuyMallItemListDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.PlayerBuyMallItemListDto target, PlayerBuyMallItemListDto source)
 		{
 			if (source == null)
 			{
@@ -901,18 +901,18 @@ namespace com.obrevel.xy.proto
 			}
 			if (source.items != null)
 			{
-				List<PlayerBuyMallItemDto> _items = new List<PlayerBuyMallItemDto>();
+				List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto> _items = new List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto>();
 				target.items = _items;
 				foreach (var v in source.items)
 				{
-					PlayerBuyMallItemDto __v = new PlayerBuyMallItemDto();
+					com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto __v = new com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto();
 					PlayerBuyMallItemDtoConverter_fillFrom(__v, v);
 					_items.Add(__v);
 				}
 			}
 			else
 			{
-				List<PlayerBuyMallItemDto> _items = new List<PlayerBuyMallItemDto>();
+				List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto> _items = new List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto>();
 				target.items = _items;
 			}
 			if (source.parentPlayerBuyMallItemListDto != null)
@@ -925,7 +925,7 @@ namespace com.obrevel.xy.proto
 		/// Writes the purchase list. Items are appended to target.items, which must already exist.
 		/// A reused target keeps its earlier items.
 		/// </summary>
-		public void PlayerBuyMallItemListDtoConverter_fillInto(PlayerBuyMallItemListDto source, global::PlayerBuyMallItemListDto target)
+		public void PlayerBuyMallItemListDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.PlayerBuyMallItemListDto source, PlayerBuyMallItemListDto target)
 		{
 			if (source == null)
 			{
@@ -937,16 +937,16 @@ namespace com.obrevel.xy.proto
 			}
 			if (source.items != null)
 			{
-				foreach (PlayerBuyMallItemDto v in source.items)
+				foreach (com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto v in source.items)
 				{
-					var _v = new global::PlayerBuyMallItemDto();
+					var _v = new PlayerBuyMallItemDto();
 					PlayerBuyMallItemDtoConverter_fillInto(v, _v);
 					target.items.Add(_v);
 				}
 			}
 			if (target.parentPlayerBuyMallItemListDto == null)
 			{
-				target.parentPlayerBuyMallItemListDto = new global::GeneralResponse();
+				target.parentPlayerBuyMallItemListDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPlayerBuyMallItemListDto);
 		}
@@ -955,7 +955,30 @@ namespace com.obrevel.xy.proto
 		/// Copies an activity display notice. When dto is missing, target.dto keeps its previous
 		/// value.
 		/// </summary>
-		public void ActivityUIShowNotifyConverter_fillFrom(ActivityUIShowNotify target, global::ActivityUIShowNotify source)
+		public void ActivityUIShowNotifyConverter_fillFrom(com.obrevel.xy.modules.receive.dto.ActivityUIShowNotify target, ActivityUIShowNotify source)
+		{
+			if (source == null)
+			{
+				throw new ArgumentNullException("source == null");
+			}
+			if (target == null)
+			{
+				throw new ArgumentNullException("target == null");
+			}
+			target.logicId = source.logicId;
+			if (source.dto != null)
+			{
+				com.obrevel.xy.modules.receive.dto.ActivityDto _dto = new com.obrevel.xy.modules.receive.dto.ActivityDto();
+				ActivityDtoConverter_fillFrom(_dto, source.dto);
+				target.dto = _dto;
+			}
+		}
+
+		/// <summary>
+		/// Writes an activity display notice. The activity object is built fresh each time and is
+		/// never merged into an existing target.dto.
+		/// </summary>
+		public void ActivityUIShowNotifyConverter_fillInto(com.obrevel.xy.modules.receive.dto.ActivityUIShowNotify source, ActivityUIShowNotify target)
 		{
 			if (source == null)
 			{
@@ -969,29 +992,6 @@ namespace com.obrevel.xy.proto
 			if (source.dto != null)
 			{
 				ActivityDto _dto = new ActivityDto();
-				ActivityDtoConverter_fillFrom(_dto, source.dto);
-				target.dto = _dto;
-			}
-		}
-
-		/// <summary>
-		/// Writes an activity display notice. The activity object is built fresh each time and is
-		/// never merged into an existing target.dto.
-		/// </summary>
-		public void ActivityUIShowNotifyConverter_fillInto(ActivityUIShowNotify source, global::ActivityUIShowNotify target)
-		{
-			if (source == null)
-			{
-				throw new ArgumentNullException("source == null");
-			}
-			if (target == null)
-			{
-				throw new ArgumentNullException("target == null");
-			}
-			target.logicId = source.logicId;
-			if (source.dto != null)
-			{
-				global::ActivityDto _dto = new global::ActivityDto();
 				ActivityDtoConverter_fillInto(source.dto, _dto);
 				target.dto = _dto;
 			}
@@ -1000,7 +1000,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies pet aptitudes: the nature and the eight stat values, with no range checks.
 		/// </summary>
-		public void PetQualificationDtoConverter_fillFrom(PetQualificationDto target, global::PetQualificationDto source)
+		public void PetQualificationDtoConverter_fillFrom(com.obrevel.xy.modules.pet.dto.PetQualificationDto target, PetQualificationDto source)
 		{
 			if (source == null)
 			{
@@ -1029,7 +1029,7 @@ namespace com.obrevel.xy.proto
 		/// Writes pet aptitudes into a network message and creates the parent response first when
 		/// it is missing.
 		/// </summary>
-		public void PetQualificationDtoConverter_fillInto(PetQualificationDto source, global::PetQualificationDto target)
+		public void PetQualificationDtoConverter_fillInto(com.obrevel.xy.modules.pet.dto.PetQualificationDto source, PetQualificationDto target)
 		{
 			if (source == null)
 			{
@@ -1041,7 +1041,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentPetQualificationDto == null)
 			{
-				target.parentPetQualificationDto = new global::GeneralResponse();
+				target.parentPetQualificationDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentPetQualificationDto);
 			target.nature = source.nature;
@@ -1058,7 +1058,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies one tower ranking row. guildName may arrive as null and is stored as null.
 		/// </summary>
-		public void TowerRankDtoConverter_fillFrom(TowerRankDto target, global::TowerRankDto source)
+		public void TowerRankDtoConverter_fillFrom(com.obrevel.xy.modules.tower.dto.TowerRankDto target, TowerRankDto source)
 		{
 			if (source == null)
 			{
@@ -1083,7 +1083,7 @@ namespace com.obrevel.xy.proto
 		/// Writes one tower ranking row. A null guildName is skipped, so the target keeps its
 		/// previous guild name.
 		/// </summary>
-		public void TowerRankDtoConverter_fillInto(TowerRankDto source, global::TowerRankDto target)
+		public void TowerRankDtoConverter_fillInto(com.obrevel.xy.modules.tower.dto.TowerRankDto source, TowerRankDto target)
 		{
 			if (source == null)
 			{
@@ -1095,7 +1095,7 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentTowerRankDto == null)
 			{
-				target.parentTowerRankDto = new global::GeneralResponse();
+				target.parentTowerRankDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentTowerRankDto);
 			target.top = source.top;
@@ -1112,7 +1112,7 @@ namespace com.obrevel.xy.proto
 		/// Builds the client tower ranking. ranks is always a new non-null list, and the rows keep
 		/// the order of the message.
 		/// </summary>
-		public void TowerRankListDtoConverter_fillFrom(TowerRankListDto target, global::TowerRankListDto source)
+		public void TowerRankListDtoConverter_fillFrom(com.obrevel.xy.modules.tower.dto.TowerRankListDto target, TowerRankListDto source)
 		{
 			if (source == null)
 			{
@@ -1128,18 +1128,18 @@ namespace com.obrevel.xy.proto
 			}
 			if (source.ranks != null)
 			{
-				List<TowerRankDto> _ranks = new List<TowerRankDto>();
+				List<com.obrevel.xy.modules.tower.dto.TowerRankDto> _ranks = new List<com.obrevel.xy.modules.tower.dto.TowerRankDto>();
 				target.ranks = _ranks;
 				foreach (var v in source.ranks)
 				{
-					TowerRankDto __v = new TowerRankDto();
+					com.obrevel.xy.modules.tower.dto.TowerRankDto __v = new com.obrevel.xy.modules.tower.dto.TowerRankDto();
 					TowerRankDtoConverter_fillFrom(__v, v);
 					_ranks.Add(__v);
 				}
 			}
 			else
 			{
-				List<TowerRankDto> _ranks = new List<TowerRankDto>();
+				List<com.obrevel.xy.modules.tower.dto.TowerRankDto> _ranks = new List<com.obrevel.xy.modules.tower.dto.TowerRankDto>();
 				target.ranks = _ranks;
 			}
 		}
@@ -1148,7 +1148,7 @@ namespace com.obrevel.xy.proto
 		/// Writes the tower ranking. Rows are appended to target.ranks and never cleared, so the
 		/// target should be a fresh message.
 		/// </summary>
-		public void TowerRankListDtoConverter_fillInto(TowerRankListDto source, global::TowerRankListDto target)
+		public void TowerRankListDtoConverter_fillInto(com.obrevel.xy.modules.tower.dto.TowerRankListDto source, TowerRankListDto target)
 		{
 			if (source == null)
 			{
@@ -1160,14 +1160,14 @@ namespace com.obrevel.xy.proto
 			}
 			if (target.parentTowerRankListDto == null)
 			{
-				target.parentTowerRankListDto = new global::GeneralResponse();
+				target.parentTowerRankListDto = new GeneralResponse();
 			}
 			GeneralResponseConverter_fillInto(source, target.parentTowerRankListDto);
 			if (source.ranks != null)
 			{
-				foreach (TowerRankDto v in source.ranks)
+				foreach (com.obrevel.xy.modules.tower.dto.TowerRankDto v in source.ranks)
 				{
-					var _v = new global::TowerRankDto();
+					var _v = new TowerRankDto();
 					TowerRankDtoConverter_fillInto(v, _v);
 					target.ranks.Add(_v);
 				}
@@ -1177,7 +1177,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Copies a charm update: the new charm value and traceTypeId, with no checks.
 		/// </summary>
-		public void CharmUpdateNotifyConverter_fillFrom(CharmUpdateNotify target, global::CharmUpdateNotify source)
+		public void CharmUpdateNotifyConverter_fillFrom(com.obrevel.xy.modules.player.dto.CharmUpdateNotify target, CharmUpdateNotify source)
 		{
 			if (source == null)
 			{
@@ -1194,7 +1194,7 @@ namespace com.obrevel.xy.proto
 		/// <summary>
 		/// Writes a charm update. Both fields are overwritten on every call.
 		/// </summary>
-		public void CharmUpdateNotifyConverter_fillInto(CharmUpdateNotify source, global::CharmUpdateNotify target)
+		public void CharmUpdateNotifyConverter_fillInto(com.obrevel.xy.modules.player.dto.CharmUpdateNotify source, CharmUpdateNotify target)
 		{
 			if (source == null)
 			{

@@ -33,7 +33,7 @@ namespace com.obrevel.xy.proto
     /// Nested objects are converted by calling the matching converter method rather than by sharing
     /// references.
     /// </summary>
-    public class ProtobufConverterNet
+    public partial class ProtobufConverterNet
     {
 
     	public void PlayerEliteInfoDtoConverter_fillInto(com.obrevel.xy.modules.elite.dto.PlayerEliteInfoDto source, com.obrevel.xy.proto.PlayerEliteInfoDto target)

@@ -28,7 +28,7 @@ namespace com.obrevel.xy.proto
     /// into a message. Both directions write into an existing target and never create the top-level
     /// object themselves.
     /// </summary>
-    public class ProtobufConverterNet
+    public partial class ProtobufConverterNet
     {
         #region XYPlayerDto
         

@@ -11,7 +11,7 @@ namespace com.obrevel.xy.proto
         /// filled once when the class is first used.
         /// </summary>
         private static Dictionary<int, System.Type> typeMap = initTypeMap();
-        private static Dictionary<System.Type, int> classMap = initClassMap();
+        private static Dictionary<System.Type, int> classMap = System.Linq.Enumerable.ToDictionary(typeMap, e => e.Value, e => e.Key);
         public static System.Type getClass(int type)
         {
             if (!typeMap.ContainsKey(type))

@@ -300,7 +300,7 @@ namespace com.obrevel.xy.proto
       // values.
       if(((global::com.obrevel.xy.proto.GuildBattleForecast) source).parentGuildBattleForecast != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleForecast) source).parentGuildBattleForecast));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleForecast) source).parentGuildBattleForecast));
       }
       ((com.obrevel.xy.modules.guild.dto.GuildBattleForecast) target).remainTime = ((global::com.obrevel.xy.proto.GuildBattleForecast) source).remainTime;
       ((com.obrevel.xy.modules.guild.dto.GuildBattleForecast) target).sceneId = ((global::com.obrevel.xy.proto.GuildBattleForecast) source).sceneId;
@@ -326,7 +326,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.GuildBattleForecast) target).parentGuildBattleForecast = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleForecast) target).parentGuildBattleForecast));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleForecast) target).parentGuildBattleForecast));
       ((global::com.obrevel.xy.proto.GuildBattleForecast) target).remainTime = ((com.obrevel.xy.modules.guild.dto.GuildBattleForecast) source).remainTime;
       ((global::com.obrevel.xy.proto.GuildBattleForecast) target).sceneId = ((com.obrevel.xy.modules.guild.dto.GuildBattleForecast) source).sceneId;
     }
@@ -347,7 +347,7 @@ namespace com.obrevel.xy.proto
       }
       if(((global::com.obrevel.xy.proto.GuildBattleInfoDto) source).parentGuildBattleInfoDto != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleInfoDto) source).parentGuildBattleInfoDto));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleInfoDto) source).parentGuildBattleInfoDto));
       }
       ((com.obrevel.xy.modules.guild.dto.GuildBattleInfoDto) target).guildId = ((global::com.obrevel.xy.proto.GuildBattleInfoDto) source).guildId;
       ((com.obrevel.xy.modules.guild.dto.GuildBattleInfoDto) target).guildName = ((global::com.obrevel.xy.proto.GuildBattleInfoDto) source).guildName;
@@ -373,7 +373,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.GuildBattleInfoDto) target).parentGuildBattleInfoDto = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleInfoDto) target).parentGuildBattleInfoDto));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.GuildBattleInfoDto) target).parentGuildBattleInfoDto));
       // A null guildId or guildName is not written, so the target keeps its earlier value for that
       // field.
       if(source.guildId != null)
@@ -405,7 +405,7 @@ namespace com.obrevel.xy.proto
       // Without the parent part, the scene's inherited fields on the target are left unchanged.
       if(((global::com.obrevel.xy.proto.GuildBattleSceneDto) source).parentGuildBattleSceneDto != null)
       {
-        this.SceneDtoConverter_fillFrom(((net.obdavik.pblscene.module.scene.dto.SceneDto) target),((global::com.obrevel.xy.proto.SceneDto) ((global::com.obrevel.xy.proto.GuildBattleSceneDto) source).parentGuildBattleSceneDto));
+        this.SceneDtoConverter_fillFrom(((com.obrevel.xy.modules.scene.dto.SceneDto) target),((global::com.obrevel.xy.proto.SceneDto) ((global::com.obrevel.xy.proto.GuildBattleSceneDto) source).parentGuildBattleSceneDto));
       }
       ((com.obrevel.xy.modules.guild.dto.GuildBattleSceneDto) target).state = ((global::com.obrevel.xy.proto.GuildBattleSceneDto) source).state;
       ((com.obrevel.xy.modules.guild.dto.GuildBattleSceneDto) target).remainTime = ((global::com.obrevel.xy.proto.GuildBattleSceneDto) source).remainTime;
@@ -437,7 +437,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.GuildBattleSceneDto) target).parentGuildBattleSceneDto = new global::com.obrevel.xy.proto.SceneDto();
       }
-      this.SceneDtoConverter_fillInto(((net.obdavik.pblscene.module.scene.dto.SceneDto) source),((global::com.obrevel.xy.proto.SceneDto) ((global::com.obrevel.xy.proto.GuildBattleSceneDto) target).parentGuildBattleSceneDto));
+      this.SceneDtoConverter_fillInto(((com.obrevel.xy.modules.scene.dto.SceneDto) source),((global::com.obrevel.xy.proto.SceneDto) ((global::com.obrevel.xy.proto.GuildBattleSceneDto) target).parentGuildBattleSceneDto));
       ((global::com.obrevel.xy.proto.GuildBattleSceneDto) target).state = ((com.obrevel.xy.modules.guild.dto.GuildBattleSceneDto) source).state;
       ((global::com.obrevel.xy.proto.GuildBattleSceneDto) target).remainTime = ((com.obrevel.xy.modules.guild.dto.GuildBattleSceneDto) source).remainTime;
       // A null player info leaves the message's field as it was.
@@ -466,7 +466,7 @@ namespace com.obrevel.xy.proto
       // Without the parent part, the target's inherited response fields keep their earlier values.
       if(((global::com.obrevel.xy.proto.SimpleGuildDto) source).parentSimpleGuildDto != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.SimpleGuildDto) source).parentSimpleGuildDto));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.SimpleGuildDto) source).parentSimpleGuildDto));
       }
       ((com.obrevel.xy.modules.guild.dto.SimpleGuildDto) target).guildId = ((global::com.obrevel.xy.proto.SimpleGuildDto) source).guildId;
       ((com.obrevel.xy.modules.guild.dto.SimpleGuildDto) target).guildName = ((global::com.obrevel.xy.proto.SimpleGuildDto) source).guildName;
@@ -502,7 +502,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.SimpleGuildDto) target).parentSimpleGuildDto = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.SimpleGuildDto) target).parentSimpleGuildDto));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.SimpleGuildDto) target).parentSimpleGuildDto));
       // Each null check below leaves the target's existing value in place for that field instead
       // of clearing it.
       if(source.guildId != null)
@@ -549,7 +549,7 @@ namespace com.obrevel.xy.proto
       }
       if(((global::com.obrevel.xy.proto.AuthcodeResponse) source).parentAuthcodeResponse != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.AuthcodeResponse) source).parentAuthcodeResponse));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.AuthcodeResponse) source).parentAuthcodeResponse));
       }
       ((com.obrevel.xy.modules.player.dto.AuthcodeResponse) target).codeTypeId = ((global::com.obrevel.xy.proto.AuthcodeResponse) source).codeTypeId;
       ((com.obrevel.xy.modules.player.dto.AuthcodeResponse) target).serverFlag = ((global::com.obrevel.xy.proto.AuthcodeResponse) source).serverFlag;
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.AuthcodeResponse) target).parentAuthcodeResponse = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.AuthcodeResponse) target).parentAuthcodeResponse));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.AuthcodeResponse) target).parentAuthcodeResponse));
       ((global::com.obrevel.xy.proto.AuthcodeResponse) target).codeTypeId = ((com.obrevel.xy.modules.player.dto.AuthcodeResponse) source).codeTypeId;
       // A null serverFlag or comeFrom keeps the target's earlier value.
       if(source.serverFlag != null)
@@ -612,7 +612,7 @@ namespace com.obrevel.xy.proto
       // Without the parent part, the inherited NPC fields on the target are left unchanged.
       if(((global::com.obrevel.xy.proto.NpcResourceCollect) source).parentNpcResourceCollect != null)
       {
-        this.NpcVariableConverter_fillFrom(((net.obdavik.pblscene.data.npc.NpcVariable) target),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcResourceCollect) source).parentNpcResourceCollect));
+        this.NpcVariableConverter_fillFrom(((com.obrevel.xy.modules.scene.data.NpcVariable) target),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcResourceCollect) source).parentNpcResourceCollect));
       }
       ((com.obrevel.xy.modules.scene.data.NpcResourceCollect) target).resourceId = ((global::com.obrevel.xy.proto.NpcResourceCollect) source).resourceId;
       ((com.obrevel.xy.modules.scene.data.NpcResourceCollect) target).brokenResource = ((global::com.obrevel.xy.proto.NpcResourceCollect) source).brokenResource;
@@ -637,7 +637,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.NpcResourceCollect) target).parentNpcResourceCollect = new global::com.obrevel.xy.proto.NpcVariable();
       }
-      this.NpcVariableConverter_fillInto(((net.obdavik.pblscene.data.npc.NpcVariable) source),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcResourceCollect) target).parentNpcResourceCollect));
+      this.NpcVariableConverter_fillInto(((com.obrevel.xy.modules.scene.data.NpcVariable) source),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcResourceCollect) target).parentNpcResourceCollect));
       ((global::com.obrevel.xy.proto.NpcResourceCollect) target).resourceId = ((com.obrevel.xy.modules.scene.data.NpcResourceCollect) source).resourceId;
       ((global::com.obrevel.xy.proto.NpcResourceCollect) target).brokenResource = ((com.obrevel.xy.modules.scene.data.NpcResourceCollect) source).brokenResource;
       ((global::com.obrevel.xy.proto.NpcResourceCollect) target).scale = ((com.obrevel.xy.modules.scene.data.NpcResourceCollect) source).scale;
@@ -661,7 +661,7 @@ namespace com.obrevel.xy.proto
       // values.
       if(((global::com.obrevel.xy.proto.ResourcePointInfoDto) source).parentResourcePointInfoDto != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourcePointInfoDto) source).parentResourcePointInfoDto));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourcePointInfoDto) source).parentResourcePointInfoDto));
       }
       ((com.obrevel.xy.modules.guild.dto.ResourcePointInfoDto) target).npcId = ((global::com.obrevel.xy.proto.ResourcePointInfoDto) source).npcId;
       // The new list is attached to the target before it is filled, so the target sees the seats
@@ -706,7 +706,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.ResourcePointInfoDto) target).parentResourcePointInfoDto = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourcePointInfoDto) target).parentResourcePointInfoDto));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourcePointInfoDto) target).parentResourcePointInfoDto));
       ((global::com.obrevel.xy.proto.ResourcePointInfoDto) target).npcId = ((com.obrevel.xy.modules.guild.dto.ResourcePointInfoDto) source).npcId;
       // A null source list adds nothing and leaves any seats already in the target in place.
       if(((com.obrevel.xy.modules.guild.dto.ResourcePointInfoDto) source).seats != null)
@@ -741,7 +741,7 @@ namespace com.obrevel.xy.proto
       // Without the parent part, the base response fields on the target keep their earlier values.
       if(((global::com.obrevel.xy.proto.ResourceSeatDto) source).parentResourceSeatDto != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourceSeatDto) source).parentResourceSeatDto));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourceSeatDto) source).parentResourceSeatDto));
       }
       // The new list replaces the target's old one, so earlier entries are dropped rather than
       // merged.
@@ -784,7 +784,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.ResourceSeatDto) target).parentResourceSeatDto = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourceSeatDto) target).parentResourceSeatDto));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.ResourceSeatDto) target).parentResourceSeatDto));
       // A null player list adds nothing and keeps any entries already in the target.
       if(((com.obrevel.xy.modules.guild.dto.ResourceSeatDto) source).playerInfos != null)
       {
@@ -839,7 +839,7 @@ namespace com.obrevel.xy.proto
       // Without it, the target's inherited fields keep whatever values they had before this call.
       if(((global::com.obrevel.xy.proto.ResourceNpcStateDto) source).parentResourceNpcStateDto != null)
       {
-        this.NpcStateDtoConverter_fillFrom(((net.obdavik.pblscene.module.scene.dto.NpcStateDto) target),((global::com.obrevel.xy.proto.NpcStateDto) ((global::com.obrevel.xy.proto.ResourceNpcStateDto) source).parentResourceNpcStateDto));
+        this.NpcStateDtoConverter_fillFrom(((com.obrevel.xy.modules.scene.dto.NpcStateDto) target),((global::com.obrevel.xy.proto.NpcStateDto) ((global::com.obrevel.xy.proto.ResourceNpcStateDto) source).parentResourceNpcStateDto));
       }
       ((com.obrevel.xy.modules.scene.dto.ResourceNpcStateDto) target).maxtResource = ((global::com.obrevel.xy.proto.ResourceNpcStateDto) source).maxtResource;
     }
@@ -877,7 +877,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.ResourceNpcStateDto) target).parentResourceNpcStateDto = new global::com.obrevel.xy.proto.NpcStateDto();
       }
-      this.NpcStateDtoConverter_fillInto(((net.obdavik.pblscene.module.scene.dto.NpcStateDto) source),((global::com.obrevel.xy.proto.NpcStateDto) ((global::com.obrevel.xy.proto.ResourceNpcStateDto) target).parentResourceNpcStateDto));
+      this.NpcStateDtoConverter_fillInto(((com.obrevel.xy.modules.scene.dto.NpcStateDto) source),((global::com.obrevel.xy.proto.NpcStateDto) ((global::com.obrevel.xy.proto.ResourceNpcStateDto) target).parentResourceNpcStateDto));
       ((global::com.obrevel.xy.proto.ResourceNpcStateDto) target).maxtResource = ((com.obrevel.xy.modules.scene.dto.ResourceNpcStateDto) source).maxtResource;
     }
 
@@ -897,7 +897,7 @@ namespace com.obrevel.xy.proto
       }
       if(((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) source).parentGuildBattlePvpGameVideo != null)
       {
-        this.PvpGameVideoConverter_fillFrom(((com.obrevel.xy.modules.game.dto.PvpGameVideo) target),((global::com.obrevel.xy.proto.PvpGameVideo) ((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) source).parentGuildBattlePvpGameVideo));
+        this.PvpGameVideoConverter_fillFrom(((com.obrevel.xy.modules.scene.model.PvpGameVideo) target),((global::com.obrevel.xy.proto.PvpGameVideo) ((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) source).parentGuildBattlePvpGameVideo));
       }
     }
 
@@ -919,7 +919,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) target).parentGuildBattlePvpGameVideo = new global::com.obrevel.xy.proto.PvpGameVideo();
       }
-      this.PvpGameVideoConverter_fillInto(((com.obrevel.xy.modules.game.dto.PvpGameVideo) source),((global::com.obrevel.xy.proto.PvpGameVideo) ((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) target).parentGuildBattlePvpGameVideo));
+      this.PvpGameVideoConverter_fillInto(((com.obrevel.xy.modules.scene.model.PvpGameVideo) source),((global::com.obrevel.xy.proto.PvpGameVideo) ((global::com.obrevel.xy.proto.GuildBattlePvpGameVideo) target).parentGuildBattlePvpGameVideo));
     }
 
     /// <summary>
@@ -988,7 +988,7 @@ namespace com.obrevel.xy.proto
       // Without the parent part, the inherited NPC fields on the target keep their earlier values.
       if(((global::com.obrevel.xy.proto.NpcGate) source).parentNpcGate != null)
       {
-        this.NpcVariableConverter_fillFrom(((net.obdavik.pblscene.data.npc.NpcVariable) target),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcGate) source).parentNpcGate));
+        this.NpcVariableConverter_fillFrom(((com.obrevel.xy.modules.scene.data.NpcVariable) target),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcGate) source).parentNpcGate));
       }
       ((com.obrevel.xy.modules.scene.data.NpcGate) target).groupId = ((global::com.obrevel.xy.proto.NpcGate) source).groupId;
       ((com.obrevel.xy.modules.scene.data.NpcGate) target).toX = ((global::com.obrevel.xy.proto.NpcGate) source).toX;
@@ -1013,7 +1013,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.NpcGate) target).parentNpcGate = new global::com.obrevel.xy.proto.NpcVariable();
       }
-      this.NpcVariableConverter_fillInto(((net.obdavik.pblscene.data.npc.NpcVariable) source),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcGate) target).parentNpcGate));
+      this.NpcVariableConverter_fillInto(((com.obrevel.xy.modules.scene.data.NpcVariable) source),((global::com.obrevel.xy.proto.NpcVariable) ((global::com.obrevel.xy.proto.NpcGate) target).parentNpcGate));
       ((global::com.obrevel.xy.proto.NpcGate) target).groupId = ((com.obrevel.xy.modules.scene.data.NpcGate) source).groupId;
       ((global::com.obrevel.xy.proto.NpcGate) target).toX = ((com.obrevel.xy.modules.scene.data.NpcGate) source).toX;
       ((global::com.obrevel.xy.proto.NpcGate) target).toY = ((com.obrevel.xy.modules.scene.data.NpcGate) source).toY;
@@ -1139,7 +1139,7 @@ namespace com.obrevel.xy.proto
       // values.
       if(((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) source).parentPlayerGuildBattleInfoDto != null)
       {
-        this.GeneralResponseConverter_fillFrom(((com.obrevel.xy.modules.dto.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) source).parentPlayerGuildBattleInfoDto));
+        this.GeneralResponseConverter_fillFrom(((cn.gecko.broadcast.GeneralResponse) target),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) source).parentPlayerGuildBattleInfoDto));
       }
       ((com.obrevel.xy.modules.guild.dto.PlayerGuildBattleInfoDto) target).playerId = ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) source).playerId;
       ((com.obrevel.xy.modules.guild.dto.PlayerGuildBattleInfoDto) target).nickname = ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) source).nickname;
@@ -1170,7 +1170,7 @@ namespace com.obrevel.xy.proto
       {
         ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) target).parentPlayerGuildBattleInfoDto = new global::com.obrevel.xy.proto.GeneralResponse();
       }
-      this.GeneralResponseConverter_fillInto(((com.obrevel.xy.modules.dto.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) target).parentPlayerGuildBattleInfoDto));
+      this.GeneralResponseConverter_fillInto(((cn.gecko.broadcast.GeneralResponse) source),((global::com.obrevel.xy.proto.GeneralResponse) ((global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto) target).parentPlayerGuildBattleInfoDto));
       // Each null check below keeps the target's earlier value for that field instead of clearing
       // it.
       if(source.playerId != null)
