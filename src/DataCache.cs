@@ -188,16 +188,10 @@ public class DataCache {
 		return bytesDic != null && bytesDic.Count > 0 || dic.Count > 0;
 	}
 
-	private static Type threadParseDataType = null;
+	private static volatile Type threadParseDataType = null;
 	private static bool InitDataDic(Type type) {
 		if (bytesDic == null) {
 			return false;
-		}
-		if (threadParseDataType == type) {
-			///子线程时间太长时锁定等待
-			while(threadParseDataType == type){
-			}
-			return true;
 		}
 		byte[] bytes = null;
 		// Taking and removing the bytes under the lock means only one thread parses them.
@@ -207,6 +201,12 @@ public class DataCache {
 				bytesDic.Remove(type);
 			}
 		}
+		if (threadParseDataType == type) {
+			///子线程时间太长时锁定等待
+			while(threadParseDataType == type){
+			}
+			return true;
+		}
 		if (bytes != null) {
 			DataList datalist = ProtobufUtilsNet.parseTypedMessageFrom(bytes) as DataList;
 			if (datalist != null) {
@@ -214,7 +214,8 @@ public class DataCache {
 			}
 			return true;
 		}
-		return false;
+		// The thread may have finished this type between the lock and the check above.
+		return dic.ContainsKey(type);
 	}
 	/// <summary>
 	/// 子线程 解析
@@ -238,12 +239,12 @@ public class DataCache {
 			bytesDic.TryGetValue(type, out bytes);
 			if (bytes != null) {
 				bytesDic.Remove(type);
+				// This marker makes main-thread lookups of this type wait rather than find the
+				// bytes gone.
+				threadParseDataType = type;
 			}
 		}
 		if (bytes != null) {
-			// This marker makes main-thread lookups of this type wait rather than find the bytes
-			// gone.
-			threadParseDataType = type;
 			DataList datalist = ProtobufUtilsNet.parseTypedMessageFrom(bytes) as DataList;
 			if (datalist != null) {
 				addToDic(type, datalist);

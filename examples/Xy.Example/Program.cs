@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using cn.gecko.broadcast;
+using cn.gecko.player.data;
+using cn.gecko.player.msg;
+using com.obrevel.xy.modules;
+using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.services;
 using UnityEngine;
 using ProtobufUtilsNet = com.obrevel.xy.proto.ProtobufUtilsNet;
@@ -23,6 +27,15 @@ public static class Program
 		// A response encoded as the server would, then decoded.
 		ErrorResponse error = (ErrorResponse)ProtobufUtilsNet.parseTypedMessageFrom(Encode(new ErrorResponse { serial = 3, errorCode = 1002, serialCode = 17, message = "bag full" }));
 		Console.WriteLine("response: serial " + error.serial + ", errorCode " + error.errorCode + ", serialCode " + error.serialCode + ", message " + error.message);
+
+		// A config table fetched as the server answers it: its rows in a DataList, then looked up.
+		Console.WriteLine("table request: " + DataCacheMap.services()[typeof(GeneralItem)]().action);
+		DataList rows = new DataList { items = new List<object> { new XYItem { id = 1001, name = "Iron Sword" }, new XYItem { id = 1002, name = "Wooden Shield" } } };
+		DataCache.SetupBytes(new Dictionary<Type, byte[]> { { typeof(GeneralItem), Encode(rows) } });
+		GeneralItem shield = DataCache.getDtoByCls<GeneralItem>(1002);
+		Console.WriteLine("row 1002: " + shield.name);
+		PackItemDto packItem = new PackItemDto { index = 0, itemId = 1001, count = 1 };
+		Console.WriteLine("pack item " + packItem.itemId + ": " + packItem.item.name);
 
 		// A notification posted to an observer.
 		NotificationCenter.DefaultCenter.AddObserver("levelUp", n => Console.WriteLine("notification: " + n.name + " level " + n.userInfo["level"]));
