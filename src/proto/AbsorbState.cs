@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AbsorbState() {}
     
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentAbsorbState = null;
+    private GameVideoTargetState _parentAbsorbState = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAbsorbState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentAbsorbState
+    public GameVideoTargetState parentAbsorbState
     {
       get { return _parentAbsorbState; }
       set { _parentAbsorbState = value; }

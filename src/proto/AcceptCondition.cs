@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition() {}
     
-    private global::com.obrevel.xy.proto.LogicParamAdapter _parentAcceptCondition = null;
+    private LogicParamAdapter _parentAcceptCondition = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.LogicParamAdapter parentAcceptCondition
+    public LogicParamAdapter parentAcceptCondition
     {
       get { return _parentAcceptCondition; }
       set { _parentAcceptCondition = value; }

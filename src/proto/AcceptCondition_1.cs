@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_1() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_1 = null;
+    private AcceptCondition _parentAcceptCondition_1 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_1
+    public AcceptCondition parentAcceptCondition_1
     {
       get { return _parentAcceptCondition_1; }
       set { _parentAcceptCondition_1 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_2() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_2 = null;
+    private AcceptCondition _parentAcceptCondition_2 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_2
+    public AcceptCondition parentAcceptCondition_2
     {
       get { return _parentAcceptCondition_2; }
       set { _parentAcceptCondition_2 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_3() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_3 = null;
+    private AcceptCondition _parentAcceptCondition_3 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_3
+    public AcceptCondition parentAcceptCondition_3
     {
       get { return _parentAcceptCondition_3; }
       set { _parentAcceptCondition_3 = value; }

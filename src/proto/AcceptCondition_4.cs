@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_4() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_4 = null;
+    private AcceptCondition _parentAcceptCondition_4 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_4", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_4
+    public AcceptCondition parentAcceptCondition_4
     {
       get { return _parentAcceptCondition_4; }
       set { _parentAcceptCondition_4 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_5() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_5 = null;
+    private AcceptCondition _parentAcceptCondition_5 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_5", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_5
+    public AcceptCondition parentAcceptCondition_5
     {
       get { return _parentAcceptCondition_5; }
       set { _parentAcceptCondition_5 = value; }

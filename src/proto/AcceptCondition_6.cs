@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_6() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_6 = null;
+    private AcceptCondition _parentAcceptCondition_6 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_6", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_6
+    public AcceptCondition parentAcceptCondition_6
     {
       get { return _parentAcceptCondition_6; }
       set { _parentAcceptCondition_6 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptCondition_7() {}
     
-    private global::com.obrevel.xy.proto.AcceptCondition _parentAcceptCondition_7 = null;
+    private AcceptCondition _parentAcceptCondition_7 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentAcceptCondition_7", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptCondition parentAcceptCondition_7
+    public AcceptCondition parentAcceptCondition_7
     {
       get { return _parentAcceptCondition_7; }
       set { _parentAcceptCondition_7 = value; }

@@ -4,9 +4,9 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptConditions() {}
     
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _acceptConditionArray = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _acceptConditionArray = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(1, Name=@"acceptConditionArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> acceptConditionArray
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> acceptConditionArray
     {
       get { return _acceptConditionArray; }
     }

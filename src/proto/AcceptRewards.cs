@@ -4,9 +4,9 @@ namespace com.obrevel.xy.proto{
   {
     public AcceptRewards() {}
     
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> _rewardArray = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+    private readonly global::System.Collections.Generic.List<ItemDto> _rewardArray = new global::System.Collections.Generic.List<ItemDto>();
     [global::ProtoBuf.ProtoMember(1, Name=@"rewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> rewardArray
+    public global::System.Collections.Generic.List<ItemDto> rewardArray
     {
       get { return _rewardArray; }
     }

@@ -12,10 +12,10 @@ namespace com.obrevel.xy.proto{
       get { return _rank; }
       set { _rank = value; }
     }
-    private global::com.obrevel.xy.proto.ShortXYPlayerDto _player = null;
+    private ShortXYPlayerDto _player = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.ShortXYPlayerDto player
+    public ShortXYPlayerDto player
     {
       get { return _player; }
       set { _player = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public AllyNotify() {}
     
-    private global::com.obrevel.xy.proto.SimpleGuildDto _guild = null;
+    private SimpleGuildDto _guild = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"guild", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SimpleGuildDto guild
+    public SimpleGuildDto guild
     {
       get { return _guild; }
       set { _guild = value; }

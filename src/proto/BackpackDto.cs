@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public BackpackDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentBackpackDto = null;
+    private GeneralResponse _parentBackpackDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentBackpackDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentBackpackDto
+    public GeneralResponse parentBackpackDto
     {
       get { return _parentBackpackDto; }
       set { _parentBackpackDto = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto> _dtos = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto>();
+    private readonly global::System.Collections.Generic.List<PackItemDto> _dtos = new global::System.Collections.Generic.List<PackItemDto>();
     [global::ProtoBuf.ProtoMember(2, Name=@"dtos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto> dtos
+    public global::System.Collections.Generic.List<PackItemDto> dtos
     {
       get { return _dtos; }
     }

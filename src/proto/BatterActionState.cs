@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public BatterActionState() {}
     
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentBatterActionState = null;
+    private GameVideoTargetState _parentBatterActionState = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentBatterActionState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentBatterActionState
+    public GameVideoTargetState parentBatterActionState
     {
       get { return _parentBatterActionState; }
       set { _parentBatterActionState = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _allTargetState = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _allTargetState = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(2, Name=@"allTargetState", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> allTargetState
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> allTargetState
     {
       get { return _allTargetState; }
     }

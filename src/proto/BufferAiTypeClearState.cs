@@ -10,10 +10,10 @@ namespace com.obrevel.xy.proto{
     {
       get { return _types; }
     }
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentBufferAiTypeClearState = null;
+    private GameVideoTargetState _parentBufferAiTypeClearState = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentBufferAiTypeClearState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentBufferAiTypeClearState
+    public GameVideoTargetState parentBufferAiTypeClearState
     {
       get { return _parentBufferAiTypeClearState; }
       set { _parentBufferAiTypeClearState = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public BufferClearState() {}
     
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentBufferClearState = null;
+    private GameVideoTargetState _parentBufferClearState = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentBufferClearState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentBufferClearState
+    public GameVideoTargetState parentBufferClearState
     {
       get { return _parentBufferClearState; }
       set { _parentBufferClearState = value; }

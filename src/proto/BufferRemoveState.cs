@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public BufferRemoveState() {}
     
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentBufferRemoveState = null;
+    private GameVideoTargetState _parentBufferRemoveState = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentBufferRemoveState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentBufferRemoveState
+    public GameVideoTargetState parentBufferRemoveState
     {
       get { return _parentBufferRemoveState; }
       set { _parentBufferRemoveState = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public CatchPetResult() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentCatchPetResult = null;
+    private GeneralResponse _parentCatchPetResult = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentCatchPetResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentCatchPetResult
+    public GeneralResponse parentCatchPetResult
     {
       get { return _parentCatchPetResult; }
       set { _parentCatchPetResult = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public CrossPlayerGameReport() {}
     
-    private global::com.obrevel.xy.proto.PlayerGameReport _parentCrossPlayerGameReport = null;
+    private PlayerGameReport _parentCrossPlayerGameReport = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentCrossPlayerGameReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerGameReport parentCrossPlayerGameReport
+    public PlayerGameReport parentCrossPlayerGameReport
     {
       get { return _parentCrossPlayerGameReport; }
       set { _parentCrossPlayerGameReport = value; }

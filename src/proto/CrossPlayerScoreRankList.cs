@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public CrossPlayerScoreRankList() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentCrossPlayerScoreRankList = null;
+    private GeneralResponse _parentCrossPlayerScoreRankList = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentCrossPlayerScoreRankList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentCrossPlayerScoreRankList
+    public GeneralResponse parentCrossPlayerScoreRankList
     {
       get { return _parentCrossPlayerScoreRankList; }
       set { _parentCrossPlayerScoreRankList = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.CrossPlayerScoreRankDto> _rankList = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.CrossPlayerScoreRankDto>();
+    private readonly global::System.Collections.Generic.List<CrossPlayerScoreRankDto> _rankList = new global::System.Collections.Generic.List<CrossPlayerScoreRankDto>();
     [global::ProtoBuf.ProtoMember(2, Name=@"rankList", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.CrossPlayerScoreRankDto> rankList
+    public global::System.Collections.Generic.List<CrossPlayerScoreRankDto> rankList
     {
       get { return _rankList; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public CycleSubmitCondition() {}
     
-    private global::com.obrevel.xy.proto.SubmitCondition _parentCycleSubmitCondition = null;
+    private SubmitCondition _parentCycleSubmitCondition = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentCycleSubmitCondition", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitCondition parentCycleSubmitCondition
+    public SubmitCondition parentCycleSubmitCondition
     {
       get { return _parentCycleSubmitCondition; }
       set { _parentCycleSubmitCondition = value; }

@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public DataList() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentDataList = null;
+    private GeneralResponse _parentDataList = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentDataList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentDataList
+    public GeneralResponse parentDataList
     {
       get { return _parentDataList; }
       set { _parentDataList = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _items = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(2, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> items
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> items
     {
       get { return _items; }
     }

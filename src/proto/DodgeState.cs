@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public DodgeState() {}
     
-    private global::com.obrevel.xy.proto.GameVideoTargetState _parentDodgeState = null;
+    private GameVideoTargetState _parentDodgeState = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentDodgeState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoTargetState parentDodgeState
+    public GameVideoTargetState parentDodgeState
     {
       get { return _parentDodgeState; }
       set { _parentDodgeState = value; }

@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public DrawResult() {}
     
-    private global::com.obrevel.xy.proto.GameVideoResult _parentDrawResult = null;
+    private GameVideoResult _parentDrawResult = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentDrawResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoResult parentDrawResult
+    public GameVideoResult parentDrawResult
     {
       get { return _parentDrawResult; }
       set { _parentDrawResult = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> _items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+    private readonly global::System.Collections.Generic.List<ItemDto> _items = new global::System.Collections.Generic.List<ItemDto>();
     [global::ProtoBuf.ProtoMember(2, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> items
+    public global::System.Collections.Generic.List<ItemDto> items
     {
       get { return _items; }
     }

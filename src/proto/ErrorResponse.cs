@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public ErrorResponse() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentErrorResponse = null;
+    private GeneralResponse _parentErrorResponse = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentErrorResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentErrorResponse
+    public GeneralResponse parentErrorResponse
     {
       get { return _parentErrorResponse; }
       set { _parentErrorResponse = value; }

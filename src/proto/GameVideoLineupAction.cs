@@ -4,18 +4,18 @@ namespace com.obrevel.xy.proto{
   {
     public GameVideoLineupAction() {}
     
-    private global::com.obrevel.xy.proto.GameVideoAction _parentGameVideoLineupAction = null;
+    private GameVideoAction _parentGameVideoLineupAction = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGameVideoLineupAction", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoAction parentGameVideoLineupAction
+    public GameVideoAction parentGameVideoLineupAction
     {
       get { return _parentGameVideoLineupAction; }
       set { _parentGameVideoLineupAction = value; }
     }
-    private global::com.obrevel.xy.proto.ShortContingentDto _shortContingent = null;
+    private ShortContingentDto _shortContingent = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"shortContingent", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.ShortContingentDto shortContingent
+    public ShortContingentDto shortContingent
     {
       get { return _shortContingent; }
       set { _shortContingent = value; }

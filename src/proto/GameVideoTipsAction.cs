@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public GameVideoTipsAction() {}
     
-    private global::com.obrevel.xy.proto.GameVideoAction _parentGameVideoTipsAction = null;
+    private GameVideoAction _parentGameVideoTipsAction = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGameVideoTipsAction", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideoAction parentGameVideoTipsAction
+    public GameVideoAction parentGameVideoTipsAction
     {
       get { return _parentGameVideoTipsAction; }
       set { _parentGameVideoTipsAction = value; }

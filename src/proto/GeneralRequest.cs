@@ -28,9 +28,9 @@ namespace com.obrevel.xy.proto{
       get { return _action; }
       set { _action = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _xparams = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _xparams = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(4, Name=@"xparams", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> xparams
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> xparams
     {
       get { return _xparams; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public GuildBattleForecast() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentGuildBattleForecast = null;
+    private GeneralResponse _parentGuildBattleForecast = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGuildBattleForecast", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentGuildBattleForecast
+    public GeneralResponse parentGuildBattleForecast
     {
       get { return _parentGuildBattleForecast; }
       set { _parentGuildBattleForecast = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public GuildBattleInfoDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentGuildBattleInfoDto = null;
+    private GeneralResponse _parentGuildBattleInfoDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGuildBattleInfoDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentGuildBattleInfoDto
+    public GeneralResponse parentGuildBattleInfoDto
     {
       get { return _parentGuildBattleInfoDto; }
       set { _parentGuildBattleInfoDto = value; }

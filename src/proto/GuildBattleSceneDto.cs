@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public GuildBattleSceneDto() {}
     
-    private global::com.obrevel.xy.proto.SceneDto _parentGuildBattleSceneDto = null;
+    private SceneDto _parentGuildBattleSceneDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGuildBattleSceneDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SceneDto parentGuildBattleSceneDto
+    public SceneDto parentGuildBattleSceneDto
     {
       get { return _parentGuildBattleSceneDto; }
       set { _parentGuildBattleSceneDto = value; }
@@ -28,10 +28,10 @@ namespace com.obrevel.xy.proto{
       get { return _remainTime; }
       set { _remainTime = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto _playerInfo = null;
+    private PlayerGuildBattleInfoDto _playerInfo = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerGuildBattleInfoDto playerInfo
+    public PlayerGuildBattleInfoDto playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

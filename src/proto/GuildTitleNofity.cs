@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public GuildTitleNofity() {}
     
-    private global::com.obrevel.xy.proto.TitleNotify _parentGuildTitleNofity = null;
+    private TitleNotify _parentGuildTitleNofity = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentGuildTitleNofity", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.TitleNotify parentGuildTitleNofity
+    public TitleNotify parentGuildTitleNofity
     {
       get { return _parentGuildTitleNofity; }
       set { _parentGuildTitleNofity = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public LogonPvpGameVideo() {}
     
-    private global::com.obrevel.xy.proto.GameObjectTypedMessage _gameVideo = null;
+    private GameObjectTypedMessage _gameVideo = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gameVideo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameObjectTypedMessage gameVideo
+    public GameObjectTypedMessage gameVideo
     {
       get { return _gameVideo; }
       set { _gameVideo = value; }

@@ -28,18 +28,18 @@ namespace com.obrevel.xy.proto{
       get { return _attachementType; }
       set { _attachementType = value; }
     }
-    private global::com.obrevel.xy.proto.EquipmentDto _equipmentDto = null;
+    private EquipmentDto _equipmentDto = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"equipmentDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.EquipmentDto equipmentDto
+    public EquipmentDto equipmentDto
     {
       get { return _equipmentDto; }
       set { _equipmentDto = value; }
     }
-    private global::com.obrevel.xy.proto.PetDto _petDto = null;
+    private PetDto _petDto = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"petDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PetDto petDto
+    public PetDto petDto
     {
       get { return _petDto; }
       set { _petDto = value; }

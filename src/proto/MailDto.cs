@@ -68,9 +68,9 @@ namespace com.obrevel.xy.proto{
       get { return _createTime; }
       set { _createTime = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.MailAttachmentDto> _attachment = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.MailAttachmentDto>();
+    private readonly global::System.Collections.Generic.List<MailAttachmentDto> _attachment = new global::System.Collections.Generic.List<MailAttachmentDto>();
     [global::ProtoBuf.ProtoMember(9, Name=@"attachment", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.MailAttachmentDto> attachment
+    public global::System.Collections.Generic.List<MailAttachmentDto> attachment
     {
       get { return _attachment; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public MazeSceneDto() {}
     
-    private global::com.obrevel.xy.proto.SceneDto _parentMazeSceneDto = null;
+    private SceneDto _parentMazeSceneDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentMazeSceneDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SceneDto parentMazeSceneDto
+    public SceneDto parentMazeSceneDto
     {
       get { return _parentMazeSceneDto; }
       set { _parentMazeSceneDto = value; }

@@ -68,34 +68,34 @@ namespace com.obrevel.xy.proto{
       get { return _timeLimist; }
       set { _timeLimist = value; }
     }
-    private global::com.obrevel.xy.proto.AcceptRewards _acceptRewards = null;
+    private AcceptRewards _acceptRewards = null;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"acceptRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptRewards acceptRewards
+    public AcceptRewards acceptRewards
     {
       get { return _acceptRewards; }
       set { _acceptRewards = value; }
     }
-    private global::com.obrevel.xy.proto.SubmitRewards _submitRewards = null;
+    private SubmitRewards _submitRewards = null;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"submitRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitRewards submitRewards
+    public SubmitRewards submitRewards
     {
       get { return _submitRewards; }
       set { _submitRewards = value; }
     }
-    private global::com.obrevel.xy.proto.AcceptConditions _acceptConditions = null;
+    private AcceptConditions _acceptConditions = null;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"acceptConditions", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.AcceptConditions acceptConditions
+    public AcceptConditions acceptConditions
     {
       get { return _acceptConditions; }
       set { _acceptConditions = value; }
     }
-    private global::com.obrevel.xy.proto.SubmitConditions _submitConditions = null;
+    private SubmitConditions _submitConditions = null;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"submitConditions", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitConditions submitConditions
+    public SubmitConditions submitConditions
     {
       get { return _submitConditions; }
       set { _submitConditions = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public NpcCollectionParam() {}
     
-    private global::com.obrevel.xy.proto.LogicParamAdapter _parentNpcCollectionParam = null;
+    private LogicParamAdapter _parentNpcCollectionParam = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentNpcCollectionParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.LogicParamAdapter parentNpcCollectionParam
+    public LogicParamAdapter parentNpcCollectionParam
     {
       get { return _parentNpcCollectionParam; }
       set { _parentNpcCollectionParam = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public NpcCollectionParam_1() {}
     
-    private global::com.obrevel.xy.proto.NpcCollectionParam _parentNpcCollectionParam_1 = null;
+    private NpcCollectionParam _parentNpcCollectionParam_1 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentNpcCollectionParam_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.NpcCollectionParam parentNpcCollectionParam_1
+    public NpcCollectionParam parentNpcCollectionParam_1
     {
       get { return _parentNpcCollectionParam_1; }
       set { _parentNpcCollectionParam_1 = value; }

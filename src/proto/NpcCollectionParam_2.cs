@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public NpcCollectionParam_2() {}
     
-    private global::com.obrevel.xy.proto.NpcCollectionParam _parentNpcCollectionParam_2 = null;
+    private NpcCollectionParam _parentNpcCollectionParam_2 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentNpcCollectionParam_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.NpcCollectionParam parentNpcCollectionParam_2
+    public NpcCollectionParam parentNpcCollectionParam_2
     {
       get { return _parentNpcCollectionParam_2; }
       set { _parentNpcCollectionParam_2 = value; }

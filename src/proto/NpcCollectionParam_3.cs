@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public NpcCollectionParam_3() {}
     
-    private global::com.obrevel.xy.proto.NpcCollectionParam _parentNpcCollectionParam_3 = null;
+    private NpcCollectionParam _parentNpcCollectionParam_3 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentNpcCollectionParam_3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.NpcCollectionParam parentNpcCollectionParam_3
+    public NpcCollectionParam parentNpcCollectionParam_3
     {
       get { return _parentNpcCollectionParam_3; }
       set { _parentNpcCollectionParam_3 = value; }

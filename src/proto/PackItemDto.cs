@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public PackItemDto() {}
     
-    private global::com.obrevel.xy.proto.TradeGoodsDto _parentPackItemDto = null;
+    private TradeGoodsDto _parentPackItemDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentPackItemDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.TradeGoodsDto parentPackItemDto
+    public TradeGoodsDto parentPackItemDto
     {
       get { return _parentPackItemDto; }
       set { _parentPackItemDto = value; }
@@ -52,10 +52,10 @@ namespace com.obrevel.xy.proto{
       get { return _uniqueId; }
       set { _uniqueId = value; }
     }
-    private global::com.obrevel.xy.proto.GameObjectTypedMessage _extra = null;
+    private GameObjectTypedMessage _extra = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"extra", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameObjectTypedMessage extra
+    public GameObjectTypedMessage extra
     {
       get { return _extra; }
       set { _extra = value; }

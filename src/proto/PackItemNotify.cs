@@ -12,9 +12,9 @@ namespace com.obrevel.xy.proto{
       get { return _backpackId; }
       set { _backpackId = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto> _updateItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto>();
+    private readonly global::System.Collections.Generic.List<PackItemDto> _updateItems = new global::System.Collections.Generic.List<PackItemDto>();
     [global::ProtoBuf.ProtoMember(2, Name=@"updateItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PackItemDto> updateItems
+    public global::System.Collections.Generic.List<PackItemDto> updateItems
     {
       get { return _updateItems; }
     }

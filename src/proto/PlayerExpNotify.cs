@@ -52,10 +52,10 @@ namespace com.obrevel.xy.proto{
       get { return _storeExp; }
       set { _storeExp = value; }
     }
-    private global::com.obrevel.xy.proto.GeneralResponse _parentPlayerExpNotify = null;
+    private GeneralResponse _parentPlayerExpNotify = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"parentPlayerExpNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentPlayerExpNotify
+    public GeneralResponse parentPlayerExpNotify
     {
       get { return _parentPlayerExpNotify; }
       set { _parentPlayerExpNotify = value; }

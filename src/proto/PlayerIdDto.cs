@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public PlayerIdDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentPlayerIdDto = null;
+    private GeneralResponse _parentPlayerIdDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentPlayerIdDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentPlayerIdDto
+    public GeneralResponse parentPlayerIdDto
     {
       get { return _parentPlayerIdDto; }
       set { _parentPlayerIdDto = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public PlayerNickNameDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentPlayerNickNameDto = null;
+    private GeneralResponse _parentPlayerNickNameDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentPlayerNickNameDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentPlayerNickNameDto
+    public GeneralResponse parentPlayerNickNameDto
     {
       get { return _parentPlayerNickNameDto; }
       set { _parentPlayerNickNameDto = value; }

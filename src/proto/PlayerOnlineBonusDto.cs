@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public PlayerOnlineBonusDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentPlayerOnlineBonusDto = null;
+    private GeneralResponse _parentPlayerOnlineBonusDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentPlayerOnlineBonusDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentPlayerOnlineBonusDto
+    public GeneralResponse parentPlayerOnlineBonusDto
     {
       get { return _parentPlayerOnlineBonusDto; }
       set { _parentPlayerOnlineBonusDto = value; }
@@ -28,9 +28,9 @@ namespace com.obrevel.xy.proto{
       get { return _countdown; }
       set { _countdown = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.OnlineBonusItemData> _last = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.OnlineBonusItemData>();
+    private readonly global::System.Collections.Generic.List<OnlineBonusItemData> _last = new global::System.Collections.Generic.List<OnlineBonusItemData>();
     [global::ProtoBuf.ProtoMember(4, Name=@"last", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.OnlineBonusItemData> last
+    public global::System.Collections.Generic.List<OnlineBonusItemData> last
     {
       get { return _last; }
     }

@@ -4,26 +4,26 @@ namespace com.obrevel.xy.proto{
   {
     public PlotMissionDto() {}
     
-    private global::com.obrevel.xy.proto.GameObjectTypedMessage _acceptMission = null;
+    private GameObjectTypedMessage _acceptMission = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"acceptMission", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameObjectTypedMessage acceptMission
+    public GameObjectTypedMessage acceptMission
     {
       get { return _acceptMission; }
       set { _acceptMission = value; }
     }
-    private global::com.obrevel.xy.proto.SubmitRewards _submitMissionReward = null;
+    private SubmitRewards _submitMissionReward = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"submitMissionReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitRewards submitMissionReward
+    public SubmitRewards submitMissionReward
     {
       get { return _submitMissionReward; }
       set { _submitMissionReward = value; }
     }
-    private global::com.obrevel.xy.proto.GeneralResponse _parentPlotMissionDto = null;
+    private GeneralResponse _parentPlotMissionDto = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentPlotMissionDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentPlotMissionDto
+    public GeneralResponse parentPlotMissionDto
     {
       get { return _parentPlotMissionDto; }
       set { _parentPlotMissionDto = value; }

@@ -12,10 +12,10 @@ namespace com.obrevel.xy.proto{
       get { return _plotId; }
       set { _plotId = value; }
     }
-    private global::com.obrevel.xy.proto.PropsParam _parentPropsParam_35 = null;
+    private PropsParam _parentPropsParam_35 = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentPropsParam_35", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PropsParam parentPropsParam_35
+    public PropsParam parentPropsParam_35
     {
       get { return _parentPropsParam_35; }
       set { _parentPropsParam_35 = value; }

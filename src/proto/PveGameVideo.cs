@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public PveGameVideo() {}
     
-    private global::com.obrevel.xy.proto.GameVideo _parentPveGameVideo = null;
+    private GameVideo _parentPveGameVideo = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentPveGameVideo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GameVideo parentPveGameVideo
+    public GameVideo parentPveGameVideo
     {
       get { return _parentPveGameVideo; }
       set { _parentPveGameVideo = value; }

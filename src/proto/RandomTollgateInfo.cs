@@ -68,9 +68,9 @@ namespace com.obrevel.xy.proto{
       get { return _interval; }
       set { _interval = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateMissionInfo> _randomTollgateMissionInfos = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateMissionInfo>();
+    private readonly global::System.Collections.Generic.List<RandomTollgateMissionInfo> _randomTollgateMissionInfos = new global::System.Collections.Generic.List<RandomTollgateMissionInfo>();
     [global::ProtoBuf.ProtoMember(9, Name=@"randomTollgateMissionInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateMissionInfo> randomTollgateMissionInfos
+    public global::System.Collections.Generic.List<RandomTollgateMissionInfo> randomTollgateMissionInfos
     {
       get { return _randomTollgateMissionInfos; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public RealItem() {}
     
-    private global::com.obrevel.xy.proto.GeneralItem _parentRealItem = null;
+    private GeneralItem _parentRealItem = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentRealItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralItem parentRealItem
+    public GeneralItem parentRealItem
     {
       get { return _parentRealItem; }
       set { _parentRealItem = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SceneBossDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentSceneBossDto = null;
+    private GeneralResponse _parentSceneBossDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSceneBossDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentSceneBossDto
+    public GeneralResponse parentSceneBossDto
     {
       get { return _parentSceneBossDto; }
       set { _parentSceneBossDto = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SceneDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentSceneDto = null;
+    private GeneralResponse _parentSceneDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSceneDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentSceneDto
+    public GeneralResponse parentSceneDto
     {
       get { return _parentSceneDto; }
       set { _parentSceneDto = value; }
@@ -44,21 +44,21 @@ namespace com.obrevel.xy.proto{
       get { return _weatherId; }
       set { _weatherId = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SimpleXYPlayerDto> _playerDtos = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SimpleXYPlayerDto>();
+    private readonly global::System.Collections.Generic.List<SimpleXYPlayerDto> _playerDtos = new global::System.Collections.Generic.List<SimpleXYPlayerDto>();
     [global::ProtoBuf.ProtoMember(6, Name=@"playerDtos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SimpleXYPlayerDto> playerDtos
+    public global::System.Collections.Generic.List<SimpleXYPlayerDto> playerDtos
     {
       get { return _playerDtos; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _personalNpcStates = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _personalNpcStates = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(7, Name=@"personalNpcStates", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> personalNpcStates
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> personalNpcStates
     {
       get { return _personalNpcStates; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _commonNpcStates = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _commonNpcStates = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(8, Name=@"commonNpcStates", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> commonNpcStates
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> commonNpcStates
     {
       get { return _commonNpcStates; }
     }
@@ -70,9 +70,9 @@ namespace com.obrevel.xy.proto{
       get { return _explored; }
       set { _explored = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlacePropsEffect> _effects = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlacePropsEffect>();
+    private readonly global::System.Collections.Generic.List<PlacePropsEffect> _effects = new global::System.Collections.Generic.List<PlacePropsEffect>();
     [global::ProtoBuf.ProtoMember(10, Name=@"effects", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlacePropsEffect> effects
+    public global::System.Collections.Generic.List<PlacePropsEffect> effects
     {
       get { return _effects; }
     }

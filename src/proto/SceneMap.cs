@@ -108,9 +108,9 @@ namespace com.obrevel.xy.proto{
       get { return _gameMapId; }
       set { _gameMapId = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateInfo> _randomTollgateInfo = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateInfo>();
+    private readonly global::System.Collections.Generic.List<RandomTollgateInfo> _randomTollgateInfo = new global::System.Collections.Generic.List<RandomTollgateInfo>();
     [global::ProtoBuf.ProtoMember(14, Name=@"randomTollgateInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RandomTollgateInfo> randomTollgateInfo
+    public global::System.Collections.Generic.List<RandomTollgateInfo> randomTollgateInfo
     {
       get { return _randomTollgateInfo; }
     }

@@ -20,9 +20,9 @@ namespace com.obrevel.xy.proto{
       get { return _sceneId; }
       set { _sceneId = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _addNpcStates = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _addNpcStates = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(3, Name=@"addNpcStates", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> addNpcStates
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> addNpcStates
     {
       get { return _addNpcStates; }
     }

@@ -4,9 +4,9 @@ namespace com.obrevel.xy.proto{
   {
     public ShortRoundSoldierDto() {}
     
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto> _soldiers = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto>();
+    private readonly global::System.Collections.Generic.List<ShortSoldierDto> _soldiers = new global::System.Collections.Generic.List<ShortSoldierDto>();
     [global::ProtoBuf.ProtoMember(1, Name=@"soldiers", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto> soldiers
+    public global::System.Collections.Generic.List<ShortSoldierDto> soldiers
     {
       get { return _soldiers; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public ShortcutDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentShortcutDto = null;
+    private GeneralResponse _parentShortcutDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentShortcutDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentShortcutDto
+    public GeneralResponse parentShortcutDto
     {
       get { return _parentShortcutDto; }
       set { _parentShortcutDto = value; }

@@ -4,17 +4,17 @@ namespace com.obrevel.xy.proto{
   {
     public ShortcutList() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentShortcutList = null;
+    private GeneralResponse _parentShortcutList = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentShortcutList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentShortcutList
+    public GeneralResponse parentShortcutList
     {
       get { return _parentShortcutList; }
       set { _parentShortcutList = value; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto> _shortcuts = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto>();
+    private readonly global::System.Collections.Generic.List<ShortcutDto> _shortcuts = new global::System.Collections.Generic.List<ShortcutDto>();
     [global::ProtoBuf.ProtoMember(2, Name=@"shortcuts", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto> shortcuts
+    public global::System.Collections.Generic.List<ShortcutDto> shortcuts
     {
       get { return _shortcuts; }
     }

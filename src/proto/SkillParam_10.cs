@@ -18,10 +18,10 @@ namespace com.obrevel.xy.proto{
     {
       get { return _skillAiType; }
     }
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_10 = null;
+    private SkillParam _parentSkillParam_10 = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentSkillParam_10", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_10
+    public SkillParam parentSkillParam_10
     {
       get { return _parentSkillParam_10; }
       set { _parentSkillParam_10 = value; }

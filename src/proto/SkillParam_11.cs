@@ -18,10 +18,10 @@ namespace com.obrevel.xy.proto{
       get { return _formula; }
       set { _formula = value; }
     }
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_11 = null;
+    private SkillParam _parentSkillParam_11 = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentSkillParam_11", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_11
+    public SkillParam parentSkillParam_11
     {
       get { return _parentSkillParam_11; }
       set { _parentSkillParam_11 = value; }

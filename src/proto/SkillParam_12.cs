@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SkillParam_12() {}
     
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_12 = null;
+    private SkillParam _parentSkillParam_12 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSkillParam_12", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_12
+    public SkillParam parentSkillParam_12
     {
       get { return _parentSkillParam_12; }
       set { _parentSkillParam_12 = value; }

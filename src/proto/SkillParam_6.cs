@@ -26,10 +26,10 @@ namespace com.obrevel.xy.proto{
     {
       get { return _skillAiType; }
     }
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_6 = null;
+    private SkillParam _parentSkillParam_6 = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"parentSkillParam_6", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_6
+    public SkillParam parentSkillParam_6
     {
       get { return _parentSkillParam_6; }
       set { _parentSkillParam_6 = value; }

@@ -20,10 +20,10 @@ namespace com.obrevel.xy.proto{
       get { return _rate; }
       set { _rate = value; }
     }
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_7 = null;
+    private SkillParam _parentSkillParam_7 = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentSkillParam_7", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_7
+    public SkillParam parentSkillParam_7
     {
       get { return _parentSkillParam_7; }
       set { _parentSkillParam_7 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SkillParam_8() {}
     
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_8 = null;
+    private SkillParam _parentSkillParam_8 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSkillParam_8", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_8
+    public SkillParam parentSkillParam_8
     {
       get { return _parentSkillParam_8; }
       set { _parentSkillParam_8 = value; }

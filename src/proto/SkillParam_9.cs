@@ -18,10 +18,10 @@ namespace com.obrevel.xy.proto{
     {
       get { return _skillAiType; }
     }
-    private global::com.obrevel.xy.proto.SkillParam _parentSkillParam_9 = null;
+    private SkillParam _parentSkillParam_9 = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentSkillParam_9", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SkillParam parentSkillParam_9
+    public SkillParam parentSkillParam_9
     {
       get { return _parentSkillParam_9; }
       set { _parentSkillParam_9 = value; }

@@ -12,10 +12,10 @@ namespace com.obrevel.xy.proto{
       get { return _count; }
       set { _count = value; }
     }
-    private global::com.obrevel.xy.proto.SubmitCondition _parentSubmitCondition_15 = null;
+    private SubmitCondition _parentSubmitCondition_15 = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentSubmitCondition_15", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitCondition parentSubmitCondition_15
+    public SubmitCondition parentSubmitCondition_15
     {
       get { return _parentSubmitCondition_15; }
       set { _parentSubmitCondition_15 = value; }

@@ -12,10 +12,10 @@ namespace com.obrevel.xy.proto{
       get { return _count; }
       set { _count = value; }
     }
-    private global::com.obrevel.xy.proto.SubmitCondition _parentSubmitCondition_16 = null;
+    private SubmitCondition _parentSubmitCondition_16 = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parentSubmitCondition_16", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SubmitCondition parentSubmitCondition_16
+    public SubmitCondition parentSubmitCondition_16
     {
       get { return _parentSubmitCondition_16; }
       set { _parentSubmitCondition_16 = value; }

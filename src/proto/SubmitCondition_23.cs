@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SubmitCondition_23() {}
     
-    private global::com.obrevel.xy.proto.CycleSubmitCondition _parentSubmitCondition_23 = null;
+    private CycleSubmitCondition _parentSubmitCondition_23 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_23", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.CycleSubmitCondition parentSubmitCondition_23
+    public CycleSubmitCondition parentSubmitCondition_23
     {
       get { return _parentSubmitCondition_23; }
       set { _parentSubmitCondition_23 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SubmitCondition_24() {}
     
-    private global::com.obrevel.xy.proto.CycleSubmitCondition _parentSubmitCondition_24 = null;
+    private CycleSubmitCondition _parentSubmitCondition_24 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_24", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.CycleSubmitCondition parentSubmitCondition_24
+    public CycleSubmitCondition parentSubmitCondition_24
     {
       get { return _parentSubmitCondition_24; }
       set { _parentSubmitCondition_24 = value; }

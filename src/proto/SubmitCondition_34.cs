@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SubmitCondition_34() {}
     
-    private global::com.obrevel.xy.proto.CycleSubmitCondition _parentSubmitCondition_34 = null;
+    private CycleSubmitCondition _parentSubmitCondition_34 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSubmitCondition_34", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.CycleSubmitCondition parentSubmitCondition_34
+    public CycleSubmitCondition parentSubmitCondition_34
     {
       get { return _parentSubmitCondition_34; }
       set { _parentSubmitCondition_34 = value; }

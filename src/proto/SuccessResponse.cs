@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SuccessResponse() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentSuccessResponse = null;
+    private GeneralResponse _parentSuccessResponse = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSuccessResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentSuccessResponse
+    public GeneralResponse parentSuccessResponse
     {
       get { return _parentSuccessResponse; }
       set { _parentSuccessResponse = value; }

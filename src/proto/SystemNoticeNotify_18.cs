@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_18() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_18 = null;
+    private SystemNotify _parentSystemNoticeNotify_18 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_18", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_18
+    public SystemNotify parentSystemNoticeNotify_18
     {
       get { return _parentSystemNoticeNotify_18; }
       set { _parentSystemNoticeNotify_18 = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_19() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_19 = null;
+    private SystemNotify _parentSystemNoticeNotify_19 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_19", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_19
+    public SystemNotify parentSystemNoticeNotify_19
     {
       get { return _parentSystemNoticeNotify_19; }
       set { _parentSystemNoticeNotify_19 = value; }
@@ -28,10 +28,10 @@ namespace com.obrevel.xy.proto{
       get { return _itemId; }
       set { _itemId = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

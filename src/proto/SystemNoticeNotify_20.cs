@@ -4,18 +4,18 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_20() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_20 = null;
+    private SystemNotify _parentSystemNoticeNotify_20 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_20", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_20
+    public SystemNotify parentSystemNoticeNotify_20
     {
       get { return _parentSystemNoticeNotify_20; }
       set { _parentSystemNoticeNotify_20 = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

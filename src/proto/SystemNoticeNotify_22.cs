@@ -4,18 +4,18 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_22() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_22 = null;
+    private SystemNotify _parentSystemNoticeNotify_22 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_22", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_22
+    public SystemNotify parentSystemNoticeNotify_22
     {
       get { return _parentSystemNoticeNotify_22; }
       set { _parentSystemNoticeNotify_22 = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

@@ -4,18 +4,18 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_23() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_23 = null;
+    private SystemNotify _parentSystemNoticeNotify_23 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_23", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_23
+    public SystemNotify parentSystemNoticeNotify_23
     {
       get { return _parentSystemNoticeNotify_23; }
       set { _parentSystemNoticeNotify_23 = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_4() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_4 = null;
+    private SystemNotify _parentSystemNoticeNotify_4 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_4", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_4
+    public SystemNotify parentSystemNoticeNotify_4
     {
       get { return _parentSystemNoticeNotify_4; }
       set { _parentSystemNoticeNotify_4 = value; }
@@ -28,10 +28,10 @@ namespace com.obrevel.xy.proto{
       get { return _sceneId; }
       set { _sceneId = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_5() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_5 = null;
+    private SystemNotify _parentSystemNoticeNotify_5 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_5", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_5
+    public SystemNotify parentSystemNoticeNotify_5
     {
       get { return _parentSystemNoticeNotify_5; }
       set { _parentSystemNoticeNotify_5 = value; }
@@ -20,10 +20,10 @@ namespace com.obrevel.xy.proto{
       get { return _sceneId; }
       set { _sceneId = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_6() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_6 = null;
+    private SystemNotify _parentSystemNoticeNotify_6 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_6", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_6
+    public SystemNotify parentSystemNoticeNotify_6
     {
       get { return _parentSystemNoticeNotify_6; }
       set { _parentSystemNoticeNotify_6 = value; }
@@ -36,10 +36,10 @@ namespace com.obrevel.xy.proto{
       get { return _level; }
       set { _level = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public SystemNoticeNotify_8() {}
     
-    private global::com.obrevel.xy.proto.SystemNotify _parentSystemNoticeNotify_8 = null;
+    private SystemNotify _parentSystemNoticeNotify_8 = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_8", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.SystemNotify parentSystemNoticeNotify_8
+    public SystemNotify parentSystemNoticeNotify_8
     {
       get { return _parentSystemNoticeNotify_8; }
       set { _parentSystemNoticeNotify_8 = value; }
@@ -20,10 +20,10 @@ namespace com.obrevel.xy.proto{
       get { return _level; }
       set { _level = value; }
     }
-    private global::com.obrevel.xy.proto.PlayerInfoNotify _playerInfo = null;
+    private PlayerInfoNotify _playerInfo = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"playerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo
+    public PlayerInfoNotify playerInfo
     {
       get { return _playerInfo; }
       set { _playerInfo = value; }

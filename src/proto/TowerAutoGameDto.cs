@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public TowerAutoGameDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentTowerAutoGameDto = null;
+    private GeneralResponse _parentTowerAutoGameDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentTowerAutoGameDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentTowerAutoGameDto
+    public GeneralResponse parentTowerAutoGameDto
     {
       get { return _parentTowerAutoGameDto; }
       set { _parentTowerAutoGameDto = value; }
@@ -18,9 +18,9 @@ namespace com.obrevel.xy.proto{
     {
       get { return _rewardPets; }
     }
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> _rewardItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+    private readonly global::System.Collections.Generic.List<ItemDto> _rewardItems = new global::System.Collections.Generic.List<ItemDto>();
     [global::ProtoBuf.ProtoMember(3, Name=@"rewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> rewardItems
+    public global::System.Collections.Generic.List<ItemDto> rewardItems
     {
       get { return _rewardItems; }
     }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public TowerDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentTowerDto = null;
+    private GeneralResponse _parentTowerDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentTowerDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentTowerDto
+    public GeneralResponse parentTowerDto
     {
       get { return _parentTowerDto; }
       set { _parentTowerDto = value; }

@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public TowerPveGameVideo() {}
     
-    private global::com.obrevel.xy.proto.PveGameVideo _parentTowerPveGameVideo = null;
+    private PveGameVideo _parentTowerPveGameVideo = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentTowerPveGameVideo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.PveGameVideo parentTowerPveGameVideo
+    public PveGameVideo parentTowerPveGameVideo
     {
       get { return _parentTowerPveGameVideo; }
       set { _parentTowerPveGameVideo = value; }

@@ -4,9 +4,9 @@ namespace com.obrevel.xy.proto{
   {
     public TrickState() {}
     
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> _allTargetState = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+    private readonly global::System.Collections.Generic.List<GameObjectTypedMessage> _allTargetState = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
     [global::ProtoBuf.ProtoMember(1, Name=@"allTargetState", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> allTargetState
+    public global::System.Collections.Generic.List<GameObjectTypedMessage> allTargetState
     {
       get { return _allTargetState; }
     }

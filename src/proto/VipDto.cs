@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public VipDto() {}
     
-    private global::com.obrevel.xy.proto.GeneralResponse _parentVipDto = null;
+    private GeneralResponse _parentVipDto = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentVipDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentVipDto
+    public GeneralResponse parentVipDto
     {
       get { return _parentVipDto; }
       set { _parentVipDto = value; }

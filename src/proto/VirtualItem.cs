@@ -4,10 +4,10 @@ namespace com.obrevel.xy.proto{
   {
     public VirtualItem() {}
     
-    private global::com.obrevel.xy.proto.GeneralItem _parentVirtualItem = null;
+    private GeneralItem _parentVirtualItem = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentVirtualItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralItem parentVirtualItem
+    public GeneralItem parentVirtualItem
     {
       get { return _parentVirtualItem; }
       set { _parentVirtualItem = value; }

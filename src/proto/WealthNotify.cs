@@ -84,10 +84,10 @@ namespace com.obrevel.xy.proto{
       get { return _chivalrous; }
       set { _chivalrous = value; }
     }
-    private global::com.obrevel.xy.proto.GuildPlayerContributionNotify _guildPlayerContribution = null;
+    private GuildPlayerContributionNotify _guildPlayerContribution = null;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"guildPlayerContribution", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GuildPlayerContributionNotify guildPlayerContribution
+    public GuildPlayerContributionNotify guildPlayerContribution
     {
       get { return _guildPlayerContribution; }
       set { _guildPlayerContribution = value; }

@@ -4,9 +4,9 @@ namespace com.obrevel.xy.proto{
   {
     public WorldMapDto() {}
     
-    private readonly global::System.Collections.Generic.List<global::com.obrevel.xy.proto.WorldMapSceneDto> _scenes = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.WorldMapSceneDto>();
+    private readonly global::System.Collections.Generic.List<WorldMapSceneDto> _scenes = new global::System.Collections.Generic.List<WorldMapSceneDto>();
     [global::ProtoBuf.ProtoMember(1, Name=@"scenes", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::com.obrevel.xy.proto.WorldMapSceneDto> scenes
+    public global::System.Collections.Generic.List<WorldMapSceneDto> scenes
     {
       get { return _scenes; }
     }
@@ -26,10 +26,10 @@ namespace com.obrevel.xy.proto{
       get { return _transmitCd; }
       set { _transmitCd = value; }
     }
-    private global::com.obrevel.xy.proto.GeneralResponse _parentWorldMapDto = null;
+    private GeneralResponse _parentWorldMapDto = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"parentWorldMapDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentWorldMapDto
+    public GeneralResponse parentWorldMapDto
     {
       get { return _parentWorldMapDto; }
       set { _parentWorldMapDto = value; }

@@ -20,10 +20,10 @@ namespace com.obrevel.xy.proto{
       get { return _explored; }
       set { _explored = value; }
     }
-    private global::com.obrevel.xy.proto.GeneralResponse _parentWorldMapSceneDto = null;
+    private GeneralResponse _parentWorldMapSceneDto = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"parentWorldMapSceneDto", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::com.obrevel.xy.proto.GeneralResponse parentWorldMapSceneDto
+    public GeneralResponse parentWorldMapSceneDto
     {
       get { return _parentWorldMapSceneDto; }
       set { _parentWorldMapSceneDto = value; }
