@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using cn.gecko.broadcast;
 using cn.gecko.player.data;
 using cn.gecko.player.msg;
