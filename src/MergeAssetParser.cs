@@ -44,6 +44,10 @@ public class MergeAssetParser
 		if (_memoryStream != null) {
 			// The first byte holds the header text's length.
 			int fileHeadLength = _memoryStream.ReadByte ();
+			if (fileHeadLength < 0) {
+				_isCorrect = false;
+				return;
+			}
 			string fileHead = Encoding.UTF8.GetString (ReadBuff (fileHeadLength));
 			if (fileHead != "PRIRIVIA") {
 				// After any header failure the range list stays null, so both getters report no

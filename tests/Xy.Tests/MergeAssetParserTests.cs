@@ -53,6 +53,7 @@ public class MergeAssetParserTests
 		MergeAssetParser tooMany = new MergeAssetParser(Blob("PRIRIVIA", 9132, 50, new byte[] { 1 }));
 		Assert.False(tooMany.isCorrect);
 		Assert.Null(tooMany.GetAssetBuffs(0));
+		Assert.False(new MergeAssetParser(new byte[0]).isCorrect);
 	}
 
 	[Fact]
