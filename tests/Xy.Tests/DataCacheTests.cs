@@ -5,6 +5,7 @@ using cn.gecko.player.data;
 using cn.gecko.player.msg;
 using com.obrevel.xy.modules;
 using com.obrevel.xy.modules.player.data;
+using com.obrevel.xy.modules.scene.data;
 using Xunit;
 
 // DataCache is static: its tests run in this one class, one at a time.
@@ -78,5 +79,14 @@ public class DataCacheTests
 
 		DataCache.Clearup();
 		Assert.Null(DataCache.getDtoByCls<Hero>(4));
+	}
+
+	[Fact]
+	public void DoubleTeleportFindsItsDestinationMap()
+	{
+		DataCache.Clearup();
+		DataCache.SetupDataList(new Dictionary<Type, DataList> { { typeof(SceneMap), new DataList { items = new List<object> { new SceneMap { id = 5, name = "npc" }, new SceneMap { id = 7, name = "to" } } } } });
+
+		Assert.Equal("to", new NpcDoubleTeleport { id = 5, toSceneId = 7 }.sceneMap.name);
 	}
 }

@@ -23,8 +23,8 @@ namespace com.obrevel.xy.modules.scene.data
             {
                 if (_sceneMap != null)
                     return _sceneMap;
-                // The lookup uses this npc's own id, not toSceneId, as the SceneMap key.
-                _sceneMap=DataCache.getDtoByCls<SceneMap>(id);
+                // The lookup uses toSceneId as the SceneMap key.
+                _sceneMap=DataCache.getDtoByCls<SceneMap>(toSceneId);
                 return _sceneMap;
             }
             set { _sceneMap = value; }
