@@ -127,7 +127,7 @@ namespace com.obrevel.xy.proto
             // null, leaves target.bpDto as it was.
             if (source.bpDto != null && source.bpDto is GameObjectTypedMessage)
             {
-                GameObjectTypedMessage sourceMessage = (GameObjectTypedMessage)source.bpDto;
+                GameObjectTypedMessage sourceMessage = source.bpDto;
                 // The payload is decoded by its type id. A null result means the id or the bytes
                 // could not be decoded.
                 object targetObject = global::com.obrevel.xy.proto.ProtobufUtilsNet.parseFrom(sourceMessage.message_type_id, sourceMessage.message_data);
@@ -298,8 +298,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.AnnouncementDto>();
-                target.announcements = targetEntityList;
+                target.announcements = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.AnnouncementDto>();
             }
         }
 
@@ -380,8 +379,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto>();
-                target.rewardItemDto = targetEntityList;
+                target.rewardItemDto = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityRewardItemDto>();
             }
             if (source.activityPlayerRanks != null)
             {
@@ -396,8 +394,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityPlayerRankDto>();
-                target.activityPlayerRanks = targetEntityList;
+                target.activityPlayerRanks = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityPlayerRankDto>();
             }
         }
 
@@ -521,8 +518,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityDto>();
-                target.activities = targetEntityList;
+                target.activities = new global::System.Collections.Generic.List<com.obrevel.xy.modules.receive.dto.ActivityDto>();
             }
             if (source.parentActivityListDto != null)
             {
@@ -946,14 +942,12 @@ namespace com.obrevel.xy.proto
                 target.itemId = targetEntityList;
                 foreach (var sourceEntity in source.itemId)
                 {
-                    var targetEntity = sourceEntity;
-                    targetEntityList.Add(targetEntity);
+                    targetEntityList.Add(sourceEntity);
                 }
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<int>();
-                target.itemId = targetEntityList;
+                target.itemId = new global::System.Collections.Generic.List<int>();
             }
             if (source.itemCount != null)
             {
@@ -961,14 +955,12 @@ namespace com.obrevel.xy.proto
                 target.itemCount = targetEntityList;
                 foreach (var sourceEntity in source.itemCount)
                 {
-                    var targetEntity = sourceEntity;
-                    targetEntityList.Add(targetEntity);
+                    targetEntityList.Add(sourceEntity);
                 }
             }
             else
             {
-                var targetEntityList = new global::System.Collections.Generic.List<int>();
-                target.itemCount = targetEntityList;
+                target.itemCount = new global::System.Collections.Generic.List<int>();
             }
             target.receiveState = source.receiveState;
         }
@@ -995,16 +987,14 @@ namespace com.obrevel.xy.proto
             {
                 foreach (var sourceEntity in source.itemId)
                 {
-                    var targetEntity = sourceEntity;
-                    target.itemId.Add(targetEntity);
+                    target.itemId.Add(sourceEntity);
                 }
             }
             if (source.itemCount != null)
             {
                 foreach (var sourceEntity in source.itemCount)
                 {
-                    var targetEntity = sourceEntity;
-                    target.itemCount.Add(targetEntity);
+                    target.itemCount.Add(sourceEntity);
                 }
             }
             target.receiveState = source.receiveState;

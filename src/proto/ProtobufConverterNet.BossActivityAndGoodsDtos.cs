@@ -97,8 +97,7 @@ namespace com.obrevel.xy.proto {
             else {
                 // A missing repeated field becomes an empty list, so callers can iterate
                 // target.items without a null check.
-                List<com.obrevel.xy.modules.player.dto.ItemDto> new_items0_l = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.items = new_items0_l;
+                target.items = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
             target.remainTime = source.remainTime;
             target.goodsId = source.goodsId;
@@ -156,13 +155,11 @@ namespace com.obrevel.xy.proto {
                 // A string is an immutable reference, so copying the reference is enough and no
                 // clone is needed.
                 foreach(string elemids_0 in source.ids) {
-                    string new_ids_p_200 = elemids_0;
-                    list_final_targetids_0.Add(new_ids_p_200);
+                    list_final_targetids_0.Add(elemids_0);
                 }
             }
             else {
-                List<string> new_ids0_l = new List<string>();
-                target.ids = new_ids0_l;
+                target.ids = new List<string>();
             }
         }
     
@@ -179,8 +176,7 @@ namespace com.obrevel.xy.proto {
             }
             if (source.ids != null) {
                 foreach(string elemids_200 in source.ids) {
-                    string new_target_ids_p_200 = elemids_200;
-                    target.ids.Add(new_target_ids_p_200);
+                    target.ids.Add(elemids_200);
                 }
             }
         }
@@ -404,8 +400,7 @@ namespace com.obrevel.xy.proto {
             }
             else {
                 // A missing hero list becomes empty, not null.
-                List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto> new_heros0_l = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
-                target.heros = new_heros0_l;
+                target.heros = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
             }
             target.remainTime = source.remainTime;
         }
@@ -511,8 +506,7 @@ namespace com.obrevel.xy.proto {
             }
             else {
                 // An absent ranking becomes an empty list, so the target never holds null here.
-                List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto> new_topList0_l = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
-                target.topList = new_topList0_l;
+                target.topList = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
             }
             target.playerCount = source.playerCount;
             target.remainTime = source.remainTime;
@@ -577,8 +571,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto> new_topList0_l = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
-                target.topList = new_topList0_l;
+                target.topList = new List<com.obrevel.xy.modules.activitys.boss.dto.PlayerBossActivityInfoDto>();
             }
         }
         
@@ -664,8 +657,7 @@ namespace com.obrevel.xy.proto {
             }
             else {
                 // Missing buffs become an empty list.
-                List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto> new_buffs0_l = new List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto>();
-                target.buffs = new_buffs0_l;
+                target.buffs = new List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto>();
             }
         }
     
@@ -821,8 +813,7 @@ namespace com.obrevel.xy.proto {
             }
             else {
                 // A missing buff list becomes empty.
-                List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto> new_buffs0_l = new List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto>();
-                target.buffs = new_buffs0_l;
+                target.buffs = new List<com.obrevel.xy.modules.activitys.boss.dto.BuffDto>();
             }
         }
     

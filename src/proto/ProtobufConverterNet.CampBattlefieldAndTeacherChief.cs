@@ -57,7 +57,7 @@ namespace com.obrevel.xy.proto
             target.chivalrous = source.chivalrous;
             // This copies only when the name is non-null. A null here leaves the message's
             // existing name untouched, so a reused message can carry a stale value.
-            if (source.nikcname != null) {target.nikcname = (string)source.nikcname;}
+            if (source.nikcname != null) {target.nikcname = source.nikcname;}
         }
         
         /// <summary>
@@ -130,14 +130,14 @@ namespace com.obrevel.xy.proto
             // This builds a fresh copy rather than sharing the message's list. Later changes to
             // the game object do not touch the decoded message. The trigger and target lists are
             // copied independently, and nothing here checks that they have matching lengths.
-            if (source.triggerBuffRates != null) {global::System.Collections.Generic.List<string> _target1 = new System.Collections.Generic.List<string>();target.triggerBuffRates = _target1;foreach(string _item1 in source.triggerBuffRates){_target1.Add((string)_item1);}}else{global::System.Collections.Generic.List<string> _target1 = new global::System.Collections.Generic.List<string>();target.triggerBuffRates = _target1;}
-            if (source.triggerBuffIds != null) {global::System.Collections.Generic.List<int> _target2 = new System.Collections.Generic.List<int>();target.triggerBuffIds = _target2;foreach(int _item2 in source.triggerBuffIds){_target2.Add((int)_item2);}}else{global::System.Collections.Generic.List<int> _target2 = new global::System.Collections.Generic.List<int>();target.triggerBuffIds = _target2;}
-            if (source.triggerBuffEffects != null) {global::System.Collections.Generic.List<string> _target3 = new System.Collections.Generic.List<string>();target.triggerBuffEffects = _target3;foreach(string _item3 in source.triggerBuffEffects){_target3.Add((string)_item3);}}else{global::System.Collections.Generic.List<string> _target3 = new global::System.Collections.Generic.List<string>();target.triggerBuffEffects = _target3;}
-            if (source.triggerBuffRounds != null) {global::System.Collections.Generic.List<string> _target4 = new System.Collections.Generic.List<string>();target.triggerBuffRounds = _target4;foreach(string _item4 in source.triggerBuffRounds){_target4.Add((string)_item4);}}else{global::System.Collections.Generic.List<string> _target4 = new global::System.Collections.Generic.List<string>();target.triggerBuffRounds = _target4;}
-            if (source.targetBuffRates != null) {global::System.Collections.Generic.List<string> _target5 = new System.Collections.Generic.List<string>();target.targetBuffRates = _target5;foreach(string _item5 in source.targetBuffRates){_target5.Add((string)_item5);}}else{global::System.Collections.Generic.List<string> _target5 = new global::System.Collections.Generic.List<string>();target.targetBuffRates = _target5;}
-            if (source.targetBuffIds != null) {global::System.Collections.Generic.List<int> _target6 = new System.Collections.Generic.List<int>();target.targetBuffIds = _target6;foreach(int _item6 in source.targetBuffIds){_target6.Add((int)_item6);}}else{global::System.Collections.Generic.List<int> _target6 = new global::System.Collections.Generic.List<int>();target.targetBuffIds = _target6;}
-            if (source.targetBuffEffects != null) {global::System.Collections.Generic.List<string> _target7 = new System.Collections.Generic.List<string>();target.targetBuffEffects = _target7;foreach(string _item7 in source.targetBuffEffects){_target7.Add((string)_item7);}}else{global::System.Collections.Generic.List<string> _target7 = new global::System.Collections.Generic.List<string>();target.targetBuffEffects = _target7;}
-            if (source.targetBuffRounds != null) {global::System.Collections.Generic.List<string> _target8 = new System.Collections.Generic.List<string>();target.targetBuffRounds = _target8;foreach(string _item8 in source.targetBuffRounds){_target8.Add((string)_item8);}}else{global::System.Collections.Generic.List<string> _target8 = new global::System.Collections.Generic.List<string>();target.targetBuffRounds = _target8;}
+            if (source.triggerBuffRates != null) {global::System.Collections.Generic.List<string> triggerBuffRates = new System.Collections.Generic.List<string>();target.triggerBuffRates = triggerBuffRates;foreach(string item in source.triggerBuffRates){triggerBuffRates.Add(item);}}else{target.triggerBuffRates = new global::System.Collections.Generic.List<string>();}
+            if (source.triggerBuffIds != null) {global::System.Collections.Generic.List<int> triggerBuffIds = new System.Collections.Generic.List<int>();target.triggerBuffIds = triggerBuffIds;foreach(int item in source.triggerBuffIds){triggerBuffIds.Add(item);}}else{target.triggerBuffIds = new global::System.Collections.Generic.List<int>();}
+            if (source.triggerBuffEffects != null) {global::System.Collections.Generic.List<string> triggerBuffEffects = new System.Collections.Generic.List<string>();target.triggerBuffEffects = triggerBuffEffects;foreach(string item in source.triggerBuffEffects){triggerBuffEffects.Add(item);}}else{target.triggerBuffEffects = new global::System.Collections.Generic.List<string>();}
+            if (source.triggerBuffRounds != null) {global::System.Collections.Generic.List<string> triggerBuffRounds = new System.Collections.Generic.List<string>();target.triggerBuffRounds = triggerBuffRounds;foreach(string item in source.triggerBuffRounds){triggerBuffRounds.Add(item);}}else{target.triggerBuffRounds = new global::System.Collections.Generic.List<string>();}
+            if (source.targetBuffRates != null) {global::System.Collections.Generic.List<string> targetBuffRates = new System.Collections.Generic.List<string>();target.targetBuffRates = targetBuffRates;foreach(string item in source.targetBuffRates){targetBuffRates.Add(item);}}else{target.targetBuffRates = new global::System.Collections.Generic.List<string>();}
+            if (source.targetBuffIds != null) {global::System.Collections.Generic.List<int> targetBuffIds = new System.Collections.Generic.List<int>();target.targetBuffIds = targetBuffIds;foreach(int item in source.targetBuffIds){targetBuffIds.Add(item);}}else{target.targetBuffIds = new global::System.Collections.Generic.List<int>();}
+            if (source.targetBuffEffects != null) {global::System.Collections.Generic.List<string> targetBuffEffects = new System.Collections.Generic.List<string>();target.targetBuffEffects = targetBuffEffects;foreach(string item in source.targetBuffEffects){targetBuffEffects.Add(item);}}else{target.targetBuffEffects = new global::System.Collections.Generic.List<string>();}
+            if (source.targetBuffRounds != null) {global::System.Collections.Generic.List<string> targetBuffRounds = new System.Collections.Generic.List<string>();target.targetBuffRounds = targetBuffRounds;foreach(string item in source.targetBuffRounds){targetBuffRounds.Add(item);}}else{target.targetBuffRounds = new global::System.Collections.Generic.List<string>();}
         }
         
         /// <summary>
@@ -151,20 +151,20 @@ namespace com.obrevel.xy.proto
             if (target == null) {throw new System.ArgumentNullException("target == null");}
             if (target.parentSkillParam_28 == null) {target.parentSkillParam_28 = new com.obrevel.xy.proto.SkillParam();}
             SkillParamConverter_fillInto(source, target.parentSkillParam_28);
-            if (source.formula != null) {target.formula = (string)source.formula;}
+            if (source.formula != null) {target.formula = source.formula;}
             target.vocation = source.vocation;
-            if (source.extraRate != null) {target.extraRate = (string)source.extraRate;}
+            if (source.extraRate != null) {target.extraRate = source.extraRate;}
             // This appends rather than replaces. Filling the same message twice doubles every
             // entry, so pass a fresh message or one whose lists are empty. A null source list adds
             // nothing.
-            if (source.triggerBuffRates != null) {foreach(string _item11 in source.triggerBuffRates){target.triggerBuffRates.Add(_item11);}}
-            if (source.triggerBuffIds != null) {foreach(int _item12 in source.triggerBuffIds){target.triggerBuffIds.Add(_item12);}}
-            if (source.triggerBuffEffects != null) {foreach(string _item13 in source.triggerBuffEffects){target.triggerBuffEffects.Add(_item13);}}
-            if (source.triggerBuffRounds != null) {foreach(string _item14 in source.triggerBuffRounds){target.triggerBuffRounds.Add(_item14);}}
-            if (source.targetBuffRates != null) {foreach(string _item15 in source.targetBuffRates){target.targetBuffRates.Add(_item15);}}
-            if (source.targetBuffIds != null) {foreach(int _item16 in source.targetBuffIds){target.targetBuffIds.Add(_item16);}}
-            if (source.targetBuffEffects != null) {foreach(string _item17 in source.targetBuffEffects){target.targetBuffEffects.Add(_item17);}}
-            if (source.targetBuffRounds != null) {foreach(string _item18 in source.targetBuffRounds){target.targetBuffRounds.Add(_item18);}}
+            if (source.triggerBuffRates != null) {foreach(string item in source.triggerBuffRates){target.triggerBuffRates.Add(item);}}
+            if (source.triggerBuffIds != null) {foreach(int item in source.triggerBuffIds){target.triggerBuffIds.Add(item);}}
+            if (source.triggerBuffEffects != null) {foreach(string item in source.triggerBuffEffects){target.triggerBuffEffects.Add(item);}}
+            if (source.triggerBuffRounds != null) {foreach(string item in source.triggerBuffRounds){target.triggerBuffRounds.Add(item);}}
+            if (source.targetBuffRates != null) {foreach(string item in source.targetBuffRates){target.targetBuffRates.Add(item);}}
+            if (source.targetBuffIds != null) {foreach(int item in source.targetBuffIds){target.targetBuffIds.Add(item);}}
+            if (source.targetBuffEffects != null) {foreach(string item in source.targetBuffEffects){target.targetBuffEffects.Add(item);}}
+            if (source.targetBuffRounds != null) {foreach(string item in source.targetBuffRounds){target.targetBuffRounds.Add(item);}}
         }
         
         /// <summary>
@@ -256,9 +256,9 @@ namespace com.obrevel.xy.proto
             // is, not cleared.
             if (source.playerInfo != null)
             {
-            com.obrevel.xy.modules.notice.dto.PlayerInfoNotify _target16 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-            PlayerInfoNotifyConverter_fillFrom(_target16, source.playerInfo);
-            target.playerInfo = _target16;}
+            com.obrevel.xy.modules.notice.dto.PlayerInfoNotify playerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+            PlayerInfoNotifyConverter_fillFrom(playerInfo, source.playerInfo);
+            target.playerInfo = playerInfo;}
             target.npcMonsterId = source.npcMonsterId;
         }
         
@@ -275,9 +275,9 @@ namespace com.obrevel.xy.proto
             // This builds a new message object each time rather than reusing one already on the
             // target.
             if (source.playerInfo != null){
-            com.obrevel.xy.proto.PlayerInfoNotify _target17 = new com.obrevel.xy.proto.PlayerInfoNotify();
-            PlayerInfoNotifyConverter_fillInto(source.playerInfo, _target17);
-            target.playerInfo = _target17;}
+            com.obrevel.xy.proto.PlayerInfoNotify playerInfo = new com.obrevel.xy.proto.PlayerInfoNotify();
+            PlayerInfoNotifyConverter_fillInto(source.playerInfo, playerInfo);
+            target.playerInfo = playerInfo;}
             target.npcMonsterId = source.npcMonsterId;
         }
         
@@ -344,7 +344,7 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
             // Each element passes through AssistPlayerConverter_fillFrom, which throws on a null
             // element, so a null entry aborts the whole copy part-way.
-            if (source.assistPlayers != null) {global::System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer> _target6 = new System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer>();target.assistPlayers = _target6;foreach(com.obrevel.xy.proto.AssistPlayer _item6 in source.assistPlayers){global::com.obrevel.xy.modules.friend.model.AssistPlayer _target5 = new global::com.obrevel.xy.modules.friend.model.AssistPlayer();AssistPlayerConverter_fillFrom(_target5, _item6);_target6.Add((global::com.obrevel.xy.modules.friend.model.AssistPlayer)_target5);}}else{global::System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer> _target6 = new global::System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer>();target.assistPlayers = _target6;}
+            if (source.assistPlayers != null) {global::System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer> assistPlayers = new System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer>();target.assistPlayers = assistPlayers;foreach(com.obrevel.xy.proto.AssistPlayer item in source.assistPlayers){global::com.obrevel.xy.modules.friend.model.AssistPlayer assistPlayer = new global::com.obrevel.xy.modules.friend.model.AssistPlayer();AssistPlayerConverter_fillFrom(assistPlayer, item);assistPlayers.Add(assistPlayer);}}else{target.assistPlayers = new global::System.Collections.Generic.List<global::com.obrevel.xy.modules.friend.model.AssistPlayer>();}
         }
         
         /// <summary>
@@ -359,7 +359,7 @@ namespace com.obrevel.xy.proto
             GeneralResponseConverter_fillInto(source, target.parentFriendPetAdventure);
             target.id = source.id;
             // Reusing a message that already holds entries keeps them and adds these after them.
-            if (source.assistPlayers != null) {foreach(com.obrevel.xy.modules.friend.model.AssistPlayer _item19 in source.assistPlayers){com.obrevel.xy.proto.AssistPlayer _target18 = new com.obrevel.xy.proto.AssistPlayer();AssistPlayerConverter_fillInto(_item19, _target18);target.assistPlayers.Add(_target18);}}
+            if (source.assistPlayers != null) {foreach(com.obrevel.xy.modules.friend.model.AssistPlayer item in source.assistPlayers){com.obrevel.xy.proto.AssistPlayer assistPlayer = new com.obrevel.xy.proto.AssistPlayer();AssistPlayerConverter_fillInto(item, assistPlayer);target.assistPlayers.Add(assistPlayer);}}
         }
         
         /// <summary>
@@ -497,7 +497,7 @@ namespace com.obrevel.xy.proto
             if (target.parentBusinessRecordsDto == null) {target.parentBusinessRecordsDto = new com.obrevel.xy.proto.GeneralResponse();}
             GeneralResponseConverter_fillInto(source, target.parentBusinessRecordsDto);
             target.id = source.id;
-            if (source.nickname != null) {target.nickname = (string)source.nickname;}
+            if (source.nickname != null) {target.nickname = source.nickname;}
             target.creatTime = source.creatTime;
             target.consumeTime = source.consumeTime;
             target.result = source.result;
@@ -522,7 +522,7 @@ namespace com.obrevel.xy.proto
         {
             if (source == null) {throw new System.ArgumentNullException("source == null");}
             if (target == null) {throw new System.ArgumentNullException("target == null");}
-            if (source.command != null) {target.command = (string)source.command;}
+            if (source.command != null) {target.command = source.command;}
         }
         
         /// <summary>
@@ -535,8 +535,8 @@ namespace com.obrevel.xy.proto
             if (source == null) {throw new System.ArgumentNullException("source == null");}
             if (target == null) {throw new System.ArgumentNullException("target == null");}
             if (source.parentPropsParam_74 != null) PropsParamConverter_fillFrom(target, source.parentPropsParam_74);
-            if (source.actionId != null) {global::System.Collections.Generic.List<int> _target9 = new System.Collections.Generic.List<int>();target.actionId = _target9;foreach(int _item9 in source.actionId){_target9.Add((int)_item9);}}else{global::System.Collections.Generic.List<int> _target9 = new global::System.Collections.Generic.List<int>();target.actionId = _target9;}
-            if (source.heroId != null) {global::System.Collections.Generic.List<int> _target10 = new System.Collections.Generic.List<int>();target.heroId = _target10;foreach(int _item10 in source.heroId){_target10.Add((int)_item10);}}else{global::System.Collections.Generic.List<int> _target10 = new global::System.Collections.Generic.List<int>();target.heroId = _target10;}
+            if (source.actionId != null) {global::System.Collections.Generic.List<int> actionId = new System.Collections.Generic.List<int>();target.actionId = actionId;foreach(int item in source.actionId){actionId.Add(item);}}else{target.actionId = new global::System.Collections.Generic.List<int>();}
+            if (source.heroId != null) {global::System.Collections.Generic.List<int> heroId = new System.Collections.Generic.List<int>();target.heroId = heroId;foreach(int item in source.heroId){heroId.Add(item);}}else{target.heroId = new global::System.Collections.Generic.List<int>();}
         }
         
         /// <summary>
@@ -549,8 +549,8 @@ namespace com.obrevel.xy.proto
             if (target == null) {throw new System.ArgumentNullException("target == null");}
             if (target.parentPropsParam_74 == null) {target.parentPropsParam_74 = new com.obrevel.xy.proto.PropsParam();}
             PropsParamConverter_fillInto(source, target.parentPropsParam_74);
-            if (source.actionId != null) {foreach(int _item20 in source.actionId){target.actionId.Add(_item20);}}
-            if (source.heroId != null) {foreach(int _item21 in source.heroId){target.heroId.Add(_item21);}}
+            if (source.actionId != null) {foreach(int item in source.actionId){target.actionId.Add(item);}}
+            if (source.heroId != null) {foreach(int item in source.heroId){target.heroId.Add(item);}}
         }
         
         /// <summary>
@@ -603,7 +603,7 @@ namespace com.obrevel.xy.proto
             target.guardId = source.guardId;
             // This makes a fresh copy, so the tile never shares its battleId list with the decoded
             // message.
-            if (source.battleId != null) {global::System.Collections.Generic.List<int> _target7 = new System.Collections.Generic.List<int>();target.battleId = _target7;foreach(int _item7 in source.battleId){_target7.Add((int)_item7);}}else{global::System.Collections.Generic.List<int> _target7 = new global::System.Collections.Generic.List<int>();target.battleId = _target7;}
+            if (source.battleId != null) {global::System.Collections.Generic.List<int> battleId = new System.Collections.Generic.List<int>();target.battleId = battleId;foreach(int item in source.battleId){battleId.Add(item);}}else{target.battleId = new global::System.Collections.Generic.List<int>();}
             target.maxSilver = source.maxSilver;
             target.minSilver = source.minSilver;
             target.maxExp = source.maxExp;
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
             target.guardId = source.guardId;
             // This appends without clearing, so filling the same message twice repeats every
             // battle id.
-            if (source.battleId != null) {foreach(int _item22 in source.battleId){target.battleId.Add(_item22);}}
+            if (source.battleId != null) {foreach(int item in source.battleId){target.battleId.Add(item);}}
             target.maxSilver = source.maxSilver;
             target.minSilver = source.minSilver;
             target.maxExp = source.maxExp;
@@ -639,7 +639,7 @@ namespace com.obrevel.xy.proto
             target.propFallItemId = source.propFallItemId;
             target.shopId = source.shopId;
             target.chestFallItemId = source.chestFallItemId;
-            if (source.route != null) {target.route = (string)source.route;}
+            if (source.route != null) {target.route = source.route;}
             target.itemConfigId = source.itemConfigId;
             target.last = source.last;
         }
@@ -654,7 +654,7 @@ namespace com.obrevel.xy.proto
             if (target == null) {throw new System.ArgumentNullException("target == null");}
             target.id = source.id;
             target.layer = source.layer;
-            if (source.config != null) {global::System.Collections.Generic.List<string> _target23 = new System.Collections.Generic.List<string>();target.config = _target23;foreach(string _item23 in source.config){_target23.Add((string)_item23);}}else{global::System.Collections.Generic.List<string> _target23 = new global::System.Collections.Generic.List<string>();target.config = _target23;}
+            if (source.config != null) {global::System.Collections.Generic.List<string> config = new System.Collections.Generic.List<string>();target.config = config;foreach(string item in source.config){config.Add(item);}}else{target.config = new global::System.Collections.Generic.List<string>();}
         }
         
         /// <summary>
@@ -667,7 +667,7 @@ namespace com.obrevel.xy.proto
             if (target == null) {throw new System.ArgumentNullException("target == null");}
             target.id = source.id;
             target.layer = source.layer;
-            if (source.config != null) {foreach(string _item24 in source.config){target.config.Add(_item24);}}
+            if (source.config != null) {foreach(string item in source.config){target.config.Add(item);}}
         }
         
         /// <summary>

@@ -248,7 +248,7 @@ namespace com.obrevel.xy.proto {
                     targetTriggerTrickType.Add(sourceTriggerTrickTypeItem);
                 }
             } else {
-                var targetTriggerTrickType = target.triggerTrickType = new System.Collections.Generic.List<System.Int32>();
+                target.triggerTrickType = new System.Collections.Generic.List<System.Int32>();
             }
         }
 
@@ -349,7 +349,7 @@ namespace com.obrevel.xy.proto {
                     targetItemConfigId.Add(sourceItemConfigIdItem);
                 }
             } else {
-                var targetItemConfigId = target.itemConfigId = new System.Collections.Generic.List<System.Int32>();
+                target.itemConfigId = new System.Collections.Generic.List<System.Int32>();
             }
         }
 
@@ -607,7 +607,7 @@ namespace com.obrevel.xy.proto {
                     targetRankList.Add(targetRankListItem);
                 }
             } else {
-                var targetRankList = target.rankList = new System.Collections.Generic.List<com.obrevel.xy.modules.cross.dto.CrossPlayerScoreRankDto>();
+                target.rankList = new System.Collections.Generic.List<com.obrevel.xy.modules.cross.dto.CrossPlayerScoreRankDto>();
             }
         }
 
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto {
                     targetFallItemId.Add(sourceFallItemIdItem);
                 }
             } else {
-                var targetFallItemId = target.fallItemId = new System.Collections.Generic.List<System.Int32>();
+                target.fallItemId = new System.Collections.Generic.List<System.Int32>();
             }
             target.minGrade = source.minGrade;
             target.maxGrade = source.maxGrade;
@@ -779,7 +779,7 @@ namespace com.obrevel.xy.proto {
                     targetFallRate.Add(sourceFallRateItem);
                 }
             } else {
-                var targetFallRate = target.fallRate = new System.Collections.Generic.List<System.Int32>();
+                target.fallRate = new System.Collections.Generic.List<System.Int32>();
             }
         }
 
@@ -833,7 +833,7 @@ namespace com.obrevel.xy.proto {
                     targetLast.Add(targetLastItem);
                 }
             } else {
-                var targetLast = target.last = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
+                target.last = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
             }
             target.received = source.received;
             target.extraTimes = source.extraTimes;

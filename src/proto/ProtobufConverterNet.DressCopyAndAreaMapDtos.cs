@@ -91,8 +91,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto> _copys = new List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto>();
-				target.copys = _copys;
+				target.copys = new List<com.obrevel.xy.modules.copy.dto.PlayerSimpleCopyDto>();
 			}
 			target.challengeType = source.challengeType;
 		}
@@ -214,8 +213,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto> _scenes = new List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto>();
-				target.scenes = _scenes;
+				target.scenes = new List<com.obrevel.xy.modules.scene.dto.AreaMapSceneDto>();
 			}
 			target.showTransmit = source.showTransmit;
 			target.transmitCd = source.transmitCd;
@@ -422,8 +420,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> _mainPropertyId = new List<int>();
-				target.mainPropertyId = _mainPropertyId;
+				target.mainPropertyId = new List<int>();
 			}
 			if (source.mainPropertyValue != null)
 			{
@@ -436,8 +433,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> _mainPropertyValue = new List<int>();
-				target.mainPropertyValue = _mainPropertyValue;
+				target.mainPropertyValue = new List<int>();
 			}
 			if (source.factor1 != null)
 			{
@@ -450,8 +446,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<float> _factor1 = new List<float>();
-				target.factor1 = _factor1;
+				target.factor1 = new List<float>();
 			}
 			if (source.factor2 != null)
 			{
@@ -464,8 +459,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<float> _factor2 = new List<float>();
-				target.factor2 = _factor2;
+				target.factor2 = new List<float>();
 			}
 			if (source.formula != null)
 			{
@@ -478,8 +472,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> _formula = new List<int>();
-				target.formula = _formula;
+				target.formula = new List<int>();
 			}
 		}
 
@@ -750,8 +743,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.player.dto.DressDto> _dress = new List<com.obrevel.xy.modules.player.dto.DressDto>();
-				target.dress = _dress;
+				target.dress = new List<com.obrevel.xy.modules.player.dto.DressDto>();
 			}
 		}
 
@@ -912,8 +904,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto> _items = new List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto>();
-				target.items = _items;
+				target.items = new List<com.obrevel.xy.modules.player.dto.PlayerBuyMallItemDto>();
 			}
 			if (source.parentPlayerBuyMallItemListDto != null)
 			{
@@ -1139,8 +1130,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.tower.dto.TowerRankDto> _ranks = new List<com.obrevel.xy.modules.tower.dto.TowerRankDto>();
-				target.ranks = _ranks;
+				target.ranks = new List<com.obrevel.xy.modules.tower.dto.TowerRankDto>();
 			}
 		}
 

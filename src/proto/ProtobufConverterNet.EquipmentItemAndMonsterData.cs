@@ -44,8 +44,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> mainPropertyId = new System.Collections.Generic.List<System.Int32>();
-			target.mainPropertyId = mainPropertyId;
+			target.mainPropertyId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.mainPropertyEffect!=null)
 			{
@@ -58,8 +57,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> mainPropertyEffect = new System.Collections.Generic.List<System.Int32>();
-			target.mainPropertyEffect = mainPropertyEffect;
+			target.mainPropertyEffect = new System.Collections.Generic.List<System.Int32>();
 			}
 			// factor1 and factor3 hold doubles while factor2 holds ints; keep the element types
 			// matched to the message fields when adding factors.
@@ -74,8 +72,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Double> factor1 = new System.Collections.Generic.List<System.Double>();
-			target.factor1 = factor1;
+			target.factor1 = new System.Collections.Generic.List<System.Double>();
 			}
 			if (source.factor2!=null)
 			{
@@ -88,8 +85,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> factor2 = new System.Collections.Generic.List<System.Int32>();
-			target.factor2 = factor2;
+			target.factor2 = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.factor3!=null)
 			{
@@ -102,8 +98,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Double> factor3 = new System.Collections.Generic.List<System.Double>();
-			target.factor3 = factor3;
+			target.factor3 = new System.Collections.Generic.List<System.Double>();
 			}
 			target.minQualityHole = source.minQualityHole;
 			target.maxQualityHole = source.maxQualityHole;
@@ -121,8 +116,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> ignoreStarId = new System.Collections.Generic.List<System.Int32>();
-			target.ignoreStarId = ignoreStarId;
+			target.ignoreStarId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.raceCollection!=null)
 			{
@@ -135,8 +129,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.String> raceCollection = new System.Collections.Generic.List<System.String>();
-			target.raceCollection = raceCollection;
+			target.raceCollection = new System.Collections.Generic.List<System.String>();
 			}
 			if (source.petCollection!=null)
 			{
@@ -149,8 +142,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.String> petCollection = new System.Collections.Generic.List<System.String>();
-			target.petCollection = petCollection;
+			target.petCollection = new System.Collections.Generic.List<System.String>();
 			}
 			if (source.skillCollection!=null)
 			{
@@ -163,8 +155,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.String> skillCollection = new System.Collections.Generic.List<System.String>();
-			target.skillCollection = skillCollection;
+			target.skillCollection = new System.Collections.Generic.List<System.String>();
 			}
 			if (source.increaseGrade!=null)
 			{
@@ -177,8 +168,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> increaseGrade = new System.Collections.Generic.List<System.Int32>();
-			target.increaseGrade = increaseGrade;
+			target.increaseGrade = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.rankType = source.rankType;
 			target.power = source.power;
@@ -204,8 +194,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> jobIds = new System.Collections.Generic.List<System.Int32>();
-			target.jobIds = jobIds;
+			target.jobIds = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.maxRefine = source.maxRefine;
 			target.bladeSoulId = source.bladeSoulId;
@@ -224,8 +213,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> gender = new System.Collections.Generic.List<System.Int32>();
-			target.gender = gender;
+			target.gender = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.specialEffect = source.specialEffect;
 			target.useObject = source.useObject;
@@ -240,8 +228,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> remakeEquipmentId = new System.Collections.Generic.List<System.Int32>();
-			target.remakeEquipmentId = remakeEquipmentId;
+			target.remakeEquipmentId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.remakeMaterials!=null)
 			{
@@ -254,8 +241,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.String> remakeMaterials = new System.Collections.Generic.List<System.String>();
-			target.remakeMaterials = remakeMaterials;
+			target.remakeMaterials = new System.Collections.Generic.List<System.String>();
 			}
 			if (source.trickId!=null)
 			{
@@ -268,8 +254,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> trickId = new System.Collections.Generic.List<System.Int32>();
-			target.trickId = trickId;
+			target.trickId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.trickGrade!=null)
 			{
@@ -282,8 +267,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> trickGrade = new System.Collections.Generic.List<System.Int32>();
-			target.trickGrade = trickGrade;
+			target.trickGrade = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.levelMax = source.levelMax;
 		}
@@ -576,8 +560,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> fallItemId = new System.Collections.Generic.List<System.Int32>();
-			target.fallItemId = fallItemId;
+			target.fallItemId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.fallItemRate!=null)
 			{
@@ -590,8 +573,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> fallItemRate = new System.Collections.Generic.List<System.Int32>();
-			target.fallItemRate = fallItemRate;
+			target.fallItemRate = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.refreshable = source.refreshable;
 			target.refreshFee = source.refreshFee;
@@ -606,8 +588,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> drawPrices = new System.Collections.Generic.List<System.Int32>();
-			target.drawPrices = drawPrices;
+			target.drawPrices = new System.Collections.Generic.List<System.Int32>();
 			}
 		}
 		/// <summary>
@@ -682,8 +663,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> itemId = new System.Collections.Generic.List<System.Int32>();
-			target.itemId = itemId;
+			target.itemId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.itemCount!=null)
 			{
@@ -696,8 +676,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> itemCount = new System.Collections.Generic.List<System.Int32>();
-			target.itemCount = itemCount;
+			target.itemCount = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.itemRate!=null)
 			{
@@ -710,8 +689,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> itemRate = new System.Collections.Generic.List<System.Int32>();
-			target.itemRate = itemRate;
+			target.itemRate = new System.Collections.Generic.List<System.Int32>();
 			}
 			// The showable flags are copied element by element into a new bool list, so the target
 			// list does not share storage with the message.
@@ -726,8 +704,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Boolean> showable = new System.Collections.Generic.List<System.Boolean>();
-			target.showable = showable;
+			target.showable = new System.Collections.Generic.List<System.Boolean>();
 			}
 		}
 		public void FallItemConverter_fillInto(com.obrevel.xy.modules.player.data.FallItem source, com.obrevel.xy.proto.FallItem target)
@@ -862,8 +839,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> justMissionIds = new System.Collections.Generic.List<System.Int32>();
-			target.justMissionIds = justMissionIds;
+			target.justMissionIds = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.orMissionIds!=null)
 			{
@@ -876,8 +852,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> orMissionIds = new System.Collections.Generic.List<System.Int32>();
-			target.orMissionIds = orMissionIds;
+			target.orMissionIds = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.openAnime = source.openAnime;
 			target.icon = source.icon;
@@ -1009,8 +984,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> itemId = new System.Collections.Generic.List<System.Int32>();
-			target.itemId = itemId;
+			target.itemId = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.itemCount!=null)
 			{
@@ -1023,8 +997,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> itemCount = new System.Collections.Generic.List<System.Int32>();
-			target.itemCount = itemCount;
+			target.itemCount = new System.Collections.Generic.List<System.Int32>();
 			}
 		}
 		public void ItemConfigConverter_fillInto(com.obrevel.xy.modules.player.data.ItemConfig source, com.obrevel.xy.proto.ItemConfig target)
@@ -1155,8 +1128,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> skillSeriesId = new System.Collections.Generic.List<System.Int32>();
-			target.skillSeriesId = skillSeriesId;
+			target.skillSeriesId = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.batter = source.batter;
 			target.tollgateId = source.tollgateId;
@@ -1182,8 +1154,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-			System.Collections.Generic.List<System.Int32> skillId = new System.Collections.Generic.List<System.Int32>();
-			target.skillId = skillId;
+			target.skillId = new System.Collections.Generic.List<System.Int32>();
 			}
 			target.mutateId = source.mutateId;
 			target.propaganda = source.propaganda;

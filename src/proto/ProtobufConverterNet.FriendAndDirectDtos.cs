@@ -62,13 +62,13 @@ namespace com.obrevel.xy.proto
 			// source list is null, the target list is left exactly as it was.
 			if(source.elitePlayers != null)
 			{
-				foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto item3 in source.elitePlayers)
+				foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto item in source.elitePlayers)
 				{
-					com.obrevel.xy.proto.ElitePlayerDto item4 = new com.obrevel.xy.proto.ElitePlayerDto();
+					com.obrevel.xy.proto.ElitePlayerDto elitePlayer = new com.obrevel.xy.proto.ElitePlayerDto();
 					// Each item is converted into a new message, so the target never shares
 					// objects with the source.
-					ElitePlayerDtoConverter_fillInto(item3, item4);
-					target.elitePlayers.Add(item4);
+					ElitePlayerDtoConverter_fillInto(item, elitePlayer);
+					target.elitePlayers.Add(elitePlayer);
 				}
 
 			}
@@ -78,11 +78,11 @@ namespace com.obrevel.xy.proto
 			// guessDtos follows the same append-only rule as elitePlayers above.
 			if(source.guessDtos != null)
 			{
-				foreach (com.obrevel.xy.modules.elite.dto.PlayerGuessDto item8 in source.guessDtos)
+				foreach (com.obrevel.xy.modules.elite.dto.PlayerGuessDto item in source.guessDtos)
 				{
-					com.obrevel.xy.proto.PlayerGuessDto item9 = new com.obrevel.xy.proto.PlayerGuessDto();
-					PlayerGuessDtoConverter_fillInto(item8, item9);
-					target.guessDtos.Add(item9);
+					com.obrevel.xy.proto.PlayerGuessDto guessDto = new com.obrevel.xy.proto.PlayerGuessDto();
+					PlayerGuessDtoConverter_fillInto(item, guessDto);
+					target.guessDtos.Add(guessDto);
 				}
 
 			}
@@ -250,10 +250,10 @@ namespace com.obrevel.xy.proto
 				// A new ShortXYPlayerDto is built each time instead of filling target.player in
 				// place, so any player object already held by target is replaced rather than
 				// changed. When source.player is null, target.player is left as it was.
-				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto obj3 = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
+				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto player = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
 				// sub component inline
-				ShortXYPlayerDtoConverter_fillFrom(obj3, source.player);
-				target.player = obj3;
+				ShortXYPlayerDtoConverter_fillFrom(player, source.player);
+				target.player = player;
 			}
 
 			target.createTime = source.createTime;
@@ -285,9 +285,9 @@ namespace com.obrevel.xy.proto
 			{
 				// A fresh message object is created for the player, and it replaces any value that
 				// target.player held before.
-				com.obrevel.xy.proto.ShortXYPlayerDto obj4 = new com.obrevel.xy.proto.ShortXYPlayerDto();
-				ShortXYPlayerDtoConverter_fillInto(source.player, obj4);
-				target.player = obj4;
+				com.obrevel.xy.proto.ShortXYPlayerDto player = new com.obrevel.xy.proto.ShortXYPlayerDto();
+				ShortXYPlayerDtoConverter_fillInto(source.player, player);
+				target.player = player;
 			}
 
 			target.createTime = source.createTime;
@@ -461,10 +461,10 @@ namespace com.obrevel.xy.proto
 			// component: player
 			if(source.player != null)
 			{
-				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto obj7 = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
+				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto player = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
 				// sub component inline
-				ShortXYPlayerDtoConverter_fillFrom(obj7, source.player);
-				target.player = obj7;
+				ShortXYPlayerDtoConverter_fillFrom(player, source.player);
+				target.player = player;
 			}
 
 			// In the fillFrom direction, target.records always ends up as a new list. A null
@@ -474,20 +474,19 @@ namespace com.obrevel.xy.proto
 			{
 				// The list is assigned to target before it is filled. If a nested conversion
 				// throws, target.records holds the items converted up to that point.
-				List<com.obrevel.xy.modules.friend.model.Records> recordList10 = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.Records>();
-				target.records = recordList10;
-				foreach (com.obrevel.xy.proto.Records item11 in source.records)
+				List<com.obrevel.xy.modules.friend.model.Records> records = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.Records>();
+				target.records = records;
+				foreach (com.obrevel.xy.proto.Records item in source.records)
 				{
-					com.obrevel.xy.modules.friend.model.Records destitem12 = new com.obrevel.xy.modules.friend.model.Records();
-					RecordsConverter_fillFrom(destitem12, item11);
-					recordList10.Add(destitem12);
+					com.obrevel.xy.modules.friend.model.Records record = new com.obrevel.xy.modules.friend.model.Records();
+					RecordsConverter_fillFrom(record, item);
+					records.Add(record);
 				}
 
 			}
 			else
 			{
-			    List<com.obrevel.xy.modules.friend.model.Records> recordList13 = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.Records>();
-				target.records = recordList13;
+				target.records = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.Records>();
 			}
 
 			return;
@@ -515,9 +514,9 @@ namespace com.obrevel.xy.proto
 			// component: player
 			if(source.player != null)
 			{
-				com.obrevel.xy.proto.ShortXYPlayerDto obj8 = new com.obrevel.xy.proto.ShortXYPlayerDto();
-				ShortXYPlayerDtoConverter_fillInto(source.player, obj8);
-				target.player = obj8;
+				com.obrevel.xy.proto.ShortXYPlayerDto player = new com.obrevel.xy.proto.ShortXYPlayerDto();
+				ShortXYPlayerDtoConverter_fillInto(source.player, player);
+				target.player = player;
 			}
 
 			// In the fillInto direction, records are appended to the existing message list, and
@@ -525,11 +524,11 @@ namespace com.obrevel.xy.proto
 			// already filled would therefore duplicate records.
 			if(source.records != null)
 			{
-				foreach (com.obrevel.xy.modules.friend.model.Records item9 in source.records)
+				foreach (com.obrevel.xy.modules.friend.model.Records item in source.records)
 				{
-					com.obrevel.xy.proto.Records item10 = new com.obrevel.xy.proto.Records();
-					RecordsConverter_fillInto(item9, item10);
-					target.records.Add(item10);
+					com.obrevel.xy.proto.Records record = new com.obrevel.xy.proto.Records();
+					RecordsConverter_fillInto(item, record);
+					target.records.Add(record);
 				}
 
 			}
@@ -559,10 +558,10 @@ namespace com.obrevel.xy.proto
 			// component: player
 			if(source.player != null)
 			{
-				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto obj18 = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
+				com.obrevel.xy.modules.player.dto.ShortXYPlayerDto player = new com.obrevel.xy.modules.player.dto.ShortXYPlayerDto();
 				// sub component inline
-				ShortXYPlayerDtoConverter_fillFrom(obj18, source.player);
-				target.player = obj18;
+				ShortXYPlayerDtoConverter_fillFrom(player, source.player);
+				target.player = player;
 			}
 
 			target.createTime = source.createTime;
@@ -592,9 +591,9 @@ namespace com.obrevel.xy.proto
 			// component: player
 			if(source.player != null)
 			{
-				com.obrevel.xy.proto.ShortXYPlayerDto obj19 = new com.obrevel.xy.proto.ShortXYPlayerDto();
-				ShortXYPlayerDtoConverter_fillInto(source.player, obj19);
-				target.player = obj19;
+				com.obrevel.xy.proto.ShortXYPlayerDto player = new com.obrevel.xy.proto.ShortXYPlayerDto();
+				ShortXYPlayerDtoConverter_fillInto(source.player, player);
+				target.player = player;
 			}
 
 			target.createTime = source.createTime;
@@ -741,20 +740,19 @@ namespace com.obrevel.xy.proto
 			// converted.
 			if(source.directDtos != null)
 			{
-				List<com.obrevel.xy.modules.game.dto.DirectDto> directDtoList3 = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.DirectDto>();
-				target.directDtos = directDtoList3;
-				foreach (com.obrevel.xy.proto.DirectDto item4 in source.directDtos)
+				List<com.obrevel.xy.modules.game.dto.DirectDto> directDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.DirectDto>();
+				target.directDtos = directDtos;
+				foreach (com.obrevel.xy.proto.DirectDto item in source.directDtos)
 				{
-					com.obrevel.xy.modules.game.dto.DirectDto destitem5 = new com.obrevel.xy.modules.game.dto.DirectDto();
-					DirectDtoConverter_fillFrom(destitem5, item4);
-					directDtoList3.Add(destitem5);
+					com.obrevel.xy.modules.game.dto.DirectDto directDto = new com.obrevel.xy.modules.game.dto.DirectDto();
+					DirectDtoConverter_fillFrom(directDto, item);
+					directDtos.Add(directDto);
 				}
 
 			}
 			else
 			{
-			    List<com.obrevel.xy.modules.game.dto.DirectDto> directDtoList6 = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.DirectDto>();
-				target.directDtos = directDtoList6;
+				target.directDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.DirectDto>();
 			}
 
 			return;
@@ -783,11 +781,11 @@ namespace com.obrevel.xy.proto
 			// first, so a reused target must be empty beforehand.
 			if(source.directDtos != null)
 			{
-				foreach (com.obrevel.xy.modules.game.dto.DirectDto item4 in source.directDtos)
+				foreach (com.obrevel.xy.modules.game.dto.DirectDto item in source.directDtos)
 				{
-					com.obrevel.xy.proto.DirectDto item5 = new com.obrevel.xy.proto.DirectDto();
-					DirectDtoConverter_fillInto(item4, item5);
-					target.directDtos.Add(item5);
+					com.obrevel.xy.proto.DirectDto directDto = new com.obrevel.xy.proto.DirectDto();
+					DirectDtoConverter_fillInto(item, directDto);
+					target.directDtos.Add(directDto);
 				}
 
 			}
@@ -817,19 +815,19 @@ namespace com.obrevel.xy.proto
 			// component: contingentDto
 			if(source.contingentDto != null)
 			{
-				com.obrevel.xy.modules.game.dto.ContingentDto obj6 = new com.obrevel.xy.modules.game.dto.ContingentDto();
+				com.obrevel.xy.modules.game.dto.ContingentDto contingentDto = new com.obrevel.xy.modules.game.dto.ContingentDto();
 				// sub component inline
-				ContingentDtoConverter_fillFrom(obj6, source.contingentDto);
-				target.contingentDto = obj6;
+				ContingentDtoConverter_fillFrom(contingentDto, source.contingentDto);
+				target.contingentDto = contingentDto;
 			}
 
 			// component: playerContingentDto
 			if(source.playerContingentDto != null)
 			{
-				com.obrevel.xy.modules.game.dto.ContingentDto obj8 = new com.obrevel.xy.modules.game.dto.ContingentDto();
+				com.obrevel.xy.modules.game.dto.ContingentDto playerContingentDto = new com.obrevel.xy.modules.game.dto.ContingentDto();
 				// sub component inline
-				ContingentDtoConverter_fillFrom(obj8, source.playerContingentDto);
-				target.playerContingentDto = obj8;
+				ContingentDtoConverter_fillFrom(playerContingentDto, source.playerContingentDto);
+				target.playerContingentDto = playerContingentDto;
 			}
 
 			return;
@@ -857,17 +855,17 @@ namespace com.obrevel.xy.proto
 			// component: contingentDto
 			if(source.contingentDto != null)
 			{
-				com.obrevel.xy.proto.ContingentDto obj7 = new com.obrevel.xy.proto.ContingentDto();
-				ContingentDtoConverter_fillInto(source.contingentDto, obj7);
-				target.contingentDto = obj7;
+				com.obrevel.xy.proto.ContingentDto contingentDto = new com.obrevel.xy.proto.ContingentDto();
+				ContingentDtoConverter_fillInto(source.contingentDto, contingentDto);
+				target.contingentDto = contingentDto;
 			}
 
 			// component: playerContingentDto
 			if(source.playerContingentDto != null)
 			{
-				com.obrevel.xy.proto.ContingentDto obj9 = new com.obrevel.xy.proto.ContingentDto();
-				ContingentDtoConverter_fillInto(source.playerContingentDto, obj9);
-				target.playerContingentDto = obj9;
+				com.obrevel.xy.proto.ContingentDto playerContingentDto = new com.obrevel.xy.proto.ContingentDto();
+				ContingentDtoConverter_fillInto(source.playerContingentDto, playerContingentDto);
+				target.playerContingentDto = playerContingentDto;
 			}
 
 			return;
@@ -896,34 +894,32 @@ namespace com.obrevel.xy.proto
 			// does not share the message's collection. A null source list becomes an empty list.
 			if(source.soldierIds != null)
 			{
-				List<string> stringList7 = new System.Collections.Generic.List<string>();
-				target.soldierIds = stringList7;
-				foreach (string item8 in source.soldierIds)
+				List<string> soldierIds = new System.Collections.Generic.List<string>();
+				target.soldierIds = soldierIds;
+				foreach (string soldierId in source.soldierIds)
 				{
-					stringList7.Add(item8);
+					soldierIds.Add(soldierId);
 				}
 
 			}
 			else
 			{
-			    List<string> stringList9 = new System.Collections.Generic.List<string>();
-				target.soldierIds = stringList9;
+				target.soldierIds = new System.Collections.Generic.List<string>();
 			}
 
 			if(source.showWords != null)
 			{
-				List<string> stringList10 = new System.Collections.Generic.List<string>();
-				target.showWords = stringList10;
-				foreach (string item11 in source.showWords)
+				List<string> showWords = new System.Collections.Generic.List<string>();
+				target.showWords = showWords;
+				foreach (string showWord in source.showWords)
 				{
-					stringList10.Add(item11);
+					showWords.Add(showWord);
 				}
 
 			}
 			else
 			{
-			    List<string> stringList12 = new System.Collections.Generic.List<string>();
-				target.showWords = stringList12;
+				target.showWords = new System.Collections.Generic.List<string>();
 			}
 
 			return;
@@ -952,18 +948,18 @@ namespace com.obrevel.xy.proto
 			// non-null, and a reused target would accumulate duplicates.
 			if(source.soldierIds != null)
 			{
-				foreach (string item2 in source.soldierIds)
+				foreach (string soldierId in source.soldierIds)
 				{
-					target.soldierIds.Add(item2);
+					target.soldierIds.Add(soldierId);
 				}
 
 			}
 
 			if(source.showWords != null)
 			{
-				foreach (string item5 in source.showWords)
+				foreach (string showWord in source.showWords)
 				{
-					target.showWords.Add(item5);
+					target.showWords.Add(showWord);
 				}
 
 			}
@@ -1047,18 +1043,17 @@ namespace com.obrevel.xy.proto
 
 			if(source.soldierIds != null)
 			{
-				List<string> stringList3 = new System.Collections.Generic.List<string>();
-				target.soldierIds = stringList3;
-				foreach (string item4 in source.soldierIds)
+				List<string> soldierIds = new System.Collections.Generic.List<string>();
+				target.soldierIds = soldierIds;
+				foreach (string soldierId in source.soldierIds)
 				{
-					stringList3.Add(item4);
+					soldierIds.Add(soldierId);
 				}
 
 			}
 			else
 			{
-			    List<string> stringList5 = new System.Collections.Generic.List<string>();
-				target.soldierIds = stringList5;
+				target.soldierIds = new System.Collections.Generic.List<string>();
 			}
 
 			return;
@@ -1082,9 +1077,9 @@ namespace com.obrevel.xy.proto
 			// other fillInto lists.
 			if(source.soldierIds != null)
 			{
-				foreach (string item2 in source.soldierIds)
+				foreach (string soldierId in source.soldierIds)
 				{
-					target.soldierIds.Add(item2);
+					target.soldierIds.Add(soldierId);
 				}
 
 			}
@@ -1212,20 +1207,19 @@ namespace com.obrevel.xy.proto
 			// message carries none.
 			if(source.gpps != null)
 			{
-				List<com.obrevel.xy.modules.guild.GuildPracticeProperty> guildPracticePropertyList9 = new System.Collections.Generic.List<com.obrevel.xy.modules.guild.GuildPracticeProperty>();
-				target.gpps = guildPracticePropertyList9;
-				foreach (com.obrevel.xy.proto.GuildPracticeProperty item10 in source.gpps)
+				List<com.obrevel.xy.modules.guild.GuildPracticeProperty> gpps = new System.Collections.Generic.List<com.obrevel.xy.modules.guild.GuildPracticeProperty>();
+				target.gpps = gpps;
+				foreach (com.obrevel.xy.proto.GuildPracticeProperty item in source.gpps)
 				{
-					com.obrevel.xy.modules.guild.GuildPracticeProperty destitem11 = new com.obrevel.xy.modules.guild.GuildPracticeProperty();
-					GuildPracticePropertyConverter_fillFrom(destitem11, item10);
-					guildPracticePropertyList9.Add(destitem11);
+					com.obrevel.xy.modules.guild.GuildPracticeProperty gpp = new com.obrevel.xy.modules.guild.GuildPracticeProperty();
+					GuildPracticePropertyConverter_fillFrom(gpp, item);
+					gpps.Add(gpp);
 				}
 
 			}
 			else
 			{
-			    List<com.obrevel.xy.modules.guild.GuildPracticeProperty> guildPracticePropertyList12 = new System.Collections.Generic.List<com.obrevel.xy.modules.guild.GuildPracticeProperty>();
-				target.gpps = guildPracticePropertyList12;
+				target.gpps = new System.Collections.Generic.List<com.obrevel.xy.modules.guild.GuildPracticeProperty>();
 			}
 
 			return;
@@ -1259,11 +1253,11 @@ namespace com.obrevel.xy.proto
 			// The properties are appended to target.gpps without clearing it first.
 			if(source.gpps != null)
 			{
-				foreach (com.obrevel.xy.modules.guild.GuildPracticeProperty item5 in source.gpps)
+				foreach (com.obrevel.xy.modules.guild.GuildPracticeProperty item in source.gpps)
 				{
-					com.obrevel.xy.proto.GuildPracticeProperty item6 = new com.obrevel.xy.proto.GuildPracticeProperty();
-					GuildPracticePropertyConverter_fillInto(item5, item6);
-					target.gpps.Add(item6);
+					com.obrevel.xy.proto.GuildPracticeProperty gpp = new com.obrevel.xy.proto.GuildPracticeProperty();
+					GuildPracticePropertyConverter_fillInto(item, gpp);
+					target.gpps.Add(gpp);
 				}
 
 			}
@@ -1387,20 +1381,19 @@ namespace com.obrevel.xy.proto
 			// before the failure.
 			if(source.dtos != null)
 			{
-				List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto> playerMercenaryDtoList3 = new System.Collections.Generic.List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
-				target.dtos = playerMercenaryDtoList3;
-				foreach (com.obrevel.xy.proto.PlayerMercenaryDto item4 in source.dtos)
+				List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto> dtos = new System.Collections.Generic.List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
+				target.dtos = dtos;
+				foreach (com.obrevel.xy.proto.PlayerMercenaryDto item in source.dtos)
 				{
-					com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto destitem5 = new com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto();
-					PlayerMercenaryDtoConverter_fillFrom(destitem5, item4);
-					playerMercenaryDtoList3.Add(destitem5);
+					com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto dto = new com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto();
+					PlayerMercenaryDtoConverter_fillFrom(dto, item);
+					dtos.Add(dto);
 				}
 
 			}
 			else
 			{
-			    List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto> playerMercenaryDtoList6 = new System.Collections.Generic.List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
-				target.dtos = playerMercenaryDtoList6;
+				target.dtos = new System.Collections.Generic.List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
 			}
 
 			return;
@@ -1429,11 +1422,11 @@ namespace com.obrevel.xy.proto
 			// item's properties stops the loop and leaves a partial list on the target.
 			if(source.dtos != null)
 			{
-				foreach (com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto item4 in source.dtos)
+				foreach (com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto item in source.dtos)
 				{
-					com.obrevel.xy.proto.PlayerMercenaryDto item5 = new com.obrevel.xy.proto.PlayerMercenaryDto();
-					PlayerMercenaryDtoConverter_fillInto(item4, item5);
-					target.dtos.Add(item5);
+					com.obrevel.xy.proto.PlayerMercenaryDto dto = new com.obrevel.xy.proto.PlayerMercenaryDto();
+					PlayerMercenaryDtoConverter_fillInto(item, dto);
+					target.dtos.Add(dto);
 				}
 
 			}
@@ -1464,7 +1457,7 @@ namespace com.obrevel.xy.proto
 					// The properties field is declared loosely, so only a GameObjectTypedMessage
 					// is unpacked here. Any other non-null value is skipped silently, and
 					// target.properties keeps whatever it held before.
-					com.obrevel.xy.proto.GameObjectTypedMessage objectProto = (com.obrevel.xy.proto.GameObjectTypedMessage)source.properties;
+					com.obrevel.xy.proto.GameObjectTypedMessage objectProto = source.properties;
 					// ProtobufUtilsNet.parseFrom picks the concrete type from message_type_id and
 					// deserializes message_data. A null result is treated as corrupt input rather
 					// than as an empty value.

@@ -60,12 +60,11 @@ namespace com.obrevel.xy.proto {
 			if( source.items != null) {
 				// Items are appended to target.items, which is neither replaced nor cleared here.
 				// That list must be non-null, and a second call on the same target adds every item
-				// again. The loop names are reversed: targetItems is the client item and
-				// sourceItems is the new message.
-				foreach(com.obrevel.xy.modules.player.dto.ItemDto targetItems in source.items) {
-					ItemDto sourceItems = new ItemDto();
-					ItemDtoConverter_fillInto (targetItems, sourceItems);
-					target.items.Add(sourceItems);
+				// again.
+				foreach(com.obrevel.xy.modules.player.dto.ItemDto sourceItems in source.items) {
+					ItemDto tempItems = new ItemDto();
+					ItemDtoConverter_fillInto (sourceItems, tempItems);
+					target.items.Add(tempItems);
 				}
 			}
 		}
@@ -249,12 +248,12 @@ namespace com.obrevel.xy.proto {
 			GameVideoResultConverter_fillInto(source, target.parentGameReport);
 
 			if( source.reports != null) {
-				foreach(com.obrevel.xy.modules.game.dto.PlayerGameReport targetReports in source.reports) {
+				foreach(com.obrevel.xy.modules.game.dto.PlayerGameReport sourceReports in source.reports) {
 					// Each report is wrapped as a typed message carrying its own type id, so the
 					// reader can choose the client type again through parseFrom. A null from
 					// packInto throws an IOException, and reports added before it stay in
 					// target.reports.
-					GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto(targetReports);
+					GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto(sourceReports);
 					if(typedMessage == null) {
 						throw new System.IO.IOException("pack data error");
 					}
@@ -262,21 +261,20 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 
-			// Each roll item gets a new message object. The loop names are reversed:
-			// targetRollItemDtos is the client item.
+			// Each roll item gets a new message object.
 			if( source.rollItemDtos != null) {
-				foreach(com.obrevel.xy.modules.player.dto.ItemDto targetRollItemDtos in source.rollItemDtos) {
-					ItemDto sourceRollItemDtos = new ItemDto();
-					ItemDtoConverter_fillInto (targetRollItemDtos, sourceRollItemDtos);
-					target.rollItemDtos.Add(sourceRollItemDtos);
+				foreach(com.obrevel.xy.modules.player.dto.ItemDto sourceRollItemDtos in source.rollItemDtos) {
+					ItemDto tempRollItemDtos = new ItemDto();
+					ItemDtoConverter_fillInto (sourceRollItemDtos, tempRollItemDtos);
+					target.rollItemDtos.Add(tempRollItemDtos);
 				}
 			}
 
 			// Player ids are appended in source order. A second call on the same target repeats
 			// them.
 			if( source.rollPlayerIds != null) {
-				foreach(string targetRollPlayerIds in source.rollPlayerIds) {
-					target.rollPlayerIds.Add(targetRollPlayerIds);
+				foreach(string sourceRollPlayerIds in source.rollPlayerIds) {
+					target.rollPlayerIds.Add(sourceRollPlayerIds);
 				}
 			}
 		}
@@ -418,8 +416,8 @@ namespace com.obrevel.xy.proto {
 
 			// Mercenary ids are appended, never replacing what the message already holds.
 			if( source.noWarMercenarys != null) {
-				foreach(int targetNoWarMercenarys in source.noWarMercenarys) {
-					target.noWarMercenarys.Add(targetNoWarMercenarys);
+				foreach(int sourceNoWarMercenarys in source.noWarMercenarys) {
+					target.noWarMercenarys.Add(sourceNoWarMercenarys);
 				}
 			}
 		}
@@ -463,10 +461,10 @@ namespace com.obrevel.xy.proto {
 			}
 
 			if( source.allTargetState != null) {
-				foreach(com.obrevel.xy.modules.game.dto.GameVideoTargetState targetAllTargetState in source.allTargetState) {
+				foreach(com.obrevel.xy.modules.game.dto.GameVideoTargetState sourceAllTargetState in source.allTargetState) {
 					// Target states are packed one at a time. A null from packInto throws an
 					// IOException, and the states packed so far stay in target.allTargetState.
-					GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto(targetAllTargetState);
+					GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto(sourceAllTargetState);
 					if(typedMessage == null) {
 						throw new System.IO.IOException("pack data error");
 					}
@@ -519,10 +517,10 @@ namespace com.obrevel.xy.proto {
 			// Effects are appended to the message's list. A second call on the same target
 			// duplicates them.
 			if( source.numberEffectDtos != null) {
-				foreach(com.obrevel.xy.modules.buff.dto.NumberEffectDto targetNumberEffectDtos in source.numberEffectDtos) {
-					NumberEffectDto sourceNumberEffectDtos = new NumberEffectDto();
-					NumberEffectDtoConverter_fillInto (targetNumberEffectDtos, sourceNumberEffectDtos);
-					target.numberEffectDtos.Add(sourceNumberEffectDtos);
+				foreach(com.obrevel.xy.modules.buff.dto.NumberEffectDto sourceNumberEffectDtos in source.numberEffectDtos) {
+					NumberEffectDto tempNumberEffectDtos = new NumberEffectDto();
+					NumberEffectDtoConverter_fillInto (sourceNumberEffectDtos, tempNumberEffectDtos);
+					target.numberEffectDtos.Add(tempNumberEffectDtos);
 				}
 			}
 		}
@@ -610,8 +608,8 @@ namespace com.obrevel.xy.proto {
 
 			// Target ids are appended to the message's list, which is not cleared first.
 			if( source.targetIds != null) {
-				foreach(long targetTargetIds in source.targetIds) {
-					target.targetIds.Add(targetTargetIds);
+				foreach(long sourceTargetIds in source.targetIds) {
+					target.targetIds.Add(sourceTargetIds);
 				}
 			}
 
@@ -832,8 +830,8 @@ namespace com.obrevel.xy.proto {
 
 			// Ids are appended to the message's existing list.
 			if( source.originalTargetIdSet != null) {
-				foreach(string targetOriginalTargetIdSet in source.originalTargetIdSet) {
-					target.originalTargetIdSet.Add(targetOriginalTargetIdSet);
+				foreach(string sourceOriginalTargetIdSet in source.originalTargetIdSet) {
+					target.originalTargetIdSet.Add(sourceOriginalTargetIdSet);
 				}
 			}
 		}
@@ -875,10 +873,10 @@ namespace com.obrevel.xy.proto {
 			// Rounds are appended, so the message's round list must be non-null and is not cleared
 			// first.
 			if( source.gameVideoRounds != null) {
-				foreach(com.obrevel.xy.modules.game.dto.GameVideoRound targetGameVideoRounds in source.gameVideoRounds) {
-					GameVideoRound sourceGameVideoRounds = new GameVideoRound();
-					GameVideoRoundConverter_fillInto (targetGameVideoRounds, sourceGameVideoRounds);
-					target.gameVideoRounds.Add(sourceGameVideoRounds);
+				foreach(com.obrevel.xy.modules.game.dto.GameVideoRound sourceGameVideoRounds in source.gameVideoRounds) {
+					GameVideoRound tempGameVideoRounds = new GameVideoRound();
+					GameVideoRoundConverter_fillInto (sourceGameVideoRounds, tempGameVideoRounds);
+					target.gameVideoRounds.Add(tempGameVideoRounds);
 				}
 			}
 		}
@@ -928,10 +926,10 @@ namespace com.obrevel.xy.proto {
 
 			// Triggers are appended, so the message's list must be non-null and is not cleared.
 			if( source.triggers != null) {
-				foreach(com.obrevel.xy.modules.game.dto.GameVideoActionTrigger targetTriggers in source.triggers) {
-					GameVideoActionTrigger sourceTriggers = new GameVideoActionTrigger();
-					GameVideoActionTriggerConverter_fillInto (targetTriggers, sourceTriggers);
-					target.triggers.Add(sourceTriggers);
+				foreach(com.obrevel.xy.modules.game.dto.GameVideoActionTrigger sourceTriggers in source.triggers) {
+					GameVideoActionTrigger tempTriggers = new GameVideoActionTrigger();
+					GameVideoActionTriggerConverter_fillInto (sourceTriggers, tempTriggers);
+					target.triggers.Add(tempTriggers);
 				}
 			}
 		}

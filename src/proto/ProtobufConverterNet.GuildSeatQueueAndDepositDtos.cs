@@ -82,8 +82,7 @@ public void SeatPlayerInfoDtoConverter_fillFrom(com.obrevel.xy.modules.guild.dto
 	}
 	else
 	{
-		List<string> tmp_guildIds = new List<string>();
-		target.allianceGuildIds = tmp_guildIds;
+		target.allianceGuildIds = new List<string>();
 	}
 	target.teamId = source.teamId;
 }
@@ -147,15 +146,14 @@ public void GateNpcStateDtoConverter_fillFrom(com.obrevel.xy.modules.scene.dto.G
 		List<com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto> tmp_queue = new List<com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto>();
 		target.queue = tmp_queue;
 		foreach(SeatPlayerInfoDto tmp_item in source.queue) {
-			com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto tmp_item_2 = new com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto();
-			SeatPlayerInfoDtoConverter_fillFrom(tmp_item_2, tmp_item);
-			tmp_queue.Add(tmp_item_2);
+			com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto tmp_seatPlayerInfo = new com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto();
+			SeatPlayerInfoDtoConverter_fillFrom(tmp_seatPlayerInfo, tmp_item);
+			tmp_queue.Add(tmp_seatPlayerInfo);
 		}
 	}
 	else
 	{
-		List<com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto> tmp_queue = new List<com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto>();
-		target.queue = tmp_queue;
+		target.queue = new List<com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto>();
 	}
 }
 
@@ -182,9 +180,9 @@ public void GateNpcStateDtoConverter_fillInto(com.obrevel.xy.modules.scene.dto.G
 		foreach(com.obrevel.xy.modules.guild.dto.SeatPlayerInfoDto tmp_item in source.queue) {
 				// Each entry gets its own new wire object, so the entries in the wire queue share
 				// no objects with the game queue.
-				SeatPlayerInfoDto tmp_item_2 = new SeatPlayerInfoDto();
-				SeatPlayerInfoDtoConverter_fillInto(tmp_item, tmp_item_2);
-				target.queue.Add(tmp_item_2);
+				SeatPlayerInfoDto tmp_seatPlayerInfo = new SeatPlayerInfoDto();
+				SeatPlayerInfoDtoConverter_fillInto(tmp_item, tmp_seatPlayerInfo);
+				target.queue.Add(tmp_seatPlayerInfo);
 		}
 	}
 }
@@ -544,8 +542,7 @@ public void SystemNoticeNotify_29Converter_fillFrom(com.obrevel.xy.modules.notic
 	}
 	else
 	{
-		List<int> tmp_itemIds = new List<int>();
-		target.itemIds = tmp_itemIds;
+		target.itemIds = new List<int>();
 	}
 	target.days = source.days;
 }
@@ -750,8 +747,7 @@ public void SkillParam_23Converter_fillFrom(com.obrevel.xy.modules.player.data.s
 	}
 	else
 	{
-		List<int> tmp_skillAiType = new List<int>();
-		target.skillAiType = tmp_skillAiType;
+		target.skillAiType = new List<int>();
 	}
 	if (source.skillType != null) {
 		List<int> tmp_skillType = new List<int>();
@@ -762,8 +758,7 @@ public void SkillParam_23Converter_fillFrom(com.obrevel.xy.modules.player.data.s
 	}
 	else
 	{
-		List<int> tmp_skillType = new List<int>();
-		target.skillType = tmp_skillType;
+		target.skillType = new List<int>();
 	}
 }
 
@@ -947,8 +942,7 @@ public void LimitDepositDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.
 	}
 	else
 	{
-		List<string> tmp_productSet = new List<string>();
-		target.productSet = tmp_productSet;
+		target.productSet = new List<string>();
 	}
 	if (source.reverts != null) {
 		List<string> tmp_reverts = new List<string>();
@@ -959,8 +953,7 @@ public void LimitDepositDtoConverter_fillFrom(com.obrevel.xy.modules.player.dto.
 	}
 	else
 	{
-		List<string> tmp_reverts = new List<string>();
-		target.reverts = tmp_reverts;
+		target.reverts = new List<string>();
 	}
 }
 

@@ -355,38 +355,35 @@ public partial class ProtobufConverterNet
         {
             // A missing wire list becomes an empty list, never null. Internal code can iterate
             // toRace without a null check.
-            System.Collections.Generic.List<int> list2 = new System.Collections.Generic.List<int>();
-            target.toRace = list2;
+            target.toRace = new System.Collections.Generic.List<int>();
         }
         if (source.avtiveAction != null)
         {
-            System.Collections.Generic.List<string> list3 = new System.Collections.Generic.List<string>();
-            target.avtiveAction = list3;
-            foreach (string item2 in source.avtiveAction)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.avtiveAction = list;
+            foreach (string item in source.avtiveAction)
             {
-                list3.Add(item2);
+                list.Add(item);
             }
         }
         else
         {
             // avtiveAction follows the same rule: absent means empty, not null.
-            System.Collections.Generic.List<string> list4 = new System.Collections.Generic.List<string>();
-            target.avtiveAction = list4;
+            target.avtiveAction = new System.Collections.Generic.List<string>();
         }
         if (source.passiveAction != null)
         {
-            System.Collections.Generic.List<string> list5 = new System.Collections.Generic.List<string>();
-            target.passiveAction = list5;
-            foreach (string item3 in source.passiveAction)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.passiveAction = list;
+            foreach (string item in source.passiveAction)
             {
-                list5.Add(item3);
+                list.Add(item);
             }
         }
         else
         {
             // passiveAction follows the same rule: absent means empty, not null.
-            System.Collections.Generic.List<string> list6 = new System.Collections.Generic.List<string>();
-            target.passiveAction = list6;
+            target.passiveAction = new System.Collections.Generic.List<string>();
         }
         target.singleAction = source.singleAction;
         target.unlockType = source.unlockType;
@@ -401,33 +398,31 @@ public partial class ProtobufConverterNet
         // that the lengths match.
         if (source.x != null)
         {
-            System.Collections.Generic.List<float> list7 = new System.Collections.Generic.List<float>();
-            target.x = list7;
-            foreach (float item4 in source.x)
+            System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
+            target.x = list;
+            foreach (float item in source.x)
             {
-                list7.Add(item4);
+                list.Add(item);
             }
         }
         else
         {
             // A missing x list becomes an empty list.
-            System.Collections.Generic.List<float> list8 = new System.Collections.Generic.List<float>();
-            target.x = list8;
+            target.x = new System.Collections.Generic.List<float>();
         }
         if (source.y != null)
         {
-            System.Collections.Generic.List<float> list9 = new System.Collections.Generic.List<float>();
-            target.y = list9;
-            foreach (float item5 in source.y)
+            System.Collections.Generic.List<float> list = new System.Collections.Generic.List<float>();
+            target.y = list;
+            foreach (float item in source.y)
             {
-                list9.Add(item5);
+                list.Add(item);
             }
         }
         else
         {
             // A missing y list becomes an empty list.
-            System.Collections.Generic.List<float> list10 = new System.Collections.Generic.List<float>();
-            target.y = list10;
+            target.y = new System.Collections.Generic.List<float>();
         }
         target.face = source.face;
         target.modelAdress = source.modelAdress;
@@ -467,16 +462,16 @@ public partial class ProtobufConverterNet
         }
         if (source.avtiveAction != null)
         {
-            foreach (string item2 in source.avtiveAction)
+            foreach (string item in source.avtiveAction)
             {
-                target.avtiveAction.Add(item2);
+                target.avtiveAction.Add(item);
             }
         }
         if (source.passiveAction != null)
         {
-            foreach (string item3 in source.passiveAction)
+            foreach (string item in source.passiveAction)
             {
-                target.passiveAction.Add(item3);
+                target.passiveAction.Add(item);
             }
         }
         // Nullable fields are written only when present. A null keeps the target's previous value
@@ -497,16 +492,16 @@ public partial class ProtobufConverterNet
         // misaligned by that amount.
         if (source.x != null)
         {
-            foreach (float item4 in source.x)
+            foreach (float item in source.x)
             {
-                target.x.Add(item4);
+                target.x.Add(item);
             }
         }
         if (source.y != null)
         {
-            foreach (float item5 in source.y)
+            foreach (float item in source.y)
             {
-                target.y.Add(item5);
+                target.y.Add(item);
             }
         }
         target.face = source.face;
@@ -564,8 +559,7 @@ public partial class ProtobufConverterNet
         {
             // A missing owned list becomes empty. The internal object never ends up with a null
             // owned list from this call.
-            System.Collections.Generic.List<int> list2 = new System.Collections.Generic.List<int>();
-            target.owned = list2;
+            target.owned = new System.Collections.Generic.List<int>();
         }
         target.standById = source.standById;
     }
@@ -628,8 +622,7 @@ public partial class ProtobufConverterNet
         else
         {
             // A missing actionIds becomes empty rather than null.
-            System.Collections.Generic.List<int> list2 = new System.Collections.Generic.List<int>();
-            target.actionIds = list2;
+            target.actionIds = new System.Collections.Generic.List<int>();
         }
     }
 
@@ -1178,53 +1171,49 @@ public partial class ProtobufConverterNet
         else
         {
             // A missing buffRates list becomes empty rather than null.
-            System.Collections.Generic.List<string> list2 = new System.Collections.Generic.List<string>();
-            target.buffRates = list2;
+            target.buffRates = new System.Collections.Generic.List<string>();
         }
         if (source.buffIds != null)
         {
-            System.Collections.Generic.List<int> list3 = new System.Collections.Generic.List<int>();
-            target.buffIds = list3;
-            foreach (int item2 in source.buffIds)
+            System.Collections.Generic.List<int> list = new System.Collections.Generic.List<int>();
+            target.buffIds = list;
+            foreach (int item in source.buffIds)
             {
-                list3.Add(item2);
+                list.Add(item);
             }
         }
         else
         {
             // A missing buffIds list becomes empty rather than null.
-            System.Collections.Generic.List<int> list4 = new System.Collections.Generic.List<int>();
-            target.buffIds = list4;
+            target.buffIds = new System.Collections.Generic.List<int>();
         }
         if (source.effects != null)
         {
-            System.Collections.Generic.List<string> list5 = new System.Collections.Generic.List<string>();
-            target.effects = list5;
-            foreach (string item3 in source.effects)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.effects = list;
+            foreach (string item in source.effects)
             {
-                list5.Add(item3);
+                list.Add(item);
             }
         }
         else
         {
             // A missing effects list becomes empty rather than null.
-            System.Collections.Generic.List<string> list6 = new System.Collections.Generic.List<string>();
-            target.effects = list6;
+            target.effects = new System.Collections.Generic.List<string>();
         }
         if (source.rounds != null)
         {
-            System.Collections.Generic.List<string> list7 = new System.Collections.Generic.List<string>();
-            target.rounds = list7;
-            foreach (string item4 in source.rounds)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.rounds = list;
+            foreach (string item in source.rounds)
             {
-                list7.Add(item4);
+                list.Add(item);
             }
         }
         else
         {
             // A missing rounds list becomes empty rather than null.
-            System.Collections.Generic.List<string> list8 = new System.Collections.Generic.List<string>();
-            target.rounds = list8;
+            target.rounds = new System.Collections.Generic.List<string>();
         }
         target.fireCount = source.fireCount;
     }
@@ -1265,23 +1254,23 @@ public partial class ProtobufConverterNet
         }
         if (source.buffIds != null)
         {
-            foreach (int item2 in source.buffIds)
+            foreach (int item in source.buffIds)
             {
-                target.buffIds.Add(item2);
+                target.buffIds.Add(item);
             }
         }
         if (source.effects != null)
         {
-            foreach (string item3 in source.effects)
+            foreach (string item in source.effects)
             {
-                target.effects.Add(item3);
+                target.effects.Add(item);
             }
         }
         if (source.rounds != null)
         {
-            foreach (string item4 in source.rounds)
+            foreach (string item in source.rounds)
             {
-                target.rounds.Add(item4);
+                target.rounds.Add(item);
             }
         }
         target.fireCount = source.fireCount;
@@ -1320,38 +1309,35 @@ public partial class ProtobufConverterNet
         else
         {
             // A missing buffIds list becomes empty.
-            System.Collections.Generic.List<int> list2 = new System.Collections.Generic.List<int>();
-            target.buffIds = list2;
+            target.buffIds = new System.Collections.Generic.List<int>();
         }
         if (source.effects != null)
         {
-            System.Collections.Generic.List<string> list3 = new System.Collections.Generic.List<string>();
-            target.effects = list3;
-            foreach (string item2 in source.effects)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.effects = list;
+            foreach (string item in source.effects)
             {
-                list3.Add(item2);
+                list.Add(item);
             }
         }
         else
         {
             // A missing effects list becomes empty.
-            System.Collections.Generic.List<string> list4 = new System.Collections.Generic.List<string>();
-            target.effects = list4;
+            target.effects = new System.Collections.Generic.List<string>();
         }
         if (source.rounds != null)
         {
-            System.Collections.Generic.List<string> list5 = new System.Collections.Generic.List<string>();
-            target.rounds = list5;
-            foreach (string item3 in source.rounds)
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            target.rounds = list;
+            foreach (string item in source.rounds)
             {
-                list5.Add(item3);
+                list.Add(item);
             }
         }
         else
         {
             // A missing rounds list becomes empty.
-            System.Collections.Generic.List<string> list6 = new System.Collections.Generic.List<string>();
-            target.rounds = list6;
+            target.rounds = new System.Collections.Generic.List<string>();
         }
         target.vocation = source.vocation;
     }
@@ -1390,16 +1376,16 @@ public partial class ProtobufConverterNet
         }
         if (source.effects != null)
         {
-            foreach (string item2 in source.effects)
+            foreach (string item in source.effects)
             {
-                target.effects.Add(item2);
+                target.effects.Add(item);
             }
         }
         if (source.rounds != null)
         {
-            foreach (string item3 in source.rounds)
+            foreach (string item in source.rounds)
             {
-                target.rounds.Add(item3);
+                target.rounds.Add(item);
             }
         }
         target.vocation = source.vocation;

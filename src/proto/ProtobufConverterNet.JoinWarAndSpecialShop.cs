@@ -34,9 +34,9 @@ namespace com.obrevel.xy.proto {
 	        
 	        
 	        if (source.playerDto != null) {
-	        	ShortXYPlayerDto value0 = new ShortXYPlayerDto();
-	            ShortXYPlayerDtoConverter_fillInto (source.playerDto, value0);
-	            target.playerDto = value0;
+	        	ShortXYPlayerDto playerDto = new ShortXYPlayerDto();
+	            ShortXYPlayerDtoConverter_fillInto (source.playerDto, playerDto);
+	            target.playerDto = playerDto;
 	        }
 	        
 	        
@@ -58,24 +58,23 @@ namespace com.obrevel.xy.proto {
 	        target.contingentId = source.contingentId;
 	        
 	        if (source.singleContingentDto != null) {
-	        	com.obrevel.xy.modules.game.dto.SingleContingentDto value0 = new com.obrevel.xy.modules.game.dto.SingleContingentDto();
-	            SingleContingentDtoConverter_fillFrom (value0, source.singleContingentDto);
-	            target.singleContingentDto = value0;
+	        	com.obrevel.xy.modules.game.dto.SingleContingentDto singleContingentDto = new com.obrevel.xy.modules.game.dto.SingleContingentDto();
+	            SingleContingentDtoConverter_fillFrom (singleContingentDto, source.singleContingentDto);
+	            target.singleContingentDto = singleContingentDto;
 	        }
 	        
 	        // removeIds on the target is always a new list after this call: a copy of the message
 	        // list, or an empty list when the message has none. Code reading target.removeIds can
 	        // therefore skip the null check.
 	        if (source.removeIds!= null) {
-	            System.Collections.Generic.List<long> value1 = new System.Collections.Generic.List<long>();
-	             target.removeIds = value1;
+	            System.Collections.Generic.List<long> removeIds = new System.Collections.Generic.List<long>();
+	             target.removeIds = removeIds;
 	            foreach (long item  in source.removeIds) {
-	                value1.Add (item);
+	                removeIds.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<long> value2 = new System.Collections.Generic.List<long>();
-	             target.removeIds = value2;
+	             target.removeIds = new System.Collections.Generic.List<long>();
 	        }
 	        target.roundCount = source.roundCount;
     	}
@@ -96,9 +95,9 @@ namespace com.obrevel.xy.proto {
 	        
 	        target.contingentId = source.contingentId;
 	        if (source.singleContingentDto != null) {
-	        	SingleContingentDto value0 = new SingleContingentDto();
-	            SingleContingentDtoConverter_fillInto (source.singleContingentDto, value0);
-	            target.singleContingentDto = value0;
+	        	SingleContingentDto singleContingentDto = new SingleContingentDto();
+	            SingleContingentDtoConverter_fillInto (source.singleContingentDto, singleContingentDto);
+	            target.singleContingentDto = singleContingentDto;
 	        }
 	        // target.removeIds must already be non-null when source.removeIds is non-null, or Add
 	        // throws. A null source list leaves the target list as it was.
@@ -296,15 +295,14 @@ namespace com.obrevel.xy.proto {
 	        }
 	        
 	        if (source.sets!= null) {
-	            System.Collections.Generic.List<int> value1 = new System.Collections.Generic.List<int>();
-	             target.sets = value1;
+	            System.Collections.Generic.List<int> sets = new System.Collections.Generic.List<int>();
+	             target.sets = sets;
 	            foreach (int item  in source.sets) {
-	                value1.Add (item);
+	                sets.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<int> value2 = new System.Collections.Generic.List<int>();
-	             target.sets = value2;
+	             target.sets = new System.Collections.Generic.List<int>();
 	        }
 	        
 	        
@@ -363,15 +361,14 @@ namespace com.obrevel.xy.proto {
 	        target.rate = source.rate;
 	        
 	        if (source.buffIds!= null) {
-	            System.Collections.Generic.List<int> value1 = new System.Collections.Generic.List<int>();
-	             target.buffIds = value1;
+	            System.Collections.Generic.List<int> buffIds = new System.Collections.Generic.List<int>();
+	             target.buffIds = buffIds;
 	            foreach (int item  in source.buffIds) {
-	                value1.Add (item);
+	                buffIds.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<int> value2 = new System.Collections.Generic.List<int>();
-	             target.buffIds = value2;
+	             target.buffIds = new System.Collections.Generic.List<int>();
 	        }
 	        
 	        
@@ -424,9 +421,9 @@ namespace com.obrevel.xy.proto {
 
 	        
 	        if (source.elitePlayerDto != null) {
-	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto value0 = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillFrom (value0, source.elitePlayerDto);
-	            target.elitePlayerDto = value0;
+	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillFrom (elitePlayerDto, source.elitePlayerDto);
+	            target.elitePlayerDto = elitePlayerDto;
 	        }
 	        
 	        // beginTime is a plain value, so it is copied even when the player entries are
@@ -435,9 +432,9 @@ namespace com.obrevel.xy.proto {
 	        
 	        
 	        if (source.opponentDto != null) {
-	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto value1 = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillFrom (value1, source.opponentDto);
-	            target.opponentDto = value1;
+	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto opponentDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillFrom (opponentDto, source.opponentDto);
+	            target.opponentDto = opponentDto;
 	        }
 	        
 	        
@@ -457,16 +454,16 @@ namespace com.obrevel.xy.proto {
     	    }
 	        
 	        if (source.elitePlayerDto != null) {
-	        	ElitePlayerDto value0 = new ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillInto (source.elitePlayerDto, value0);
-	            target.elitePlayerDto = value0;
+	        	ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillInto (source.elitePlayerDto, elitePlayerDto);
+	            target.elitePlayerDto = elitePlayerDto;
 	        }
 	        target.beginTime = source.beginTime;
 	        
 	        if (source.opponentDto != null) {
-	        	ElitePlayerDto value1 = new ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillInto (source.opponentDto, value1);
-	            target.opponentDto = value1;
+	        	ElitePlayerDto opponentDto = new ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillInto (source.opponentDto, opponentDto);
+	            target.opponentDto = opponentDto;
 	        }
 	        
 	        
@@ -495,9 +492,9 @@ namespace com.obrevel.xy.proto {
 	        }
 	        
 	        if (source.newSoldierDto != null) {
-	        	com.obrevel.xy.modules.game.dto.SoldierDto value1 = new com.obrevel.xy.modules.game.dto.SoldierDto();
-	            SoldierDtoConverter_fillFrom (value1, source.newSoldierDto);
-	            target.newSoldierDto = value1;
+	        	com.obrevel.xy.modules.game.dto.SoldierDto newSoldierDto = new com.obrevel.xy.modules.game.dto.SoldierDto();
+	            SoldierDtoConverter_fillFrom (newSoldierDto, source.newSoldierDto);
+	            target.newSoldierDto = newSoldierDto;
 	        }
 	        
 	        target.triggerId = source.triggerId;
@@ -523,9 +520,9 @@ namespace com.obrevel.xy.proto {
 	        GameVideoActionConverter_fillInto (source, target.parentGameVideoSkillReplacePetAction);
 	        
 	        if (source.newSoldierDto != null) {
-	        	SoldierDto value1 = new SoldierDto();
-	            SoldierDtoConverter_fillInto (source.newSoldierDto, value1);
-	            target.newSoldierDto = value1;
+	        	SoldierDto newSoldierDto = new SoldierDto();
+	            SoldierDtoConverter_fillInto (source.newSoldierDto, newSoldierDto);
+	            target.newSoldierDto = newSoldierDto;
 	        }
 	        target.triggerId = source.triggerId;
 	        
@@ -561,17 +558,17 @@ namespace com.obrevel.xy.proto {
 	        // When logicParam is absent or is not a GameObjectTypedMessage, the target's
 	        // logicParam stays as it was.
 	        if (source.logicParam != null && source.logicParam is GameObjectTypedMessage) {
-	            com.obrevel.xy.proto.GameObjectTypedMessage t = (com.obrevel.xy.proto.GameObjectTypedMessage)source.logicParam;
-	            object o = com.obrevel.xy.proto.ProtobufUtilsNet.parseFrom(t.message_type_id, t.message_data);
+	            com.obrevel.xy.proto.GameObjectTypedMessage typedMessage = source.logicParam;
+	            object logicParam = com.obrevel.xy.proto.ProtobufUtilsNet.parseFrom(typedMessage.message_type_id, typedMessage.message_data);
 	            // A parse result of null is treated as corrupt data and raises IOException. This
 	            // aborts the whole conversion after the earlier fields were already written, so
 	            // the target ends up partly filled.
-	            if(o == null){
+	            if(logicParam == null){
 	                throw new System.IO.IOException("parse data error");
 	            }
 	            // The cast throws InvalidCastException when the type id decodes to something that
 	            // is not a NpcSeizableParam.
-	            target.logicParam = (com.obrevel.xy.modules.scene.data.NpcSeizableParam)o;
+	            target.logicParam = (com.obrevel.xy.modules.scene.data.NpcSeizableParam)logicParam;
 	        }
 	        
 	        target.seizabelContent = source.seizabelContent;
@@ -601,13 +598,13 @@ namespace com.obrevel.xy.proto {
 	        target.logicId = source.logicId;
 	        
 	        if (source.logicParam != null) {
-	            com.obrevel.xy.proto.GameObjectTypedMessage t = com.obrevel.xy.proto.ProtobufUtilsNet.packInto(source.logicParam);
+	            com.obrevel.xy.proto.GameObjectTypedMessage typedMessage = com.obrevel.xy.proto.ProtobufUtilsNet.packInto(source.logicParam);
 	            // A null envelope means the value could not be packed and raises IOException. The
 	            // fields already assigned above stay on target.
-	            if(t == null){
+	            if(typedMessage == null){
 	                throw new System.IO.IOException("pack data error");
 	            }
-	            target.logicParam = t;
+	            target.logicParam = typedMessage;
 	        }
 	        // A null string is not assigned. The wire object keeps whatever seizabelContent it
 	        // already had, which matters because protobuf-net string fields do not accept null
@@ -725,23 +722,22 @@ namespace com.obrevel.xy.proto {
 	        
 	        
 	        if (source.onlineBonusDto != null) {
-	        	com.obrevel.xy.modules.activitys.dto.PlayerOnlineBonusDto value1 = new com.obrevel.xy.modules.activitys.dto.PlayerOnlineBonusDto();
-	            PlayerOnlineBonusDtoConverter_fillFrom (value1, source.onlineBonusDto);
-	            target.onlineBonusDto = value1;
+	        	com.obrevel.xy.modules.activitys.dto.PlayerOnlineBonusDto onlineBonusDto = new com.obrevel.xy.modules.activitys.dto.PlayerOnlineBonusDto();
+	            PlayerOnlineBonusDtoConverter_fillFrom (onlineBonusDto, source.onlineBonusDto);
+	            target.onlineBonusDto = onlineBonusDto;
 	        }
 	        
 	        if (source.last!= null) {
-	            System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData> value2 = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
-	             target.last = value2;
+	            System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData> last = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
+	             target.last = last;
 	            foreach (OnlineBonusItemData item  in source.last) {
-	                com.obrevel.xy.modules.activitys.data.OnlineBonusItemData value3 = new com.obrevel.xy.modules.activitys.data.OnlineBonusItemData();
-	                OnlineBonusItemDataConverter_fillFrom (value3, item);
-	                value2.Add (value3);
+	                com.obrevel.xy.modules.activitys.data.OnlineBonusItemData itemData = new com.obrevel.xy.modules.activitys.data.OnlineBonusItemData();
+	                OnlineBonusItemDataConverter_fillFrom (itemData, item);
+	                last.Add (itemData);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData> value4 = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
-	             target.last = value4;
+	             target.last = new System.Collections.Generic.List<com.obrevel.xy.modules.activitys.data.OnlineBonusItemData>();
 	        }
 	        
 	        
@@ -766,15 +762,15 @@ namespace com.obrevel.xy.proto {
 	        GeneralResponseConverter_fillInto (source, target.parentPlayerOnlineBonusReceiveResultDto);
 	        
 	        if (source.onlineBonusDto != null) {
-	        	PlayerOnlineBonusDto value1 = new PlayerOnlineBonusDto();
-	            PlayerOnlineBonusDtoConverter_fillInto (source.onlineBonusDto, value1);
-	            target.onlineBonusDto = value1;
+	        	PlayerOnlineBonusDto onlineBonusDto = new PlayerOnlineBonusDto();
+	            PlayerOnlineBonusDtoConverter_fillInto (source.onlineBonusDto, onlineBonusDto);
+	            target.onlineBonusDto = onlineBonusDto;
 	        }
 	        if (source.last!= null) {
 	            foreach (com.obrevel.xy.modules.activitys.data.OnlineBonusItemData item  in source.last) {
-	                OnlineBonusItemData value3 = new OnlineBonusItemData();
-	                OnlineBonusItemDataConverter_fillInto (item, value3);
-	                target.last.Add (value3);
+	                OnlineBonusItemData itemData = new OnlineBonusItemData();
+	                OnlineBonusItemDataConverter_fillInto (item, itemData);
+	                target.last.Add (itemData);
 	            }
 	        }
 	        
@@ -963,39 +959,36 @@ namespace com.obrevel.xy.proto {
 	        target.period = source.period;
 	        
 	        if (source.propIcon!= null) {
-	            System.Collections.Generic.List<string> value1 = new System.Collections.Generic.List<string>();
-	             target.propIcon = value1;
+	            System.Collections.Generic.List<string> propIcon = new System.Collections.Generic.List<string>();
+	             target.propIcon = propIcon;
 	            foreach (string item  in source.propIcon) {
-	                value1.Add (item);
+	                propIcon.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<string> value2 = new System.Collections.Generic.List<string>();
-	             target.propIcon = value2;
+	             target.propIcon = new System.Collections.Generic.List<string>();
 	        }
 	        
 	        if (source.propId!= null) {
-	            System.Collections.Generic.List<int> value3 = new System.Collections.Generic.List<int>();
-	             target.propId = value3;
+	            System.Collections.Generic.List<int> propId = new System.Collections.Generic.List<int>();
+	             target.propId = propId;
 	            foreach (int item  in source.propId) {
-	                value3.Add (item);
+	                propId.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<int> value4 = new System.Collections.Generic.List<int>();
-	             target.propId = value4;
+	             target.propId = new System.Collections.Generic.List<int>();
 	        }
 	        
 	        if (source.propAmount!= null) {
-	            System.Collections.Generic.List<int> value5 = new System.Collections.Generic.List<int>();
-	             target.propAmount = value5;
+	            System.Collections.Generic.List<int> propAmount = new System.Collections.Generic.List<int>();
+	             target.propAmount = propAmount;
 	            foreach (int item  in source.propAmount) {
-	                value5.Add (item);
+	                propAmount.Add (item);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<int> value6 = new System.Collections.Generic.List<int>();
-	             target.propAmount = value6;
+	             target.propAmount = new System.Collections.Generic.List<int>();
 	        }
 	        
 	        
@@ -1122,17 +1115,16 @@ namespace com.obrevel.xy.proto {
 	        }
 	        
 	        if (source.list!= null) {
-	            System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto> value2 = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto>();
-	             target.list = value2;
+	            System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto> list = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto>();
+	             target.list = list;
 	            foreach (SpecialShopItemDto item  in source.list) {
-	                com.obrevel.xy.modules.player.dto.SpecialShopItemDto value3 = new com.obrevel.xy.modules.player.dto.SpecialShopItemDto();
-	                SpecialShopItemDtoConverter_fillFrom (value3, item);
-	                value2.Add (value3);
+	                com.obrevel.xy.modules.player.dto.SpecialShopItemDto itemDto = new com.obrevel.xy.modules.player.dto.SpecialShopItemDto();
+	                SpecialShopItemDtoConverter_fillFrom (itemDto, item);
+	                list.Add (itemDto);
 	            }
 	        }
 	        else {
-	         	System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto> value4 = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto>();
-	             target.list = value4;
+	             target.list = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.SpecialShopItemDto>();
 	        }
 	        
 	        
@@ -1158,9 +1150,9 @@ namespace com.obrevel.xy.proto {
 	        
 	        if (source.list!= null) {
 	            foreach (com.obrevel.xy.modules.player.dto.SpecialShopItemDto item  in source.list) {
-	                SpecialShopItemDto value3 = new SpecialShopItemDto();
-	                SpecialShopItemDtoConverter_fillInto (item, value3);
-	                target.list.Add (value3);
+	                SpecialShopItemDto itemDto = new SpecialShopItemDto();
+	                SpecialShopItemDtoConverter_fillInto (item, itemDto);
+	                target.list.Add (itemDto);
 	            }
 	        }
 	        
@@ -1212,9 +1204,9 @@ namespace com.obrevel.xy.proto {
 
 	        
 	        if (source.elitePlayerDto != null) {
-	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto value0 = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillFrom (value0, source.elitePlayerDto);
-	            target.elitePlayerDto = value0;
+	        	com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillFrom (elitePlayerDto, source.elitePlayerDto);
+	            target.elitePlayerDto = elitePlayerDto;
 	        }
 	        
 	        target.win = source.win;
@@ -1231,9 +1223,9 @@ namespace com.obrevel.xy.proto {
     	    }
 	        
 	        if (source.elitePlayerDto != null) {
-	        	ElitePlayerDto value0 = new ElitePlayerDto();
-	            ElitePlayerDtoConverter_fillInto (source.elitePlayerDto, value0);
-	            target.elitePlayerDto = value0;
+	        	ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+	            ElitePlayerDtoConverter_fillInto (source.elitePlayerDto, elitePlayerDto);
+	            target.elitePlayerDto = elitePlayerDto;
 	        }
 	        target.win = source.win;
 	        

@@ -57,8 +57,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<int>();
-	            target.monsterIds = list;
+	            target.monsterIds = new System.Collections.Generic.List<int>();
 	        }
 	        target.npcCount = source.npcCount;
 	        target.npcRate = source.npcRate;
@@ -69,8 +68,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<int>();
-	            target.npcIds = list;
+	            target.npcIds = new System.Collections.Generic.List<int>();
 	        }
 		}
 		
@@ -125,8 +123,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<System.String>();
-	            target.prefix = list;
+	            target.prefix = new System.Collections.Generic.List<System.String>();
 	        }
 	        if (source.mapIds != null) {
 	            var list = new System.Collections.Generic.List<int>();
@@ -135,8 +132,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<int>();
-	            target.mapIds = list;
+	            target.mapIds = new System.Collections.Generic.List<int>();
 	        }
 	        target.bossMapId = source.bossMapId;
 		}
@@ -257,8 +253,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<int>();
-	            target.npcMonsterIds = list;
+	            target.npcMonsterIds = new System.Collections.Generic.List<int>();
 	        }
 		}
 		
@@ -625,8 +620,7 @@ namespace com.obrevel.xy.proto {
 	                list.Add(e);
 	            }
 	        } else {
-	            var list = new System.Collections.Generic.List<int>();
-	            target.equipmentIds = list;
+	            target.equipmentIds = new System.Collections.Generic.List<int>();
 	        }
 	        target.weaponStarId = source.weaponStarId;
 		}

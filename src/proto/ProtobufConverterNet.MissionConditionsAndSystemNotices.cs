@@ -77,8 +77,7 @@ public partial class ProtobufConverterNet
                 missionIdTmp1.Add(missionIdEle1);
             }
         } else {
-            List<System.Int32> t123 = new List<System.Int32>();
-            target.missionId = t123;
+            target.missionId = new List<System.Int32>();
         }
         if (source.monsterId != null) {
             List<System.Int32> monsterIdTmp1 = new List<System.Int32>();
@@ -87,8 +86,7 @@ public partial class ProtobufConverterNet
                 monsterIdTmp1.Add(monsterIdEle1);
             }
         } else {
-            List<System.Int32> t123 = new List<System.Int32>();
-            target.monsterId = t123;
+            target.monsterId = new List<System.Int32>();
         }
         target.title = source.title;
         target.allowCooperation = source.allowCooperation;
@@ -671,8 +669,7 @@ public partial class ProtobufConverterNet
                 playersTmp1.Add(playerInfoTmp);
             }
         } else {
-            List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> t123 = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-            target.players = t123;
+            target.players = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
         }
     }
     
@@ -722,8 +719,7 @@ public partial class ProtobufConverterNet
                 playerInfosTmp1.Add(playerInfoTmp);
             }
         } else {
-            List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> t123 = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-            target.playerInfos = t123;
+            target.playerInfos = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
         }
     }
     
@@ -772,8 +768,7 @@ public partial class ProtobufConverterNet
                 playerInfosTmp1.Add(playerInfoTmp);
             }
         } else {
-            List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> t123 = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-            target.playerInfos = t123;
+            target.playerInfos = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
         }
         target.count = source.count;
     }

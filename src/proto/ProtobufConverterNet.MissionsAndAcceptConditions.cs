@@ -195,8 +195,8 @@ namespace com.obrevel.xy.proto
                 target.acceptConditionArray = result;
                 foreach (var e in source.acceptConditionArray)
                 {
-                    var temp=e.message_type_id;
-                    object parseObj = ProtobufUtilsNet.parseFrom(temp, e.message_data);
+                    var typeId=e.message_type_id;
+                    object parseObj = ProtobufUtilsNet.parseFrom(typeId, e.message_data);
 
                     if(parseObj==null || !(parseObj is com.obrevel.xy.modules.mission.data.AcceptCondition))
                     {

@@ -36,8 +36,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<float> temp0 = new List<float>();
-                target.toX = temp0;
+                target.toX = new List<float>();
             }
             if ((source.toY != null))
             {
@@ -50,8 +49,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<float> temp0 = new List<float>();
-                target.toY = temp0;
+                target.toY = new List<float>();
             }
             if ((source.toRadius != null))
             {
@@ -64,8 +62,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<float> temp0 = new List<float>();
-                target.toRadius = temp0;
+                target.toRadius = new List<float>();
             }
             // The parent part is optional in the message. When it is absent, the Npc fields
             // inherited by the target keep whatever values they already had.
@@ -84,8 +81,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.toShotId = temp0;
+                target.toShotId = new List<int>();
             }
         }
         /// <summary>
@@ -215,8 +211,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.skillAiType = temp0;
+                target.skillAiType = new List<int>();
             }
             if (source.parentSkillParam_14 != null)
             {
@@ -233,8 +228,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.buffId = temp0;
+                target.buffId = new List<int>();
             }
             target.round = source.round;
             if ((source.effect != null))
@@ -248,8 +242,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.effect = temp0;
+                target.effect = new List<int>();
             }
             target.stealth = source.stealth;
             if ((source.buffAddAiType != null))
@@ -263,8 +256,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.buffAddAiType = temp0;
+                target.buffAddAiType = new List<int>();
             }
             if ((source.stealSkillAiType != null))
             {
@@ -277,8 +269,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.stealSkillAiType = temp0;
+                target.stealSkillAiType = new List<int>();
             }
             if ((source.giveSkillAiType != null))
             {
@@ -291,8 +282,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.giveSkillAiType = temp0;
+                target.giveSkillAiType = new List<int>();
             }
             target.mp = source.mp;
             target.anger = source.anger;
@@ -469,8 +459,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.buffId = temp0;
+                target.buffId = new List<int>();
             }
             if ((source.round != null))
             {
@@ -483,8 +472,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.round = temp0;
+                target.round = new List<string>();
             }
             if (source.parentSkillParam_16 != null)
             {
@@ -501,8 +489,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.effect = temp0;
+                target.effect = new List<string>();
             }
             if ((source.selfBuffId != null))
             {
@@ -515,8 +502,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.selfBuffId = temp0;
+                target.selfBuffId = new List<int>();
             }
             if ((source.selfRound != null))
             {
@@ -529,8 +515,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.selfRound = temp0;
+                target.selfRound = new List<string>();
             }
             if ((source.selfEffect != null))
             {
@@ -543,8 +528,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.selfEffect = temp0;
+                target.selfEffect = new List<string>();
             }
         }
         /// <summary>
@@ -682,8 +666,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.race = temp0;
+                target.race = new List<int>();
             }
             if (source.parentSkillParam_18 != null)
             {
@@ -749,8 +732,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.buffId = temp0;
+                target.buffId = new List<int>();
             }
             if ((source.round != null))
             {
@@ -763,8 +745,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.round = temp0;
+                target.round = new List<string>();
             }
             if (source.parentSkillParam_19 != null)
             {
@@ -781,8 +762,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.effect = temp0;
+                target.effect = new List<int>();
             }
             if ((source.skillAiType != null))
             {
@@ -795,8 +775,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.skillAiType = temp0;
+                target.skillAiType = new List<int>();
             }
             if ((source.targetBuffId != null))
             {
@@ -809,8 +788,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.targetBuffId = temp0;
+                target.targetBuffId = new List<int>();
             }
             if ((source.targetRound != null))
             {
@@ -823,8 +801,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.targetRound = temp0;
+                target.targetRound = new List<string>();
             }
             if ((source.targetEffect != null))
             {
@@ -837,8 +814,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.targetEffect = temp0;
+                target.targetEffect = new List<int>();
             }
             target.vocation = source.vocation;
         }
@@ -946,8 +922,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.buffIds = temp0;
+                target.buffIds = new List<int>();
             }
             if ((source.effects != null))
             {
@@ -960,8 +935,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.effects = temp0;
+                target.effects = new List<string>();
             }
             if ((source.rounds != null))
             {
@@ -974,8 +948,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp0 = new List<string>();
-                target.rounds = temp0;
+                target.rounds = new List<string>();
             }
         }
         /// <summary>
@@ -1193,8 +1166,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp0 = new List<int>();
-                target.param = temp0;
+                target.param = new List<int>();
             }
             target.displayType = source.displayType;
         }

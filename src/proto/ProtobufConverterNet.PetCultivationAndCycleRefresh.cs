@@ -83,8 +83,7 @@ namespace com.obrevel.xy.proto{
 					else{
 						// A missing repeated field still yields an empty list, so server-side code
 						// reading petItems never sees null after this call.
-						System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.PetItem> petItem = new System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.PetItem>();
-						target.petItems = petItem;
+						target.petItems = new System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.PetItem>();
 					}
 				// Scalars are copied unconditionally. A zero on the wire overwrites any earlier
 				// value in the target.
@@ -100,8 +99,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto> goodsItemItem = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
-						target.goodsItem = goodsItemItem;
+						target.goodsItem = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
 					}
 		}
 
@@ -160,8 +158,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> journalIdItem = new System.Collections.Generic.List<int>();
-						target.journalId = journalIdItem;
+						target.journalId = new System.Collections.Generic.List<int>();
 					}
 
 					// A single nested message, not a list. When it is absent, target.extraInfo is
@@ -224,8 +221,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> mainPropertyIdItem = new System.Collections.Generic.List<int>();
-						target.mainPropertyId = mainPropertyIdItem;
+						target.mainPropertyId = new System.Collections.Generic.List<int>();
 					}
 					if(source.mainPropertyValue != null) {
 						System.Collections.Generic.List<int> mainPropertyValueItem = new System.Collections.Generic.List<int>();
@@ -235,8 +231,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> mainPropertyValueItem = new System.Collections.Generic.List<int>();
-						target.mainPropertyValue = mainPropertyValueItem;
+						target.mainPropertyValue = new System.Collections.Generic.List<int>();
 					}
 					// The float values are copied as they are, with no rounding or range check.
 					if(source.factor1 != null) {
@@ -247,8 +242,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<float> factor1Item = new System.Collections.Generic.List<float>();
-						target.factor1 = factor1Item;
+						target.factor1 = new System.Collections.Generic.List<float>();
 					}
 					if(source.factor2 != null) {
 						System.Collections.Generic.List<float> factor2Item = new System.Collections.Generic.List<float>();
@@ -258,8 +252,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<float> factor2Item = new System.Collections.Generic.List<float>();
-						target.factor2 = factor2Item;
+						target.factor2 = new System.Collections.Generic.List<float>();
 					}
 					if(source.formula != null) {
 						System.Collections.Generic.List<int> formulaItem = new System.Collections.Generic.List<int>();
@@ -269,8 +262,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> formulaItem = new System.Collections.Generic.List<int>();
-						target.formula = formulaItem;
+						target.formula = new System.Collections.Generic.List<int>();
 					}
 				target.validHour = source.validHour;
 				target.jobID = source.jobID;
@@ -423,8 +415,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<com.obrevel.xy.modules.mission.dto.PlayerCycleRefreshMissonDto> missionsItem = new System.Collections.Generic.List<com.obrevel.xy.modules.mission.dto.PlayerCycleRefreshMissonDto>();
-						target.missions = missionsItem;
+						target.missions = new System.Collections.Generic.List<com.obrevel.xy.modules.mission.dto.PlayerCycleRefreshMissonDto>();
 					}
 				// These scalars follow the missions list, but they do not depend on it.
 				target.overCount = source.overCount;
@@ -631,8 +622,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> skillIdItem = new System.Collections.Generic.List<int>();
-						target.skillId = skillIdItem;
+						target.skillId = new System.Collections.Generic.List<int>();
 					}
 					if(source.skillRate != null) {
 						System.Collections.Generic.List<int> skillRateItem = new System.Collections.Generic.List<int>();
@@ -642,8 +632,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> skillRateItem = new System.Collections.Generic.List<int>();
-						target.skillRate = skillRateItem;
+						target.skillRate = new System.Collections.Generic.List<int>();
 					}
 					if(source.talentSkillId != null) {
 						System.Collections.Generic.List<int> talentSkillIdItem = new System.Collections.Generic.List<int>();
@@ -653,8 +642,7 @@ namespace com.obrevel.xy.proto{
 						}
 					}
 					else{
-						System.Collections.Generic.List<int> talentSkillIdItem = new System.Collections.Generic.List<int>();
-						target.talentSkillId = talentSkillIdItem;
+						target.talentSkillId = new System.Collections.Generic.List<int>();
 					}
 		}
 

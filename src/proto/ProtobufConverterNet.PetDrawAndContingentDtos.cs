@@ -41,8 +41,7 @@ public partial class ProtobufConverterNet {
                         grandPrizes.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.pet.dto.PetPrizeDto> grandPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
-                target.grandPrizes = grandPrizes;
+                target.grandPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
         }
         if (source.firstPrizes != null) {
             List<com.obrevel.xy.modules.pet.dto.PetPrizeDto> firstPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
@@ -53,8 +52,7 @@ public partial class ProtobufConverterNet {
                         firstPrizes.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.pet.dto.PetPrizeDto> firstPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
-                target.firstPrizes = firstPrizes;
+                target.firstPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
         }
         if (source.secondPrizes != null) {
             List<com.obrevel.xy.modules.pet.dto.PetPrizeDto> secondPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
@@ -65,8 +63,7 @@ public partial class ProtobufConverterNet {
                         secondPrizes.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.pet.dto.PetPrizeDto> secondPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
-                target.secondPrizes = secondPrizes;
+                target.secondPrizes = new List<com.obrevel.xy.modules.pet.dto.PetPrizeDto>();
         }
     }
     /// <summary>
@@ -177,8 +174,7 @@ public partial class ProtobufConverterNet {
                         records.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.pet.dto.PetDrawRecordDto> records = new List<com.obrevel.xy.modules.pet.dto.PetDrawRecordDto>();
-                target.records = records;
+                target.records = new List<com.obrevel.xy.modules.pet.dto.PetDrawRecordDto>();
         }
     }
     /// <summary>
@@ -443,8 +439,7 @@ public partial class ProtobufConverterNet {
                 allTargetState.Add((com.obrevel.xy.modules.game.dto.GameVideoTargetState)messageData);
             }
         } else {
-            var allTargetState = new List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
-                target.allTargetState = allTargetState;
+                target.allTargetState = new List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
         }
         // trickId is copied only after every state has been parsed, so a parse failure leaves
         // trickId unchanged.
@@ -538,8 +533,7 @@ public partial class ProtobufConverterNet {
                         benchs.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.game.dto.ShortRoundSoldierDto> benchs = new List<com.obrevel.xy.modules.game.dto.ShortRoundSoldierDto>();
-                target.benchs = benchs;
+                target.benchs = new List<com.obrevel.xy.modules.game.dto.ShortRoundSoldierDto>();
         }
         if (source.sscDtos != null) {
             List<com.obrevel.xy.modules.game.dto.ShortSingleContingentDto> sscDtos = new List<com.obrevel.xy.modules.game.dto.ShortSingleContingentDto>();
@@ -550,8 +544,7 @@ public partial class ProtobufConverterNet {
                         sscDtos.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.game.dto.ShortSingleContingentDto> sscDtos = new List<com.obrevel.xy.modules.game.dto.ShortSingleContingentDto>();
-                target.sscDtos = sscDtos;
+                target.sscDtos = new List<com.obrevel.xy.modules.game.dto.ShortSingleContingentDto>();
         }
     }
     /// <summary>
@@ -609,8 +602,7 @@ public partial class ProtobufConverterNet {
                         soldiers.Add(item);
             }
         } else {
-            List<com.obrevel.xy.modules.game.dto.ShortSoldierDto> soldiers = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
-                target.soldiers = soldiers;
+                target.soldiers = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
         }
     }
     /// <summary>
@@ -676,8 +668,7 @@ public partial class ProtobufConverterNet {
                         sceneId.Add(i);
             }
         } else {
-            List<int> sceneId = new List<int>();
-                target.sceneId = sceneId;
+                target.sceneId = new List<int>();
         }
         if (source.x != null) {
             List<float> x = new List<float>();
@@ -686,8 +677,7 @@ public partial class ProtobufConverterNet {
                         x.Add(i);
             }
         } else {
-            List<float> x = new List<float>();
-                target.x = x;
+                target.x = new List<float>();
         }
         if (source.y != null) {
             List<float> y = new List<float>();
@@ -696,8 +686,7 @@ public partial class ProtobufConverterNet {
                         y.Add(i);
             }
         } else {
-            List<float> y = new List<float>();
-                target.y = y;
+                target.y = new List<float>();
         }
         target.region = source.region;
     }
@@ -749,7 +738,7 @@ public partial class ProtobufConverterNet {
             throw new System.ArgumentNullException("target == null");
         }
         if (source.gameVideo != null && source.gameVideo is GameObjectTypedMessage) {
-            var wrapper = (GameObjectTypedMessage)(source.gameVideo);
+            var wrapper = source.gameVideo;
             object typedData = ProtobufUtilsNet.parseFrom(wrapper.message_type_id, wrapper.message_data);
             if (typedData == null) {
                 throw new IOException("parse data error");
@@ -837,8 +826,7 @@ public partial class ProtobufConverterNet {
                         monsterGroupIds.Add(i);
             }
         } else {
-            List<int> monsterGroupIds = new List<int>();
-                target.monsterGroupIds = monsterGroupIds;
+                target.monsterGroupIds = new List<int>();
         }
     }
 }

@@ -23,7 +23,7 @@ public partial class ProtobufConverterNet
 		// message. When it is absent, those base fields on target are left as they were, not
 		// reset.
 		if(source.parentPetComposeResultDto != null) {
-			this.GeneralResponseConverter_fillFrom((cn.gecko.broadcast.GeneralResponse)target, source.parentPetComposeResultDto);
+			this.GeneralResponseConverter_fillFrom(target, source.parentPetComposeResultDto);
 		}
 		target.success = source.success;
 		if(source.addPlayerPets != null) {
@@ -61,7 +61,7 @@ public partial class ProtobufConverterNet
 		if(target.parentPetComposeResultDto == null) {
 			target.parentPetComposeResultDto = new GeneralResponse();
 		}
-		this.GeneralResponseConverter_fillInto((cn.gecko.broadcast.GeneralResponse)source, target.parentPetComposeResultDto);
+		this.GeneralResponseConverter_fillInto(source, target.parentPetComposeResultDto);
 		target.success = source.success;
 		if(source.addPlayerPets != null) {
 			PetAddNotify addPlayerPets_1 = new PetAddNotify();
@@ -133,7 +133,7 @@ public partial class ProtobufConverterNet
 		// The parent message holds the TradeGoodsDto base fields of a pet. It is filled first so
 		// the pet fields below are written over it.
 		if(source.parentPetDto != null) {
-			this.TradeGoodsDtoConverter_fillFrom((cn.gecko.player.msg.TradeGoodsDto)target, source.parentPetDto);
+			this.TradeGoodsDtoConverter_fillFrom(target, source.parentPetDto);
 		}
 		target.id = source.id;
 		target.petId = source.petId;
@@ -258,7 +258,7 @@ public partial class ProtobufConverterNet
 		if(target.parentPetDto == null) {
 			target.parentPetDto = new TradeGoodsDto();
 		}
-		this.TradeGoodsDtoConverter_fillInto((cn.gecko.player.msg.TradeGoodsDto)source, target.parentPetDto);
+		this.TradeGoodsDtoConverter_fillInto(source, target.parentPetDto);
 		// Null strings are skipped, so target.id keeps whatever value the message already had.
 		if(source.id!=null){
 			target.id = source.id;
@@ -364,7 +364,7 @@ public partial class ProtobufConverterNet
 			throw new ArgumentNullException("target == null");
 		}
 		if(source.parentPetSkillDto != null) {
-			this.GeneralResponseConverter_fillFrom((cn.gecko.broadcast.GeneralResponse)target, source.parentPetSkillDto);
+			this.GeneralResponseConverter_fillFrom(target, source.parentPetSkillDto);
 		}
 		if(source.trickId!=null) {
 			List<Int32> trickId_2 = new List<Int32>();
@@ -405,7 +405,7 @@ public partial class ProtobufConverterNet
 		if(target.parentPetSkillDto == null) {
 			target.parentPetSkillDto = new GeneralResponse();
 		}
-		this.GeneralResponseConverter_fillInto((cn.gecko.broadcast.GeneralResponse)source, target.parentPetSkillDto);
+		this.GeneralResponseConverter_fillInto(source, target.parentPetSkillDto);
 		if(source.trickId != null) {
 			foreach(var trickId_1 in source.trickId) {
 				target.trickId.Add(trickId_1);
@@ -592,7 +592,7 @@ public partial class ProtobufConverterNet
 			throw new ArgumentNullException("target == null");
 		}
 		if(source.parentStudySkillBackDto != null) {
-			this.GeneralResponseConverter_fillFrom((cn.gecko.broadcast.GeneralResponse)target, source.parentStudySkillBackDto);
+			this.GeneralResponseConverter_fillFrom(target, source.parentStudySkillBackDto);
 		}
 		target.petId = source.petId;
 		if(source.delSkill!=null) {
@@ -643,7 +643,7 @@ public partial class ProtobufConverterNet
 		if(target.parentStudySkillBackDto == null) {
 			target.parentStudySkillBackDto = new GeneralResponse();
 		}
-		this.GeneralResponseConverter_fillInto((cn.gecko.broadcast.GeneralResponse)source, target.parentStudySkillBackDto);
+		this.GeneralResponseConverter_fillInto(source, target.parentStudySkillBackDto);
 		// A null petId leaves the existing wire value in place.
 		if(source.petId!=null){
 			target.petId = source.petId;
@@ -684,7 +684,7 @@ public partial class ProtobufConverterNet
 			throw new ArgumentNullException("target == null");
 		}
 		if(source.parentDefaultSkillParam != null) {
-			this.SkillParamConverter_fillFrom((com.obrevel.xy.modules.player.data.SkillParam)target, source.parentDefaultSkillParam);
+			this.SkillParamConverter_fillFrom(target, source.parentDefaultSkillParam);
 		}
 	}
 	
@@ -702,7 +702,7 @@ public partial class ProtobufConverterNet
 		if(target.parentDefaultSkillParam == null) {
 			target.parentDefaultSkillParam = new SkillParam();
 		}
-		this.SkillParamConverter_fillInto((com.obrevel.xy.modules.player.data.SkillParam)source, target.parentDefaultSkillParam);
+		this.SkillParamConverter_fillInto(source, target.parentDefaultSkillParam);
 	}
 	
 }

@@ -283,8 +283,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                List<com.obrevel.xy.modules.pet.module.PetFormulaNotify> destination_list = new List<com.obrevel.xy.modules.pet.module.PetFormulaNotify>();
-                target.pfs = destination_list;
+                target.pfs = new List<com.obrevel.xy.modules.pet.module.PetFormulaNotify>();
             }
             
             // IllustrationChallengeDto challengeInfo
@@ -409,8 +408,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                List<int> destination_list = new List<int>();
-                target.checkInDays = destination_list;
+                target.checkInDays = new List<int>();
             }
             
             // int accumulateCount
@@ -431,8 +429,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                List<int> destination_list = new List<int>();
-                target.receiveAccumulateDays = destination_list;
+                target.receiveAccumulateDays = new List<int>();
             }
             
             // List<int> fallCheckInDays
@@ -444,8 +441,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                List<int> destination_list = new List<int>();
-                target.fallCheckInDays = destination_list;
+                target.fallCheckInDays = new List<int>();
             }
             
             // int receiveShare
@@ -1125,8 +1121,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                List<int> destination_list = new List<int>();
-                target.npcFunctionId = destination_list;
+                target.npcFunctionId = new List<int>();
             }
             
             // SceneData sceneData
@@ -1250,7 +1245,7 @@ namespace com.obrevel.xy.proto
             // Object logicParam
             if (source.logicParam != null && source.logicParam is GameObjectTypedMessage)
             {
-                GameObjectTypedMessage typedMsg = source.logicParam as GameObjectTypedMessage;
+                GameObjectTypedMessage typedMsg = source.logicParam;
                 // Decodes the payload according to its type id. A null result is reported as an
                 // IOException rather than stored.
                 Object msg = ProtobufUtilsNet.parseFrom(typedMsg.message_type_id, typedMsg.message_data);

@@ -44,15 +44,13 @@ namespace com.obrevel.xy.proto
 					var targetList = new List<global::com.obrevel.xy.modules.player.dto.ItemDto>();
 					target.items = targetList;
 				}
-				// The casts keep element types as they are; they are copies, not conversions.
 				if (source.petIds != null)
 				{
 					var targetList = new List<System.Int32>();
 					target.petIds = targetList;
 					foreach (var item in source.petIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -69,8 +67,7 @@ namespace com.obrevel.xy.proto
 					target.playerPetIds = targetList;
 					foreach (var item in source.playerPetIds)
 					{
-						var tmpTarget = (System.String)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -85,8 +82,7 @@ namespace com.obrevel.xy.proto
 					target.equipmentIds = targetList;
 					foreach (var item in source.equipmentIds)
 					{
-						var tmpTarget = (System.Int64)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -100,8 +96,7 @@ namespace com.obrevel.xy.proto
 					target.decrDurability = targetList;
 					foreach (var item in source.decrDurability)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else

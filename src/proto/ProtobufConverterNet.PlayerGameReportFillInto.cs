@@ -39,8 +39,7 @@ namespace com.obrevel.xy.proto
 				{
 					foreach (var item in source.petIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.petIds.Add(tmpTarget);
+						target.petIds.Add(item);
 					}
 				}
     				target.backupFull = source.backupFull;
@@ -50,8 +49,7 @@ namespace com.obrevel.xy.proto
 				{
 					foreach (var item in source.playerPetIds)
 					{
-						var tmpTarget = (System.String)item;
-						target.playerPetIds.Add(tmpTarget);
+						target.playerPetIds.Add(item);
 					}
 				}
     				target.challengeRank = source.challengeRank;
@@ -59,16 +57,14 @@ namespace com.obrevel.xy.proto
 				{
 					foreach (var item in source.equipmentIds)
 					{
-						var tmpTarget = (System.Int64)item;
-						target.equipmentIds.Add(tmpTarget);
+						target.equipmentIds.Add(item);
 					}
 				}
 				if (source.decrDurability != null)
 				{
 					foreach (var item in source.decrDurability)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.decrDurability.Add(tmpTarget);
+						target.decrDurability.Add(item);
 					}
 				}
 				if (source.gainPets != null)

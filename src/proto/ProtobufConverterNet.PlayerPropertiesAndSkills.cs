@@ -27,21 +27,20 @@ namespace com.obrevel.xy.proto
                 // A non-null wire list becomes a fresh client list that replaces whatever
                 // target.goods held, so repeated calls on the same target never accumulate
                 // entries.
-                var dummy1_ = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
-                target.goods = dummy1_;
-                foreach (var member_ in source.goods)
+                var goods = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
+                target.goods = goods;
+                foreach (var item in source.goods)
                 {
-                    var dummy2_ = new com.obrevel.xy.modules.bourse.dto.BourseDataResponse();
-                    BourseDataResponseConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    var bourseDataResponse = new com.obrevel.xy.modules.bourse.dto.BourseDataResponse();
+                    BourseDataResponseConverter_fillFrom(bourseDataResponse, item);
+                    goods.Add(bourseDataResponse);
                 }
             }
             else
             {
                 // A missing wire list still yields an empty client list, so readers of
                 // target.goods never see null after this call.
-                var dummy3_ = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
-                target.goods = dummy3_;
+                target.goods = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
             }
             // The inherited response fields are filled onto the same target object, because the
             // client type carries them directly while the wire message nests them under a parent
@@ -74,11 +73,11 @@ namespace com.obrevel.xy.proto
             // expected to already hold a list instance, since Add is called on it directly.
             if (source.goods != null)
             {
-                foreach (var member_ in source.goods)
+                foreach (var item in source.goods)
                 {
-                    var dummy1_ = new BourseDataResponse();
-                    BourseDataResponseConverter_fillInto(member_, dummy1_);
-                    target.goods.Add(dummy1_);
+                    var bourseDataResponse = new BourseDataResponse();
+                    BourseDataResponseConverter_fillInto(item, bourseDataResponse);
+                    target.goods.Add(bourseDataResponse);
                 }
             }
             // The nested parent message is created only when absent. A reused target keeps its
@@ -146,9 +145,9 @@ namespace com.obrevel.xy.proto
             }
             if (source.newSoldierDto != null)
             {
-                var dummy1_ = new com.obrevel.xy.modules.game.dto.SoldierDto();
-                SoldierDtoConverter_fillFrom(dummy1_, source.newSoldierDto);
-                target.newSoldierDto = dummy1_;
+                var newSoldierDto = new com.obrevel.xy.modules.game.dto.SoldierDto();
+                SoldierDtoConverter_fillFrom(newSoldierDto, source.newSoldierDto);
+                target.newSoldierDto = newSoldierDto;
             }
             // The parent action fields are written onto this target itself. When the wire parent
             // is null they are skipped, and the target keeps its prior values for them.
@@ -178,9 +177,9 @@ namespace com.obrevel.xy.proto
             }
             if (source.newSoldierDto != null)
             {
-                var dummy1_ = new SoldierDto();
-                SoldierDtoConverter_fillInto(source.newSoldierDto, dummy1_);
-                target.newSoldierDto = dummy1_;
+                var newSoldierDto = new SoldierDto();
+                SoldierDtoConverter_fillInto(source.newSoldierDto, newSoldierDto);
+                target.newSoldierDto = newSoldierDto;
             }
             if (target.parentGameVideoReplacePetAction == null)
             {
@@ -210,19 +209,18 @@ namespace com.obrevel.xy.proto
             target.playerId = source.playerId;
             if (source.shortDtos != null)
             {
-                var dummy1_ = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
-                target.shortDtos = dummy1_;
-                foreach (var member_ in source.shortDtos)
+                var shortDtos = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
+                target.shortDtos = shortDtos;
+                foreach (var item in source.shortDtos)
                 {
-                    var dummy2_ = new com.obrevel.xy.modules.game.dto.ShortSoldierDto();
-                    ShortSoldierDtoConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    var shortSoldierDto = new com.obrevel.xy.modules.game.dto.ShortSoldierDto();
+                    ShortSoldierDtoConverter_fillFrom(shortSoldierDto, item);
+                    shortDtos.Add(shortSoldierDto);
                 }
             }
             else
             {
-                var dummy3_ = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
-                target.shortDtos = dummy3_;
+                target.shortDtos = new List<com.obrevel.xy.modules.game.dto.ShortSoldierDto>();
             }
         }
 
@@ -250,11 +248,11 @@ namespace com.obrevel.xy.proto
             }
             if (source.shortDtos != null)
             {
-                foreach (var member_ in source.shortDtos)
+                foreach (var item in source.shortDtos)
                 {
-                    var dummy1_ = new ShortSoldierDto();
-                    ShortSoldierDtoConverter_fillInto(member_, dummy1_);
-                    target.shortDtos.Add(dummy1_);
+                    var shortSoldierDto = new ShortSoldierDto();
+                    ShortSoldierDtoConverter_fillInto(item, shortSoldierDto);
+                    target.shortDtos.Add(shortSoldierDto);
                 }
             }
         }
@@ -281,19 +279,18 @@ namespace com.obrevel.xy.proto
             // from sharing element instances with the wire message.
             if (source.assistDtos != null)
             {
-                var dummy1_ = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
-                target.assistDtos = dummy1_;
-                foreach (var member_ in source.assistDtos)
+                var assistDtos = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
+                target.assistDtos = assistDtos;
+                foreach (var item in source.assistDtos)
                 {
-                    var dummy2_ = new com.obrevel.xy.modules.game.dto.SoldierDto();
-                    SoldierDtoConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    var soldierDto = new com.obrevel.xy.modules.game.dto.SoldierDto();
+                    SoldierDtoConverter_fillFrom(soldierDto, item);
+                    assistDtos.Add(soldierDto);
                 }
             }
             else
             {
-                var dummy3_ = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
-                target.assistDtos = dummy3_;
+                target.assistDtos = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
             }
             target.nickname = source.nickname;
             target.grade = source.grade;
@@ -301,38 +298,37 @@ namespace com.obrevel.xy.proto
             target.heroId = source.heroId;
             if (source.equipments != null)
             {
-                var dummy4_ =
+                var equipments =
                     new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
-                target.equipments = dummy4_;
-                foreach (var member_ in source.equipments)
+                target.equipments = equipments;
+                foreach (var item in source.equipments)
                 {
-                    var dummy5_ =
+                    var equipmentDto =
                         new com.obrevel.xy.modules.player.dto.EquipmentDto();
-                    EquipmentDtoConverter_fillFrom(dummy5_, member_);
-                    dummy4_.Add(dummy5_);
+                    EquipmentDtoConverter_fillFrom(equipmentDto, item);
+                    equipments.Add(equipmentDto);
                 }
             }
             else
             {
-                var dummy6_ =
+                var equipments =
                     new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
-                target.equipments = dummy6_;
+                target.equipments = equipments;
             }
             if (source.soldierDtos != null)
             {
-                var dummy7_ = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
-                target.soldierDtos = dummy7_;
-                foreach (var member_ in source.soldierDtos)
+                var soldierDtos = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
+                target.soldierDtos = soldierDtos;
+                foreach (var item in source.soldierDtos)
                 {
-                    var dummy8_ = new com.obrevel.xy.modules.game.dto.SoldierDto();
-                    SoldierDtoConverter_fillFrom(dummy8_, member_);
-                    dummy7_.Add(dummy8_);
+                    var soldierDto = new com.obrevel.xy.modules.game.dto.SoldierDto();
+                    SoldierDtoConverter_fillFrom(soldierDto, item);
+                    soldierDtos.Add(soldierDto);
                 }
             }
             else
             {
-                var dummy9_ = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
-                target.soldierDtos = dummy9_;
+                target.soldierDtos = new List<com.obrevel.xy.modules.game.dto.SoldierDto>();
             }
             target.standBy = source.standBy;
             target.reincarnateId = source.reincarnateId;
@@ -361,11 +357,11 @@ namespace com.obrevel.xy.proto
             }
             if (source.assistDtos != null)
             {
-                foreach (var member_ in source.assistDtos)
+                foreach (var item in source.assistDtos)
                 {
-                    var dummy1_ = new SoldierDto();
-                    SoldierDtoConverter_fillInto(member_, dummy1_);
-                    target.assistDtos.Add(dummy1_);
+                    var soldierDto = new SoldierDto();
+                    SoldierDtoConverter_fillInto(item, soldierDto);
+                    target.assistDtos.Add(soldierDto);
                 }
             }
             if (source.nickname != null)
@@ -379,20 +375,20 @@ namespace com.obrevel.xy.proto
             target.heroId = source.heroId;
             if (source.equipments != null)
             {
-                foreach (var member_ in source.equipments)
+                foreach (var item in source.equipments)
                 {
-                    var dummy2_ = new EquipmentDto();
-                    EquipmentDtoConverter_fillInto(member_, dummy2_);
-                    target.equipments.Add(dummy2_);
+                    var equipmentDto = new EquipmentDto();
+                    EquipmentDtoConverter_fillInto(item, equipmentDto);
+                    target.equipments.Add(equipmentDto);
                 }
             }
             if (source.soldierDtos != null)
             {
-                foreach (var member_ in source.soldierDtos)
+                foreach (var item in source.soldierDtos)
                 {
-                    var dummy3_ = new SoldierDto();
-                    SoldierDtoConverter_fillInto(member_, dummy3_);
-                    target.soldierDtos.Add(dummy3_);
+                    var soldierDto = new SoldierDto();
+                    SoldierDtoConverter_fillInto(item, soldierDto);
+                    target.soldierDtos.Add(soldierDto);
                 }
             }
             target.standBy = source.standBy;
@@ -417,26 +413,25 @@ namespace com.obrevel.xy.proto
             }
             if (source.lineups != null)
             {
-                var dummy1_ = new List<com.obrevel.xy.modules.pet.dto.LineupDto>();
-                target.lineups = dummy1_;
-                foreach (var member_ in source.lineups)
+                var lineups = new List<com.obrevel.xy.modules.pet.dto.LineupDto>();
+                target.lineups = lineups;
+                foreach (var item in source.lineups)
                 {
-                    var dummy2_ = new com.obrevel.xy.modules.pet.dto.LineupDto();
-                    LineupDtoConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    var lineupDto = new com.obrevel.xy.modules.pet.dto.LineupDto();
+                    LineupDtoConverter_fillFrom(lineupDto, item);
+                    lineups.Add(lineupDto);
                 }
             }
             else
             {
-                var dummy3_ = new List<com.obrevel.xy.modules.pet.dto.LineupDto>();
-                target.lineups = dummy3_;
+                target.lineups = new List<com.obrevel.xy.modules.pet.dto.LineupDto>();
             }
             target.defaultId = source.defaultId;
             if (source.warPet != null)
             {
-                var dummy4_ = new com.obrevel.xy.modules.pet.dto.PetDto();
-                PetDtoConverter_fillFrom(dummy4_, source.warPet);
-                target.warPet = dummy4_;
+                var warPet = new com.obrevel.xy.modules.pet.dto.PetDto();
+                PetDtoConverter_fillFrom(warPet, source.warPet);
+                target.warPet = warPet;
             }
             if (source.parentAllLineupDto != null)
             {
@@ -462,19 +457,19 @@ namespace com.obrevel.xy.proto
             }
             if (source.lineups != null)
             {
-                foreach (var member_ in source.lineups)
+                foreach (var item in source.lineups)
                 {
-                    var dummy1_ = new LineupDto();
-                    LineupDtoConverter_fillInto(member_, dummy1_);
-                    target.lineups.Add(dummy1_);
+                    var lineupDto = new LineupDto();
+                    LineupDtoConverter_fillInto(item, lineupDto);
+                    target.lineups.Add(lineupDto);
                 }
             }
             target.defaultId = source.defaultId;
             if (source.warPet != null)
             {
-                var dummy2_ = new PetDto();
-                PetDtoConverter_fillInto(source.warPet, dummy2_);
-                target.warPet = dummy2_;
+                var warPet = new PetDto();
+                PetDtoConverter_fillInto(source.warPet, warPet);
+                target.warPet = warPet;
             }
             if (target.parentAllLineupDto == null)
             {
@@ -547,33 +542,31 @@ namespace com.obrevel.xy.proto
             target.allocate = source.allocate;
             if (source.recommend != null)
             {
-                var dummy1_ = new List<System.String>();
-                target.recommend = dummy1_;
+                var recommend = new List<System.String>();
+                target.recommend = recommend;
                 // Strings are added by reference. No per-item conversion is needed because both
                 // sides hold plain strings.
-                foreach (var member_ in source.recommend)
+                foreach (var item in source.recommend)
                 {
-                    dummy1_.Add(member_);
+                    recommend.Add(item);
                 }
             }
             else
             {
-                var dummy2_ = new List<System.String>();
-                target.recommend = dummy2_;
+                target.recommend = new List<System.String>();
             }
             if (source.recommendDesc != null)
             {
-                var dummy3_ = new List<System.String>();
-                target.recommendDesc = dummy3_;
-                foreach (var member_ in source.recommendDesc)
+                var recommendDesc = new List<System.String>();
+                target.recommendDesc = recommendDesc;
+                foreach (var item in source.recommendDesc)
                 {
-                    dummy3_.Add(member_);
+                    recommendDesc.Add(item);
                 }
             }
             else
             {
-                var dummy4_ = new List<System.String>();
-                target.recommendDesc = dummy4_;
+                target.recommendDesc = new List<System.String>();
             }
             target.viewSkills = source.viewSkills;
             target.difficulty = source.difficulty;
@@ -611,16 +604,16 @@ namespace com.obrevel.xy.proto
             }
             if (source.recommend != null)
             {
-                foreach (var member_ in source.recommend)
+                foreach (var item in source.recommend)
                 {
-                    target.recommend.Add(member_);
+                    target.recommend.Add(item);
                 }
             }
             if (source.recommendDesc != null)
             {
-                foreach (var member_ in source.recommendDesc)
+                foreach (var item in source.recommendDesc)
                 {
-                    target.recommendDesc.Add(member_);
+                    target.recommendDesc.Add(item);
                 }
             }
             if (source.viewSkills != null)
@@ -697,9 +690,9 @@ namespace com.obrevel.xy.proto
             target.propsId = source.propsId;
             if (source.propertyDto != null)
             {
-                var dummy1_ = new com.obrevel.xy.modules.player.dto.ExtraPropertyDto();
-                ExtraPropertyDtoConverter_fillFrom(dummy1_, source.propertyDto);
-                target.propertyDto = dummy1_;
+                var propertyDto = new com.obrevel.xy.modules.player.dto.ExtraPropertyDto();
+                ExtraPropertyDtoConverter_fillFrom(propertyDto, source.propertyDto);
+                target.propertyDto = propertyDto;
             }
             target.time = source.time;
         }
@@ -719,9 +712,9 @@ namespace com.obrevel.xy.proto
             target.propsId = source.propsId;
             if (source.propertyDto != null)
             {
-                var dummy1_ = new ExtraPropertyDto();
-                ExtraPropertyDtoConverter_fillInto(source.propertyDto, dummy1_);
-                target.propertyDto = dummy1_;
+                var propertyDto = new ExtraPropertyDto();
+                ExtraPropertyDtoConverter_fillInto(source.propertyDto, propertyDto);
+                target.propertyDto = propertyDto;
             }
             target.time = source.time;
         }
@@ -797,22 +790,22 @@ namespace com.obrevel.xy.proto
             target.allcount = source.allcount;
             if (source.schemes != null)
             {
-                var dummy1_ = new List<
+                var schemes = new List<
                     com.obrevel.xy.modules.player.dto.PlayerPropertySchemeDto>();
-                target.schemes = dummy1_;
-                foreach (var member_ in source.schemes)
+                target.schemes = schemes;
+                foreach (var item in source.schemes)
                 {
-                    var dummy2_ =
+                    var playerPropertySchemeDto =
                         new com.obrevel.xy.modules.player.dto.PlayerPropertySchemeDto();
-                    PlayerPropertySchemeDtoConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    PlayerPropertySchemeDtoConverter_fillFrom(playerPropertySchemeDto, item);
+                    schemes.Add(playerPropertySchemeDto);
                 }
             }
             else
             {
-                var dummy3_ = new List<
+                var schemes = new List<
                     com.obrevel.xy.modules.player.dto.PlayerPropertySchemeDto>();
-                target.schemes = dummy3_;
+                target.schemes = schemes;
             }
         }
 
@@ -842,11 +835,11 @@ namespace com.obrevel.xy.proto
             target.allcount = source.allcount;
             if (source.schemes != null)
             {
-                foreach (var member_ in source.schemes)
+                foreach (var item in source.schemes)
                 {
-                    var dummy1_ = new PlayerPropertySchemeDto();
-                    PlayerPropertySchemeDtoConverter_fillInto(member_, dummy1_);
-                    target.schemes.Add(dummy1_);
+                    var playerPropertySchemeDto = new PlayerPropertySchemeDto();
+                    PlayerPropertySchemeDtoConverter_fillInto(item, playerPropertySchemeDto);
+                    target.schemes.Add(playerPropertySchemeDto);
                 }
             }
         }
@@ -919,22 +912,22 @@ namespace com.obrevel.xy.proto
             }
             if (source.skills != null)
             {
-                var dummy1_ =
+                var skills =
                     new List<com.obrevel.xy.modules.player.dto.PlayerSkillInfo>();
-                target.skills = dummy1_;
-                foreach (var member_ in source.skills)
+                target.skills = skills;
+                foreach (var item in source.skills)
                 {
-                    var dummy2_ =
+                    var playerSkillInfo =
                         new com.obrevel.xy.modules.player.dto.PlayerSkillInfo();
-                    PlayerSkillInfoConverter_fillFrom(dummy2_, member_);
-                    dummy1_.Add(dummy2_);
+                    PlayerSkillInfoConverter_fillFrom(playerSkillInfo, item);
+                    skills.Add(playerSkillInfo);
                 }
             }
             else
             {
-                var dummy3_ =
+                var skills =
                     new List<com.obrevel.xy.modules.player.dto.PlayerSkillInfo>();
-                target.skills = dummy3_;
+                target.skills = skills;
             }
         }
 
@@ -961,11 +954,11 @@ namespace com.obrevel.xy.proto
             GeneralResponseConverter_fillInto(source, target.parentPlayerSkillDto);
             if (source.skills != null)
             {
-                foreach (var member_ in source.skills)
+                foreach (var item in source.skills)
                 {
-                    var dummy1_ = new PlayerSkillInfo();
-                    PlayerSkillInfoConverter_fillInto(member_, dummy1_);
-                    target.skills.Add(dummy1_);
+                    var playerSkillInfo = new PlayerSkillInfo();
+                    PlayerSkillInfoConverter_fillInto(item, playerSkillInfo);
+                    target.skills.Add(playerSkillInfo);
                 }
             }
         }
@@ -1067,17 +1060,16 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
             if (source.addEquipmentIds != null)
             {
-                var dummy1_ = new List<System.Int32>();
-                target.addEquipmentIds = dummy1_;
-                foreach (var member_ in source.addEquipmentIds)
+                var addEquipmentIds = new List<System.Int32>();
+                target.addEquipmentIds = addEquipmentIds;
+                foreach (var item in source.addEquipmentIds)
                 {
-                    dummy1_.Add(member_);
+                    addEquipmentIds.Add(item);
                 }
             }
             else
             {
-                var dummy2_ = new List<System.Int32>();
-                target.addEquipmentIds = dummy2_;
+                target.addEquipmentIds = new List<System.Int32>();
             }
             target.weaponStarId = source.weaponStarId;
         }
@@ -1100,9 +1092,9 @@ namespace com.obrevel.xy.proto
             target.id = source.id;
             if (source.addEquipmentIds != null)
             {
-                foreach (var member_ in source.addEquipmentIds)
+                foreach (var item in source.addEquipmentIds)
                 {
-                    target.addEquipmentIds.Add(member_);
+                    target.addEquipmentIds.Add(item);
                 }
             }
             target.weaponStarId = source.weaponStarId;

@@ -145,7 +145,7 @@ namespace com.obrevel.xy.proto {
                 throw new System.ArgumentNullException("target == null");
             }
             if(source.gameVideo != null && source.gameVideo is GameObjectTypedMessage ){
-                GameObjectTypedMessage gameObjectTypedMessage= (GameObjectTypedMessage)source.gameVideo;
+                GameObjectTypedMessage gameObjectTypedMessage= source.gameVideo;
                 // Unpacks the payload according to its type id. A null result is turned into an
                 // IOException, so a failed parse never leaves a silent null in the target.
                 object obj = ProtobufUtilsNet.parseFrom(gameObjectTypedMessage.message_type_id, gameObjectTypedMessage.message_data);

@@ -72,8 +72,7 @@ namespace com.obrevel.xy.proto
             {
                 // A null list in the message still yields an empty list, so fillFrom always
                 // overwrites whatever list the target held before.
-                List<int> temp = new List<int>();
-                target.minEffect = temp;
+                target.minEffect = new List<int>();
             }
             if (source.maxEffect != null)
             {
@@ -86,8 +85,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.maxEffect = temp;
+                target.maxEffect = new List<int>();
             }
             if (source.propertyId != null)
             {
@@ -100,8 +98,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.propertyId = temp;
+                target.propertyId = new List<int>();
             }
             if (source.identityMaxEffect != null)
             {
@@ -114,8 +111,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.identityMaxEffect = temp;
+                target.identityMaxEffect = new List<int>();
             }
             target.seat = source.seat;
             if (source.factor1 != null)
@@ -129,8 +125,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<double> temp = new List<double>();
-                target.factor1 = temp;
+                target.factor1 = new List<double>();
             }
             if (source.factor2 != null)
             {
@@ -143,8 +138,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<double> temp = new List<double>();
-                target.factor2 = temp;
+                target.factor2 = new List<double>();
             }
             if (source.formula != null)
             {
@@ -157,8 +151,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.formula = temp;
+                target.formula = new List<int>();
             }
         }
 
@@ -462,8 +455,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.relationShopId = temp;
+                target.relationShopId = new List<int>();
             }
             target.type = source.type;
         }
@@ -541,8 +533,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.heroIds = temp;
+                target.heroIds = new List<int>();
             }
             target.chivalrous = source.chivalrous;
             target.guildGrade = source.guildGrade;
@@ -644,8 +635,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.triggerBuffId = temp;
+                target.triggerBuffId = new List<int>();
             }
             if (source.triggerBuffEffect != null)
             {
@@ -658,8 +648,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.triggerBuffEffect = temp;
+                target.triggerBuffEffect = new List<string>();
             }
             if (source.triggerBuffRound != null)
             {
@@ -672,8 +661,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.triggerBuffRound = temp;
+                target.triggerBuffRound = new List<string>();
             }
             target.targetHp = source.targetHp;
             target.targetMp = source.targetMp;
@@ -688,8 +676,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.targetBuffId = temp;
+                target.targetBuffId = new List<int>();
             }
             if (source.targetBuffEffect != null)
             {
@@ -702,8 +689,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.targetBuffEffect = temp;
+                target.targetBuffEffect = new List<string>();
             }
             if (source.targetBuffRound != null)
             {
@@ -716,8 +702,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.targetBuffRound = temp;
+                target.targetBuffRound = new List<string>();
             }
             target.triggerHpRate = source.triggerHpRate;
             target.triggerMpRate = source.triggerMpRate;
@@ -735,8 +720,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.skillAiType = temp;
+                target.skillAiType = new List<int>();
             }
             target.icon = source.icon;
             target.category = source.category;
@@ -770,8 +754,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.triggerBuffRates = temp;
+                target.triggerBuffRates = new List<string>();
             }
             if (source.targetBuffRates != null)
             {
@@ -784,8 +767,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> temp = new List<string>();
-                target.targetBuffRates = temp;
+                target.targetBuffRates = new List<string>();
             }
             target.targetAngerRate = source.targetAngerRate;
             target.targetAnger = source.targetAnger;
@@ -814,8 +796,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.gainWays = temp;
+                target.gainWays = new List<int>();
             }
             target.helpIsOpen = source.helpIsOpen;
             target.quality = source.quality;
@@ -1145,8 +1126,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.skillId = temp;
+                target.skillId = new List<int>();
             }
             if (source.skillPoint != null)
             {
@@ -1159,8 +1139,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.skillPoint = temp;
+                target.skillPoint = new List<int>();
             }
             target.name = source.name;
             if (source.grade != null)
@@ -1174,8 +1153,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.grade = temp;
+                target.grade = new List<int>();
             }
             if (source.posit != null)
             {
@@ -1188,8 +1166,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.posit = temp;
+                target.posit = new List<int>();
             }
             if (source.preMissionId != null)
             {
@@ -1202,8 +1179,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.preMissionId = temp;
+                target.preMissionId = new List<int>();
             }
             if (source.talentSkillId != null)
             {
@@ -1216,8 +1192,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> temp = new List<int>();
-                target.talentSkillId = temp;
+                target.talentSkillId = new List<int>();
             }
         }
 

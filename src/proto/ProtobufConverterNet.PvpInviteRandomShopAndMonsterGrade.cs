@@ -308,8 +308,7 @@ namespace com.obrevel.xy.proto {
 					resultsTarget.Add(resultsTarget_element);
 				}
             } else {
-                List<com.obrevel.xy.modules.pet.dto.PetDrawResultDto> resultsTarget = new List<com.obrevel.xy.modules.pet.dto.PetDrawResultDto>();
-				target.results = resultsTarget;
+				target.results = new List<com.obrevel.xy.modules.pet.dto.PetDrawResultDto>();
 			}
 		}
 
@@ -445,8 +444,7 @@ namespace com.obrevel.xy.proto {
 					itemsTarget.Add(itemsTarget_element);
 				}
             } else {
-                List<com.obrevel.xy.modules.player.dto.RandomShopItemDto> itemsTarget = new List<com.obrevel.xy.modules.player.dto.RandomShopItemDto>();
-				target.items = itemsTarget;
+				target.items = new List<com.obrevel.xy.modules.player.dto.RandomShopItemDto>();
 			}
             if (source.parentRandomShopDto != null) {
 				GeneralResponseConverter_fillFrom(target,source.parentRandomShopDto);
@@ -794,8 +792,7 @@ namespace com.obrevel.xy.proto {
 					itemsTarget.Add(itemsTarget_element);
 				}
             } else {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> itemsTarget = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = itemsTarget;
+				target.items = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 			target.refreshable = source.refreshable;
 			target.refreshFee = source.refreshFee;
@@ -1001,8 +998,7 @@ namespace com.obrevel.xy.proto {
 					itemsTarget.Add(itemsTarget_element);
 				}
             } else {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> itemsTarget = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = itemsTarget;
+				target.items = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 			target.successTimes = source.successTimes;
 			target.failTimes = source.failTimes;

@@ -246,7 +246,7 @@ public partial class ProtobufConverterNet {
     // If npcState is present but is not a GameObjectTypedMessage, it is ignored silently and
     // target.npcState keeps its prior value.
     if ((source.npcState is GameObjectTypedMessage))	{
-        GameObjectTypedMessage message = (GameObjectTypedMessage)source.npcState;
+        GameObjectTypedMessage message = source.npcState;
         // The concrete type is chosen from message_type_id at runtime, so the payload may be any
         // registered type. The cast that follows throws InvalidCastException if the result is not
         // an NpcStateDto. Only a null result becomes the IOException.
@@ -388,8 +388,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto> acceptables = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
-        target.acceptables = acceptables;
+        target.acceptables = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
     }
     if (source.acceptedmissions != null)	{
         List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto> accepted = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
@@ -404,8 +403,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto> accepted = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
-        target.acceptedmissions = accepted;
+        target.acceptedmissions = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
     }
     }
 
@@ -581,8 +579,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.player.dto.SimpleXYPlayerDto> players = new List<com.obrevel.xy.modules.player.dto.SimpleXYPlayerDto>();
-        target.playerDtos = players;
+        target.playerDtos = new List<com.obrevel.xy.modules.player.dto.SimpleXYPlayerDto>();
     }
     if (source.personalNpcStates != null)	{
         List<com.obrevel.xy.modules.scene.dto.NpcStateDto> personalStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
@@ -599,8 +596,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.scene.dto.NpcStateDto> personalStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
-        target.personalNpcStates = personalStates;
+        target.personalNpcStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
     }
     if (source.commonNpcStates != null)	{
         List<com.obrevel.xy.modules.scene.dto.NpcStateDto> commonStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
@@ -615,8 +611,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.scene.dto.NpcStateDto> commonStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
-        target.commonNpcStates = commonStates;
+        target.commonNpcStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
     }
     target.explored = source.explored;
     if (source.effects != null)	{
@@ -629,8 +624,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.player.dto.PlacePropsEffect> effects = new List<com.obrevel.xy.modules.player.dto.PlacePropsEffect>();
-        target.effects = effects;
+        target.effects = new List<com.obrevel.xy.modules.player.dto.PlacePropsEffect>();
     }
     }
 
@@ -718,8 +712,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<com.obrevel.xy.modules.scene.dto.NpcStateDto> addStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
-        target.addNpcStates = addStates;
+        target.addNpcStates = new List<com.obrevel.xy.modules.scene.dto.NpcStateDto>();
     }
     if (source.removeNpcStates != null)	{
         // A fresh list is built, so later edits on the domain side do not alter the wire message's
@@ -731,8 +724,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<int> removeStates = new List<int>();
-        target.removeNpcStates = removeStates;
+        target.removeNpcStates = new List<int>();
     }
     }
 
@@ -847,8 +839,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<int> monsterIds = new List<int>();
-        target.npcMonsterId = monsterIds;
+        target.npcMonsterId = new List<int>();
     }
     if (source.fallGroupId != null)	{
         List<int> fallGroupIds = new List<int>();
@@ -858,8 +849,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<int> fallGroupIds = new List<int>();
-        target.fallGroupId = fallGroupIds;
+        target.fallGroupId = new List<int>();
     }
     if (source.itemConfigId != null)	{
         List<int> itemConfigIds = new List<int>();
@@ -869,8 +859,7 @@ public partial class ProtobufConverterNet {
         }
     }
     else {
-        List<int> itemConfigIds = new List<int>();
-        target.itemConfigId = itemConfigIds;
+        target.itemConfigId = new List<int>();
     }
     target.area = source.area;
     target.areaName = source.areaName;

@@ -45,8 +45,7 @@ namespace com.obrevel.xy.proto {
             }
             else {
                 // A null list in the message still leaves an empty, non-null list on the target.
-                List<System.Int32> vals_ = new List<Int32>();
-                target.buffId = vals_;
+                target.buffId = new List<Int32>();
             }
             // buffValue is copied apart from buffId. Nothing here checks that the two lists have
             // the same length, so any pairing by index has to be enforced elsewhere.
@@ -58,8 +57,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.buffValue = vals_;
+                target.buffValue = new List<Int32>();
             }
             target.scale = source.scale;
             target.guide = source.guide;
@@ -240,8 +238,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.toSceneId = vals_;
+                target.toSceneId = new List<Int32>();
             }
             if (source.toX != null) {
                 List<float> vals_ = new List<float>();
@@ -251,8 +248,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<float> vals_ = new List<float>();
-                target.toX = vals_;
+                target.toX = new List<float>();
             }
             if (source.toY != null) {
                 List<float> vals_ = new List<float>();
@@ -262,8 +258,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<float> vals_ = new List<float>();
-                target.toY = vals_;
+                target.toY = new List<float>();
             }
             if (source.toRadius != null) {
                 List<float> vals_ = new List<float>();
@@ -273,8 +268,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<float> vals_ = new List<float>();
-                target.toRadius = vals_;
+                target.toRadius = new List<float>();
             }
             if (source.missionId != null) {
                 List<System.Int32> vals_ = new List<Int32>();
@@ -284,8 +278,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.missionId = vals_;
+                target.missionId = new List<Int32>();
             }
             if (source.grade != null) {
                 List<System.Int32> vals_ = new List<Int32>();
@@ -295,8 +288,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.grade = vals_;
+                target.grade = new List<Int32>();
             }
             if (source.toShotId != null) {
                 List<System.Int32> vals_ = new List<Int32>();
@@ -306,8 +298,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.toShotId = vals_;
+                target.toShotId = new List<Int32>();
             }
         }
 
@@ -388,8 +379,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.weatherId = vals_;
+                target.weatherId = new List<Int32>();
             }
             target.dayNightType = source.dayNightType;
             target.refreshCycle = source.refreshCycle;
@@ -406,8 +396,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.timeIds = vals_;
+                target.timeIds = new List<Int32>();
             }
         }
 
@@ -469,8 +458,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.String> vals_ = new List<String>();
-                target.param = vals_;
+                target.param = new List<String>();
             }
             if (source.type != null) {
                 List<System.Int32> vals_ = new List<Int32>();
@@ -480,8 +468,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.type = vals_;
+                target.type = new List<Int32>();
             }
             target.ignoreable = source.ignoreable;
             target.triggerType = source.triggerType;
@@ -556,8 +543,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.tollgateRandomMonsterId = vals_;
+                target.tollgateRandomMonsterId = new List<Int32>();
             }
         }
 
@@ -609,8 +595,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.scene.data.RandomTollgateMissionInfo> vals_ = new List<com.obrevel.xy.modules.scene.data.RandomTollgateMissionInfo>();
-                target.randomTollgateMissionInfos = vals_;
+                target.randomTollgateMissionInfos = new List<com.obrevel.xy.modules.scene.data.RandomTollgateMissionInfo>();
             }
         }
 
@@ -661,8 +646,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.monsterIds = vals_;
+                target.monsterIds = new List<Int32>();
             }
         }
 
@@ -720,8 +704,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.scene.data.RandomTollgateInfo> vals_ = new List<com.obrevel.xy.modules.scene.data.RandomTollgateInfo>();
-                target.randomTollgateInfo = vals_;
+                target.randomTollgateInfo = new List<com.obrevel.xy.modules.scene.data.RandomTollgateInfo>();
             }
             target.sceneResId = source.sceneResId;
             // Text fields here (description, music, gradeDescription, exitPromptText, name) are
@@ -750,8 +733,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.teleportNpc = vals_;
+                target.teleportNpc = new List<Int32>();
             }
             if (source.mazeTollgateId != null) {
                 List<System.Int32> vals_ = new List<Int32>();
@@ -761,8 +743,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.mazeTollgateId = vals_;
+                target.mazeTollgateId = new List<Int32>();
             }
             target.rightCornerExit = source.rightCornerExit;
             target.exitPromptText = source.exitPromptText;
@@ -885,8 +866,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.percent = vals_;
+                target.percent = new List<Int32>();
             }
             target.probability = source.probability;
             target.hour = source.hour;
@@ -960,8 +940,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.firstMonsterId = vals_;
+                target.firstMonsterId = new List<Int32>();
             }
             target.alertRate = source.alertRate;
             target.tacticalId = source.tacticalId;
@@ -977,8 +956,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.npcBattle = vals_;
+                target.npcBattle = new List<Int32>();
             }
             target.chivalrous = source.chivalrous;
             target.headerFallItemId = source.headerFallItemId;
@@ -991,8 +969,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<System.Int32> vals_ = new List<Int32>();
-                target.monsterStance = vals_;
+                target.monsterStance = new List<Int32>();
             }
         }
     }

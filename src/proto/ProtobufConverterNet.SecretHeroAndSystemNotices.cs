@@ -116,14 +116,13 @@ namespace com.obrevel.xy.proto {
             // shared with the message, and a null source list becomes an empty list rather than
             // null. Code reading the data object can therefore iterate without a null check.
             if (source.list != null) {
-                System.Collections.Generic.List<System.String> targetList1 = new System.Collections.Generic.List<System.String>();
-                target.list = (targetList1);
+                System.Collections.Generic.List<System.String> targetList = new System.Collections.Generic.List<System.String>();
+                target.list = (targetList);
                 foreach (System.String item in source.list) {
-                    targetList1.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.String> targetList1 = new System.Collections.Generic.List<System.String>();
-                target.list = (targetList1);
+                target.list = (new System.Collections.Generic.List<System.String>());
             }
         }
         public void TeamPlayerNameNotifyConverter_fillInto(com.obrevel.xy.modules.guild.dto.TeamPlayerNameNotify source,
@@ -207,10 +206,10 @@ namespace com.obrevel.xy.proto {
             // playerInfo in the message leaves target.playerInfo unchanged rather than setting it
             // to null.
             if (source.playerInfo != null) {
-                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo1 = null;
-                targetPlayerInfo1 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo1, source.playerInfo);
-                target.playerInfo = targetPlayerInfo1;
+                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo, source.playerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -233,10 +232,10 @@ namespace com.obrevel.xy.proto {
             // target.playerInfo is replaced, not merged, and is kept only when the source has
             // none.
             if (source.playerInfo != null) {
-                PlayerInfoNotify targetPlayerInfo1 = null;
-                targetPlayerInfo1 = new PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo1);
-                target.playerInfo = targetPlayerInfo1;
+                PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -254,10 +253,10 @@ namespace com.obrevel.xy.proto {
                 SystemNotifyConverter_fillFrom(target, source.parentSystemNoticeNotify_78);
             }
             if (source.playerInfo != null) {
-                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo2 = null;
-                targetPlayerInfo2 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo2, source.playerInfo);
-                target.playerInfo = targetPlayerInfo2;
+                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo, source.playerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -277,10 +276,10 @@ namespace com.obrevel.xy.proto {
             // playerInfo is rebuilt from scratch each time, and a null source value keeps whatever
             // target already holds.
             if (source.playerInfo != null) {
-                PlayerInfoNotify targetPlayerInfo2 = null;
-                targetPlayerInfo2 = new PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo2);
-                target.playerInfo = targetPlayerInfo2;
+                PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -297,10 +296,10 @@ namespace com.obrevel.xy.proto {
                 SystemNotifyConverter_fillFrom(target, source.parentSystemNoticeNotify_79);
             }
             if (source.playerInfo != null) {
-                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo3 = null;
-                targetPlayerInfo3 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo3, source.playerInfo);
-                target.playerInfo = targetPlayerInfo3;
+                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo, source.playerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -320,10 +319,10 @@ namespace com.obrevel.xy.proto {
             SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_79);
             // A new player info message replaces the old one only when the source has player info.
             if (source.playerInfo != null) {
-                PlayerInfoNotify targetPlayerInfo3 = null;
-                targetPlayerInfo3 = new PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo3);
-                target.playerInfo = targetPlayerInfo3;
+                PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
         }
@@ -342,10 +341,10 @@ namespace com.obrevel.xy.proto {
             }
             target.npcMonsterId = (source.npcMonsterId);
             if (source.playerInfo != null) {
-                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo5 = null;
-                targetPlayerInfo5 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo5, source.playerInfo);
-                target.playerInfo = targetPlayerInfo5;
+                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo, source.playerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
             target.sceneId = (source.sceneId);
@@ -368,10 +367,10 @@ namespace com.obrevel.xy.proto {
             // Replaces target.playerInfo with a new message built from source. A null source value
             // keeps the old one.
             if (source.playerInfo != null) {
-                PlayerInfoNotify targetPlayerInfo5 = null;
-                targetPlayerInfo5 = new PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo5);
-                target.playerInfo = targetPlayerInfo5;
+                PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.itemId = (source.itemId);
             target.sceneId = (source.sceneId);
@@ -392,24 +391,22 @@ namespace com.obrevel.xy.proto {
             // Each of the three lists gets its own new list. A null source list yields an empty
             // one, so easy, easyTeleport and easyItemIdShowcase are never null after this call.
             if (source.easy != null) {
-                System.Collections.Generic.List<System.Int32> targetList12 = new System.Collections.Generic.List<System.Int32>();
-                target.easy = (targetList12);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.easy = (targetList);
                 foreach (System.Int32 item in source.easy) {
-                    targetList12.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList12 = new System.Collections.Generic.List<System.Int32>();
-                target.easy = (targetList12);
+                target.easy = (new System.Collections.Generic.List<System.Int32>());
             }
             if (source.easyTeleport != null) {
-                System.Collections.Generic.List<System.Int32> targetList13 = new System.Collections.Generic.List<System.Int32>();
-                target.easyTeleport = (targetList13);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.easyTeleport = (targetList);
                 foreach (System.Int32 item in source.easyTeleport) {
-                    targetList13.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList13 = new System.Collections.Generic.List<System.Int32>();
-                target.easyTeleport = (targetList13);
+                target.easyTeleport = (new System.Collections.Generic.List<System.Int32>());
             }
             target.toSceneId = (source.toSceneId);
             target.exitSceneId = (source.exitSceneId);
@@ -417,14 +414,13 @@ namespace com.obrevel.xy.proto {
             target.y = (source.y);
             target.radius = (source.radius);
             if (source.easyItemIdShowcase != null) {
-                System.Collections.Generic.List<System.Int32> targetList14 = new System.Collections.Generic.List<System.Int32>();
-                target.easyItemIdShowcase = (targetList14);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.easyItemIdShowcase = (targetList);
                 foreach (System.Int32 item in source.easyItemIdShowcase) {
-                    targetList14.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList14 = new System.Collections.Generic.List<System.Int32>();
-                target.easyItemIdShowcase = (targetList14);
+                target.easyItemIdShowcase = (new System.Collections.Generic.List<System.Int32>());
             }
             target.needPerson = (source.needPerson);
         }
@@ -598,14 +594,13 @@ namespace com.obrevel.xy.proto {
             // A fresh list is always made, so a null nicknames list in the message becomes empty
             // on target and is never shared with the message.
             if (source.nicknames != null) {
-                System.Collections.Generic.List<System.String> targetList6 = new System.Collections.Generic.List<System.String>();
-                target.nicknames = (targetList6);
+                System.Collections.Generic.List<System.String> targetList = new System.Collections.Generic.List<System.String>();
+                target.nicknames = (targetList);
                 foreach (System.String item in source.nicknames) {
-                    targetList6.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.String> targetList6 = new System.Collections.Generic.List<System.String>();
-                target.nicknames = (targetList6);
+                target.nicknames = (new System.Collections.Generic.List<System.String>());
             }
         }
         public void TeamLockNotifyConverter_fillInto(com.obrevel.xy.modules.team.dto.TeamLockNotify source, TeamLockNotify target) {
@@ -637,24 +632,22 @@ namespace com.obrevel.xy.proto {
                 SkillParamConverter_fillFrom(target, source.parentSkillParam_66);
             }
             if (source.jobId != null) {
-                System.Collections.Generic.List<System.Int32> targetList7 = new System.Collections.Generic.List<System.Int32>();
-                target.jobId = (targetList7);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.jobId = (targetList);
                 foreach (System.Int32 item in source.jobId) {
-                    targetList7.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList7 = new System.Collections.Generic.List<System.Int32>();
-                target.jobId = (targetList7);
+                target.jobId = (new System.Collections.Generic.List<System.Int32>());
             }
             if (source.equipmentId != null) {
-                System.Collections.Generic.List<System.Int32> targetList8 = new System.Collections.Generic.List<System.Int32>();
-                target.equipmentId = (targetList8);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.equipmentId = (targetList);
                 foreach (System.Int32 item in source.equipmentId) {
-                    targetList8.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList8 = new System.Collections.Generic.List<System.Int32>();
-                target.equipmentId = (targetList8);
+                target.equipmentId = (new System.Collections.Generic.List<System.Int32>());
             }
             target.addCount = (source.addCount);
             target.formula = (source.formula);
@@ -732,10 +725,10 @@ namespace com.obrevel.xy.proto {
             }
             target.scenenId = (source.scenenId);
             if (source.playerInfo != null) {
-                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo8 = null;
-                targetPlayerInfo8 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo8, source.playerInfo);
-                target.playerInfo = targetPlayerInfo8;
+                com.obrevel.xy.modules.notice.dto.PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillFrom(targetPlayerInfo, source.playerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.monsterId = (source.monsterId);
         }
@@ -757,10 +750,10 @@ namespace com.obrevel.xy.proto {
             // playerInfo is rebuilt as a new message each time. If source has none, target keeps
             // its current one.
             if (source.playerInfo != null) {
-                PlayerInfoNotify targetPlayerInfo8 = null;
-                targetPlayerInfo8 = new PlayerInfoNotify();
-                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo8);
-                target.playerInfo = targetPlayerInfo8;
+                PlayerInfoNotify targetPlayerInfo = null;
+                targetPlayerInfo = new PlayerInfoNotify();
+                PlayerInfoNotifyConverter_fillInto(source.playerInfo, targetPlayerInfo);
+                target.playerInfo = targetPlayerInfo;
             }
             target.monsterId = (source.monsterId);
         }
@@ -785,14 +778,13 @@ namespace com.obrevel.xy.proto {
             // petId and reincarnateHeroId always end up as new lists owned by target, empty when
             // the message has none. The other fields are copied as is, nulls included.
             if (source.petId != null) {
-                System.Collections.Generic.List<System.Int32> targetList5 = new System.Collections.Generic.List<System.Int32>();
-                target.petId = (targetList5);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.petId = (targetList);
                 foreach (System.Int32 item in source.petId) {
-                    targetList5.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList5 = new System.Collections.Generic.List<System.Int32>();
-                target.petId = (targetList5);
+                target.petId = (new System.Collections.Generic.List<System.Int32>());
             }
             target.description = (source.description);
             target.icon = (source.icon);
@@ -812,14 +804,13 @@ namespace com.obrevel.xy.proto {
             target.props = (source.props);
             target.raceSex = (source.raceSex);
             if (source.reincarnateHeroId != null) {
-                System.Collections.Generic.List<System.Int32> targetList6 = new System.Collections.Generic.List<System.Int32>();
-                target.reincarnateHeroId = (targetList6);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.reincarnateHeroId = (targetList);
                 foreach (System.Int32 item in source.reincarnateHeroId) {
-                    targetList6.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList6 = new System.Collections.Generic.List<System.Int32>();
-                target.reincarnateHeroId = (targetList6);
+                target.reincarnateHeroId = (new System.Collections.Generic.List<System.Int32>());
             }
         }
         public void HeroConverter_fillInto(com.obrevel.xy.modules.player.data.Hero source, Hero target) {
@@ -910,14 +901,13 @@ namespace com.obrevel.xy.proto {
             target.singleCount = (source.singleCount);
             // monsterIds is always replaced by a new list, empty when the message has none.
             if (source.monsterIds != null) {
-                System.Collections.Generic.List<System.Int32> targetList8 = new System.Collections.Generic.List<System.Int32>();
-                target.monsterIds = (targetList8);
+                System.Collections.Generic.List<System.Int32> targetList = new System.Collections.Generic.List<System.Int32>();
+                target.monsterIds = (targetList);
                 foreach (System.Int32 item in source.monsterIds) {
-                    targetList8.Add(item);
+                    targetList.Add(item);
                 }
             } else {
-                System.Collections.Generic.List<System.Int32> targetList8 = new System.Collections.Generic.List<System.Int32>();
-                target.monsterIds = (targetList8);
+                target.monsterIds = (new System.Collections.Generic.List<System.Int32>());
             }
         }
         public void WeatherMonsterConverter_fillInto(com.obrevel.xy.modules.scene.data.WeatherMonster source, WeatherMonster target) {

@@ -84,8 +84,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.propertyId == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.propertyId = targetArray;
+            	target.propertyId = new List<int>();
             }
             else
             {
@@ -102,8 +101,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.effect == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.effect = targetArray;
+            	target.effect = new List<int>();
             }
             else
             {
@@ -120,8 +118,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.factor == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.factor = targetArray;
+            	target.factor = new List<int>();
             }
             else
             {
@@ -378,8 +375,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.buffId == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.buffId = targetArray;
+            	target.buffId = new List<int>();
             }
             else
             {
@@ -432,8 +428,7 @@ namespace com.obrevel.xy.proto
             // Copy string
             if (source.effect == null)
             {
-            	List<string> targetArray = new List<string>();
-            	target.effect = targetArray;
+            	target.effect = new List<string>();
             }
             else
             {
@@ -450,8 +445,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.propertyId == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.propertyId = targetArray;
+            	target.propertyId = new List<int>();
             }
             else
             {
@@ -514,8 +508,7 @@ namespace com.obrevel.xy.proto
             // Copy primitive
             if (source.skillAiType == null)
             {
-            	List<int> targetArray = new List<int>();
-            	target.skillAiType = targetArray;
+            	target.skillAiType = new List<int>();
             }
             else
             {
@@ -1123,8 +1116,7 @@ namespace com.obrevel.xy.proto
             // Copy Message array
             if (source.extraPropertyList == null)
             {
-            	List<com.obrevel.xy.modules.player.dto.ExtraPropertyDto> targetArray = new List<com.obrevel.xy.modules.player.dto.ExtraPropertyDto>();
-            	target.extraPropertyList = targetArray;
+            	target.extraPropertyList = new List<com.obrevel.xy.modules.player.dto.ExtraPropertyDto>();
             }
             else
             {
@@ -1144,8 +1136,7 @@ namespace com.obrevel.xy.proto
             // Copy Message array
             if (source.embedGemList == null)
             {
-            	List<com.obrevel.xy.modules.player.dto.EmbedGemProertyDto> targetArray = new List<com.obrevel.xy.modules.player.dto.EmbedGemProertyDto>();
-            	target.embedGemList = targetArray;
+            	target.embedGemList = new List<com.obrevel.xy.modules.player.dto.EmbedGemProertyDto>();
             }
             else
             {

@@ -40,8 +40,7 @@ namespace com.obrevel.xy.proto
 					target.skillSeriesIds = targetList;
 					foreach (var item in source.skillSeriesIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -55,8 +54,7 @@ namespace com.obrevel.xy.proto
 					target.trickIds = targetList;
 					foreach (var item in source.trickIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -93,8 +91,7 @@ namespace com.obrevel.xy.proto
 					target.skillIds = targetList;
 					foreach (var item in source.skillIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else
@@ -108,8 +105,7 @@ namespace com.obrevel.xy.proto
 					target.equipmentIds = targetList;
 					foreach (var item in source.equipmentIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						targetList.Add(tmpTarget);
+						targetList.Add(item);
 					}
 				}
 				else

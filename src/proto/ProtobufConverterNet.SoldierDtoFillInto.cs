@@ -42,16 +42,14 @@ namespace com.obrevel.xy.proto
 				{
 					foreach (var item in source.skillSeriesIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.skillSeriesIds.Add(tmpTarget);
+						target.skillSeriesIds.Add(item);
 					}
 				}
 				if (source.trickIds != null)
 				{
 					foreach (var item in source.trickIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.trickIds.Add(tmpTarget);
+						target.trickIds.Add(item);
 					}
 				}
     				target.gameAiId = source.gameAiId;
@@ -74,16 +72,14 @@ namespace com.obrevel.xy.proto
 				{
 					foreach (var item in source.skillIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.skillIds.Add(tmpTarget);
+						target.skillIds.Add(item);
 					}
 				}
 				if (source.equipmentIds != null)
 				{
 					foreach (var item in source.equipmentIds)
 					{
-						var tmpTarget = (System.Int32)item;
-						target.equipmentIds.Add(tmpTarget);
+						target.equipmentIds.Add(item);
 					}
 				}
     				target.gold = source.gold;

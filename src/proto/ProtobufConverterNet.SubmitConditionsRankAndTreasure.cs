@@ -164,8 +164,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.mission.dto.CycleMissionTypeNotify> targetList = new List<com.obrevel.xy.modules.mission.dto.CycleMissionTypeNotify>();
-                target.cycleMissionType = targetList;
+                target.cycleMissionType = new List<com.obrevel.xy.modules.mission.dto.CycleMissionTypeNotify>();
             }
         }
 
@@ -331,37 +330,31 @@ namespace com.obrevel.xy.proto {
                 // Int32 is a value type, so copying element by element produces a list that shares
                 // no state with the source.
                 foreach (System.Int32 sourceItem in source.petId) {
-                    System.Int32 targetItem = sourceItem;
-                    targetList.Add(targetItem);
+                    targetList.Add(sourceItem);
                 }
             }
             else {
-                List<System.Int32> targetList = new List<System.Int32>();
-                target.petId = targetList;
+                target.petId = new List<System.Int32>();
             }
             if (source.petCount != null) {
                 List<System.Int32> targetList = new List<System.Int32>();
                 target.petCount = targetList;
                 foreach (System.Int32 sourceItem in source.petCount) {
-                    System.Int32 targetItem = sourceItem;
-                    targetList.Add(targetItem);
+                    targetList.Add(sourceItem);
                 }
             }
             else {
-                List<System.Int32> targetList = new List<System.Int32>();
-                target.petCount = targetList;
+                target.petCount = new List<System.Int32>();
             }
             if (source.petRate != null) {
                 List<System.Int32> targetList = new List<System.Int32>();
                 target.petRate = targetList;
                 foreach (System.Int32 sourceItem in source.petRate) {
-                    System.Int32 targetItem = sourceItem;
-                    targetList.Add(targetItem);
+                    targetList.Add(sourceItem);
                 }
             }
             else {
-                List<System.Int32> targetList = new List<System.Int32>();
-                target.petRate = targetList;
+                target.petRate = new List<System.Int32>();
             }
         }
 
@@ -412,13 +405,11 @@ namespace com.obrevel.xy.proto {
                 List<System.Int32> targetList = new List<System.Int32>();
                 target.prizeRates = targetList;
                 foreach (System.Int32 sourceItem in source.prizeRates) {
-                    System.Int32 targetItem = sourceItem;
-                    targetList.Add(targetItem);
+                    targetList.Add(sourceItem);
                 }
             }
             else {
-                List<System.Int32> targetList = new List<System.Int32>();
-                target.prizeRates = targetList;
+                target.prizeRates = new List<System.Int32>();
             }
             target.minLevel = source.minLevel;
             target.maxLevel = source.maxLevel;
@@ -590,13 +581,11 @@ namespace com.obrevel.xy.proto {
                 List<System.Int32> targetList = new List<System.Int32>();
                 target.itemConfigId = targetList;
                 foreach (System.Int32 sourceItem in source.itemConfigId) {
-                    System.Int32 targetItem = sourceItem;
-                    targetList.Add(targetItem);
+                    targetList.Add(sourceItem);
                 }
             }
             else {
-                List<System.Int32> targetList = new List<System.Int32>();
-                target.itemConfigId = targetList;
+                target.itemConfigId = new List<System.Int32>();
             }
         }
 
@@ -633,8 +622,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.treasure.dto.PlayerTreasureDto> targetList = new List<com.obrevel.xy.modules.treasure.dto.PlayerTreasureDto>();
-                target.playerTreasures = targetList;
+                target.playerTreasures = new List<com.obrevel.xy.modules.treasure.dto.PlayerTreasureDto>();
             }
         }
 
@@ -676,8 +664,7 @@ namespace com.obrevel.xy.proto {
                 }
             }
             else {
-                List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> targetList = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-                target.playerInfos = targetList;
+                target.playerInfos = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
             }
         }
     }

@@ -129,15 +129,14 @@ namespace com.obrevel.xy.proto
 			// Copied element by element into a new list so later changes to the wire object's list
 			// do not show through the game object.
 			if (source.followPetEquimentIds != null) {
-				List<int> arrayList53 = new List<int> ();
-				target.followPetEquimentIds = arrayList53;
-				foreach (int source54 in source.followPetEquimentIds) {
-					arrayList53.Add(source54);
+				List<int> followPetEquimentIds = new List<int> ();
+				target.followPetEquimentIds = followPetEquimentIds;
+				foreach (int equipmentId in source.followPetEquimentIds) {
+					followPetEquimentIds.Add(equipmentId);
 				}
 			}
 			else {
-				List<int> arrayList64 = new List<int> ();
-				target.followPetEquimentIds = arrayList64;
+				target.followPetEquimentIds = new List<int> ();
 			}
 			target.reincarnateId = source.reincarnateId;
 			target.grade = source.grade;
@@ -147,15 +146,14 @@ namespace com.obrevel.xy.proto
 			target.header = source.header;
 			target.petId = source.petId;
 			if (source.equipmentIds != null) {
-				List<int> arrayList74 = new List<int> ();
-				target.equipmentIds = arrayList74;
-				foreach (int source75 in source.equipmentIds) {
-					arrayList74.Add(source75);
+				List<int> equipmentIds = new List<int> ();
+				target.equipmentIds = equipmentIds;
+				foreach (int equipmentId in source.equipmentIds) {
+					equipmentIds.Add(equipmentId);
 				}
 			}
 			else {
-				List<int> arrayList85 = new List<int> ();
-				target.equipmentIds = arrayList85;
+				target.equipmentIds = new List<int> ();
 			}
 			target.hairStyle = source.hairStyle;
 			target.teamId = source.teamId;
@@ -167,9 +165,9 @@ namespace com.obrevel.xy.proto
 			// Reusing a target across messages can therefore carry over an old vip. The same
 			// applies to dress, marryDto, teacherDto and placePropsEffectDto below.
 			if (source.vip != null) {
-				com.obrevel.xy.modules.player.dto.VipDto vip98 = new com.obrevel.xy.modules.player.dto.VipDto ();
-				VipDtoConverter_fillFrom (vip98, source.vip);
-				target.vip = vip98;
+				com.obrevel.xy.modules.player.dto.VipDto vip = new com.obrevel.xy.modules.player.dto.VipDto ();
+				VipDtoConverter_fillFrom (vip, source.vip);
+				target.vip = vip;
 			}
 
 			target.gm = source.gm;
@@ -178,22 +176,21 @@ namespace com.obrevel.xy.proto
 			target.followPetId = source.followPetId;
 			target.titleId = source.titleId;
 			if (source.titleIds != null) {
-				List<int> arrayList113 = new List<int> ();
-				target.titleIds = arrayList113;
-				foreach (int titleIds114 in source.titleIds) {
-					arrayList113.Add(titleIds114);
+				List<int> titleIds = new List<int> ();
+				target.titleIds = titleIds;
+				foreach (int titleId in source.titleIds) {
+					titleIds.Add(titleId);
 				}
 			}
 			else {
-				List<int> arrayList124 = new List<int> ();
-				target.titleIds = arrayList124;
+				target.titleIds = new List<int> ();
 			}
 			target.instructor = source.instructor;
 			target.ridingPetId = source.ridingPetId;
 			if (source.dress != null) {
-				com.obrevel.xy.modules.player.dto.PlayerDressDto dress129 = new com.obrevel.xy.modules.player.dto.PlayerDressDto ();
-				PlayerDressDtoConverter_fillFrom (dress129, source.dress);
-				target.dress = dress129;
+				com.obrevel.xy.modules.player.dto.PlayerDressDto dress = new com.obrevel.xy.modules.player.dto.PlayerDressDto ();
+				PlayerDressDtoConverter_fillFrom (dress, source.dress);
+				target.dress = dress;
 			}
 
 			target.charm = source.charm;
@@ -203,24 +200,24 @@ namespace com.obrevel.xy.proto
 			target.afk = source.afk;
 			target.fighting = source.fighting;
 			if (source.marryDto != null) {
-				com.obrevel.xy.modules.player.dto.marry.MarryDto marryDto140 = new com.obrevel.xy.modules.player.dto.marry.MarryDto ();
-				MarryDtoConverter_fillFrom (marryDto140, source.marryDto);
-				target.marryDto = marryDto140;
+				com.obrevel.xy.modules.player.dto.marry.MarryDto marryDto = new com.obrevel.xy.modules.player.dto.marry.MarryDto ();
+				MarryDtoConverter_fillFrom (marryDto, source.marryDto);
+				target.marryDto = marryDto;
 			}
 
 			if (source.teacherDto != null) {
-				com.obrevel.xy.modules.player.dto.teacher.TeacherDto teacherDto147 = new com.obrevel.xy.modules.player.dto.teacher.TeacherDto ();
-				TeacherDtoConverter_fillFrom (teacherDto147, source.teacherDto);
-				target.teacherDto = teacherDto147;
+				com.obrevel.xy.modules.player.dto.teacher.TeacherDto teacherDto = new com.obrevel.xy.modules.player.dto.teacher.TeacherDto ();
+				TeacherDtoConverter_fillFrom (teacherDto, source.teacherDto);
+				target.teacherDto = teacherDto;
 			}
 
 			target.loveModel = source.loveModel;
 			target.weaponStarId = source.weaponStarId;
 			target.murderous = source.murderous;
 			if (source.placePropsEffectDto != null) {
-				com.obrevel.xy.modules.player.dto.PlacePropsEffect placePropsEffectDto156 = new com.obrevel.xy.modules.player.dto.PlacePropsEffect ();
-				PlacePropsEffectConverter_fillFrom (placePropsEffectDto156, source.placePropsEffectDto);
-				target.placePropsEffectDto = placePropsEffectDto156;
+				com.obrevel.xy.modules.player.dto.PlacePropsEffect placePropsEffectDto = new com.obrevel.xy.modules.player.dto.PlacePropsEffect ();
+				PlacePropsEffectConverter_fillFrom (placePropsEffectDto, source.placePropsEffectDto);
+				target.placePropsEffectDto = placePropsEffectDto;
 			}
 
 			target.displayWeapon = source.displayWeapon;
@@ -257,8 +254,8 @@ namespace com.obrevel.xy.proto
 			target.followPetStarId = source.followPetStarId;
 			// A null source list adds nothing, so the target list keeps whatever it held before.
 			if (source.followPetEquimentIds != null) {
-				foreach (int val11 in source.followPetEquimentIds) {
-					target.followPetEquimentIds.Add(val11);
+				foreach (int equipmentId in source.followPetEquimentIds) {
+					target.followPetEquimentIds.Add(equipmentId);
 				}
 			}
 			target.reincarnateId = source.reincarnateId;
@@ -269,8 +266,8 @@ namespace com.obrevel.xy.proto
 			target.header = source.header;
 			target.petId = source.petId;
 			if (source.equipmentIds != null) {
-				foreach (int val12 in source.equipmentIds) {
-					target.equipmentIds.Add(val12);
+				foreach (int equipmentId in source.equipmentIds) {
+					target.equipmentIds.Add(equipmentId);
 				}
 			}
 			if (source.hairStyle != null) {
@@ -284,9 +281,9 @@ namespace com.obrevel.xy.proto
 			// A new wire object is built for each nested value instead of filling an existing one.
 			// This way no state from a previous message leaks into the nested part.
 			if (source.vip != null) {
-				VipDto vip13 = new VipDto ();
-				VipDtoConverter_fillInto (source.vip, vip13);
-				target.vip = vip13;
+				VipDto vip = new VipDto ();
+				VipDtoConverter_fillInto (source.vip, vip);
+				target.vip = vip;
 			}
 			target.gm = source.gm;
 			target.game = source.game;
@@ -294,16 +291,16 @@ namespace com.obrevel.xy.proto
 			target.followPetId = source.followPetId;
 			target.titleId = source.titleId;
 			if (source.titleIds != null) {
-				foreach (int _i in source.titleIds) {
-					target.titleIds.Add (_i);
+				foreach (int titleId in source.titleIds) {
+					target.titleIds.Add (titleId);
 				}
 			}
 			target.instructor = source.instructor;
 			target.ridingPetId = source.ridingPetId;
 			if (source.dress != null) {
-				PlayerDressDto dress18 = new PlayerDressDto ();
-				PlayerDressDtoConverter_fillInto (source.dress, dress18);
-				target.dress = dress18;
+				PlayerDressDto dress = new PlayerDressDto ();
+				PlayerDressDtoConverter_fillInto (source.dress, dress);
+				target.dress = dress;
 			}
 
 			target.charm = source.charm;
@@ -317,15 +314,15 @@ namespace com.obrevel.xy.proto
 			target.afk = source.afk;
 			target.fighting = source.fighting;
 			if (source.marryDto != null) {
-				MarryDto marryDto19 = new MarryDto ();
-				MarryDtoConverter_fillInto (source.marryDto, marryDto19);
-				target.marryDto = marryDto19;
+				MarryDto marryDto = new MarryDto ();
+				MarryDtoConverter_fillInto (source.marryDto, marryDto);
+				target.marryDto = marryDto;
 			}
 
 			if (source.teacherDto != null) {
-				TeacherDto teacherDto20 = new TeacherDto ();
-				TeacherDtoConverter_fillInto (source.teacherDto, teacherDto20);
-				target.teacherDto = teacherDto20;
+				TeacherDto teacherDto = new TeacherDto ();
+				TeacherDtoConverter_fillInto (source.teacherDto, teacherDto);
+				target.teacherDto = teacherDto;
 			}
 
 			if (source.loveModel != null) {
@@ -334,9 +331,9 @@ namespace com.obrevel.xy.proto
 			target.weaponStarId = source.weaponStarId;
 			target.murderous = source.murderous;
 			if (source.placePropsEffectDto != null) {
-				PlacePropsEffect placePropsEffectDto21 = new PlacePropsEffect ();
-				PlacePropsEffectConverter_fillInto (source.placePropsEffectDto, placePropsEffectDto21);
-				target.placePropsEffectDto = placePropsEffectDto21;
+				PlacePropsEffect placePropsEffectDto = new PlacePropsEffect ();
+				PlacePropsEffectConverter_fillInto (source.placePropsEffectDto, placePropsEffectDto);
+				target.placePropsEffectDto = placePropsEffectDto;
 			}
 
 			target.displayWeapon = source.displayWeapon;
@@ -403,18 +400,18 @@ namespace com.obrevel.xy.proto
 			target.minute = source.minute;
 			if (source.tradeGoodsDto != null
 				&& source.tradeGoodsDto is GameObjectTypedMessage) {
-				GameObjectTypedMessage tradeGoodsDto10 = source.tradeGoodsDto;
+				GameObjectTypedMessage typedMessage = source.tradeGoodsDto;
 				// parseFrom picks the message type from message_type_id. A null result is treated
 				// as corrupt data and aborts the whole conversion. By then, the fields assigned
 				// above have already been written to the target.
-				object obj11 = ProtobufUtilsNet.parseFrom (tradeGoodsDto10.message_type_id, tradeGoodsDto10.message_data);
-				if (obj11 == null) {
+				object tradeGoodsDto = ProtobufUtilsNet.parseFrom (typedMessage.message_type_id, typedMessage.message_data);
+				if (tradeGoodsDto == null) {
 					throw new IOException ("parse data error");
 				}
 
 				// The cast throws InvalidCastException if the envelope decodes to any type other
 				// than TradeGoodsDto.
-				target.tradeGoodsDto = (cn.gecko.player.msg.TradeGoodsDto)obj11;
+				target.tradeGoodsDto = (cn.gecko.player.msg.TradeGoodsDto)tradeGoodsDto;
 			}
 
 			target.putTime = source.putTime;
@@ -459,12 +456,12 @@ namespace com.obrevel.xy.proto
 			if (source.tradeGoodsDto != null) {
 				// A null from packInto means the object could not be packed, so an IOException is
 				// thrown. Fields copied before this point remain set on the target.
-				GameObjectTypedMessage gameObjectTypedMessage10 = ProtobufUtilsNet.packInto (source.tradeGoodsDto);
-				if (gameObjectTypedMessage10 == null) {
+				GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto (source.tradeGoodsDto);
+				if (typedMessage == null) {
 					throw new IOException ("pack data error");
 				}
 
-				target.tradeGoodsDto = gameObjectTypedMessage10;
+				target.tradeGoodsDto = typedMessage;
 			}
 
 			target.putTime = source.putTime;
@@ -500,13 +497,13 @@ namespace com.obrevel.xy.proto
 			target.goodId = source.goodId;
 			if (source.tradeGoodsDto != null
 				&& source.tradeGoodsDto is GameObjectTypedMessage) {
-				GameObjectTypedMessage tradeGoodsDto11 = source.tradeGoodsDto;
-				object obj12 = ProtobufUtilsNet.parseFrom (tradeGoodsDto11.message_type_id, tradeGoodsDto11.message_data);
-				if (obj12 == null) {
+				GameObjectTypedMessage typedMessage = source.tradeGoodsDto;
+				object tradeGoodsDto = ProtobufUtilsNet.parseFrom (typedMessage.message_type_id, typedMessage.message_data);
+				if (tradeGoodsDto == null) {
 					throw new IOException ("parse data error");
 				}
 
-				target.tradeGoodsDto = (cn.gecko.player.msg.TradeGoodsDto)obj12;
+				target.tradeGoodsDto = (cn.gecko.player.msg.TradeGoodsDto)tradeGoodsDto;
 			}
 		}
 
@@ -529,12 +526,12 @@ namespace com.obrevel.xy.proto
 			target.goodsTypeId = source.goodsTypeId;
 			target.goodId = source.goodId;
 			if (source.tradeGoodsDto != null) {
-				GameObjectTypedMessage gameObjectTypedMessage12 = ProtobufUtilsNet.packInto (source.tradeGoodsDto);
-				if (gameObjectTypedMessage12 == null) {
+				GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto (source.tradeGoodsDto);
+				if (typedMessage == null) {
 					throw new IOException ("pack data error");
 				}
 
-				target.tradeGoodsDto = gameObjectTypedMessage12;
+				target.tradeGoodsDto = typedMessage;
 			}
 		}
 
@@ -558,17 +555,16 @@ namespace com.obrevel.xy.proto
 			// Each entry is converted into a new game object, preserving order. A null source list
 			// yields an empty list.
 			if (source.playerInfos != null) {
-				List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> playerInfos47 = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> ();
-				target.playerInfos = playerInfos47;
-				foreach (PlayerInfoNotify playerInfo48 in source.playerInfos) {
-					com.obrevel.xy.modules.notice.dto.PlayerInfoNotify val49 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify ();
-					PlayerInfoNotifyConverter_fillFrom (val49, playerInfo48);
-					playerInfos47.Add(val49);
+				List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> playerInfos = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> ();
+				target.playerInfos = playerInfos;
+				foreach (PlayerInfoNotify item in source.playerInfos) {
+					com.obrevel.xy.modules.notice.dto.PlayerInfoNotify playerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify ();
+					PlayerInfoNotifyConverter_fillFrom (playerInfo, item);
+					playerInfos.Add(playerInfo);
 				}
 			}
 			else {
-				List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> arrayList62 = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> ();
-				target.playerInfos = arrayList62;
+				target.playerInfos = new List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> ();
 			}
 		}
 
@@ -593,10 +589,10 @@ namespace com.obrevel.xy.proto
 			// This uses the same append-only rule as the list fields of
 			// SimpleXYPlayerDtoConverter_fillInto.
 			if (source.playerInfos != null) {
-				foreach (com.obrevel.xy.modules.notice.dto.PlayerInfoNotify playerInfo10 in source.playerInfos) {
-					PlayerInfoNotify playerInfoNotify11 = new PlayerInfoNotify ();
-					PlayerInfoNotifyConverter_fillInto (playerInfo10, playerInfoNotify11);
-					target.playerInfos.Add(playerInfoNotify11);
+				foreach (com.obrevel.xy.modules.notice.dto.PlayerInfoNotify item in source.playerInfos) {
+					PlayerInfoNotify playerInfo = new PlayerInfoNotify ();
+					PlayerInfoNotifyConverter_fillInto (item, playerInfo);
+					target.playerInfos.Add(playerInfo);
 				}
 			}
 		}
@@ -848,17 +844,16 @@ namespace com.obrevel.xy.proto
 				GeneralResponseConverter_fillFrom (target, source.parentSimpleGuildListDto);
 			} 
 			if (source.list != null) {
-				List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list41 = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> ();
-				target.list = list41;
-				foreach (SimpleGuildDto simpleGuildDto42 in source.list) {
-					com.obrevel.xy.modules.guild.dto.SimpleGuildDto val43 = new com.obrevel.xy.modules.guild.dto.SimpleGuildDto ();
-					SimpleGuildDtoConverter_fillFrom (val43, simpleGuildDto42);
-					list41.Add(val43);
+				List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> ();
+				target.list = list;
+				foreach (SimpleGuildDto item in source.list) {
+					com.obrevel.xy.modules.guild.dto.SimpleGuildDto simpleGuildDto = new com.obrevel.xy.modules.guild.dto.SimpleGuildDto ();
+					SimpleGuildDtoConverter_fillFrom (simpleGuildDto, item);
+					list.Add(simpleGuildDto);
 				}
 			}
 			else {
-				List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> arrayList56 = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> ();
-				target.list = arrayList56;
+				target.list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> ();
 			}
 
 			target.pageCount = source.pageCount;
@@ -889,10 +884,10 @@ namespace com.obrevel.xy.proto
 			} 
 			GeneralResponseConverter_fillInto(source, target.parentSimpleGuildListDto);
 			if (source.list != null) {
-				foreach (com.obrevel.xy.modules.guild.dto.SimpleGuildDto simpleGuildDto10 in source.list) {
-					SimpleGuildDto val11 = new SimpleGuildDto ();
-					SimpleGuildDtoConverter_fillInto (simpleGuildDto10, val11);
-					target.list.Add(val11);
+				foreach (com.obrevel.xy.modules.guild.dto.SimpleGuildDto item in source.list) {
+					SimpleGuildDto simpleGuildDto = new SimpleGuildDto ();
+					SimpleGuildDtoConverter_fillInto (item, simpleGuildDto);
+					target.list.Add(simpleGuildDto);
 				}
 			}
 

@@ -592,8 +592,7 @@ namespace com.obrevel.xy.proto
                 // Empty rather than null, so game code can iterate rates without a null check; a
                 // message that never set the field and one that sent zero entries look the same
                 // here.
-                List<int> rates = new List<int>();
-                target.rates = rates;
+                target.rates = new List<int>();
             }
             if (source.skillIds != null)
             {
@@ -606,8 +605,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> skillIds = new List<int>();
-                target.skillIds = skillIds;
+                target.skillIds = new List<int>();
             }
             if (source.targetSelectId != null)
             {
@@ -620,8 +618,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> targetSelectIds = new List<int>();
-                target.targetSelectId = targetSelectIds;
+                target.targetSelectId = new List<int>();
             }
         }
 
@@ -894,8 +891,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> randomTargetIds = new List<string>();
-                target.randomTargetId = randomTargetIds;
+                target.randomTargetId = new List<string>();
             }
             target.submitLogicId = source.submitLogicId;
             target.randomMinCount = source.randomMinCount;
@@ -983,8 +979,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> fallItemIds = new List<int>();
-                target.fallItemId = fallItemIds;
+                target.fallItemId = new List<int>();
             }
             target.description = source.description;
             target.minGrade = source.minGrade;
@@ -1013,8 +1008,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> acceptConditions = new List<int>();
-                target.acceptConditions = acceptConditions;
+                target.acceptConditions = new List<int>();
             }
             target.rewardLimitCount = source.rewardLimitCount;
         }

@@ -1069,9 +1069,9 @@ namespace com.obrevel.xy.proto {
         // left as it was rather than set to null or emptied.
         if (source.playerInfo != null) {
             // A new object is built so the target never shares the message's nested record.
-            com.obrevel.xy.modules.notice.dto.PlayerInfoNotify newValue30 = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
-            PlayerInfoNotifyConverter_fillFrom(newValue30, source.playerInfo);
-            target.playerInfo = newValue30;
+            com.obrevel.xy.modules.notice.dto.PlayerInfoNotify playerInfo = new com.obrevel.xy.modules.notice.dto.PlayerInfoNotify();
+            PlayerInfoNotifyConverter_fillFrom(playerInfo, source.playerInfo);
+            target.playerInfo = playerInfo;
         }
     }
   }

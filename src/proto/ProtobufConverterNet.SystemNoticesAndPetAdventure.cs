@@ -41,13 +41,13 @@ namespace com.obrevel.xy.proto
             // A null source list adds nothing and leaves the target list as it was. It does not
             // clear the target list.
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
                     // Appends to whatever target.elitePlayerDtos already holds and never clears
                     // it. Filling the same target twice doubles the entries. The list must already
                     // exist, or this line throws NullReferenceException.
-                    target.elitePlayerDtos.Add(ie);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
             target.begintime = source.begintime;
@@ -77,12 +77,12 @@ namespace com.obrevel.xy.proto
             if ((source.elitePlayerDtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
                 target.elitePlayerDtos = listelitePlayerDto;
-                foreach (ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<ElitePlayerDto>)(source.elitePlayerDtos))) {
+                foreach (ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
                     // Each entry gets its own fresh in-game object, so the target list shares no
                     // element objects with the message.
-                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto ieé = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillFrom(ieé, _elitePlayerDto);
-                    listelitePlayerDto.Add(ieé);
+                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillFrom(elitePlayerDto, _elitePlayerDto);
+                    listelitePlayerDto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -105,10 +105,10 @@ namespace com.obrevel.xy.proto
             }
             this.SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_42);
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
-                    target.elitePlayerDtos.Add(ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
             target.begintime = source.begintime;
@@ -128,10 +128,10 @@ namespace com.obrevel.xy.proto
             if ((source.elitePlayerDtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
                 target.elitePlayerDtos = listelitePlayerDto;
-                foreach (ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto ieé = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillFrom(ieé, _elitePlayerDto);
-                    listelitePlayerDto.Add(ieé);
+                foreach (ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillFrom(elitePlayerDto, _elitePlayerDto);
+                    listelitePlayerDto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -154,10 +154,10 @@ namespace com.obrevel.xy.proto
             }
             this.SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_43);
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
-                    target.elitePlayerDtos.Add(ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
             target.begintime = source.begintime;
@@ -177,10 +177,10 @@ namespace com.obrevel.xy.proto
             if ((source.elitePlayerDtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
                 target.elitePlayerDtos = listelitePlayerDto;
-                foreach (ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto ieé = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillFrom(ieé, _elitePlayerDto);
-                    listelitePlayerDto.Add(ieé);
+                foreach (ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillFrom(elitePlayerDto, _elitePlayerDto);
+                    listelitePlayerDto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -203,10 +203,10 @@ namespace com.obrevel.xy.proto
             }
             this.SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_44);
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
-                    target.elitePlayerDtos.Add(ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
             target.begintime = source.begintime;
@@ -229,10 +229,10 @@ namespace com.obrevel.xy.proto
             if ((source.elitePlayerDtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
                 target.elitePlayerDtos = listelitePlayerDto;
-                foreach (ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto ieé = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillFrom(ieé, _elitePlayerDto);
-                    listelitePlayerDto.Add(ieé);
+                foreach (ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillFrom(elitePlayerDto, _elitePlayerDto);
+                    listelitePlayerDto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -256,10 +256,10 @@ namespace com.obrevel.xy.proto
             // Moved ahead of the list copy, as in fillFrom above. It is independent of the list.
             target.begintime = source.begintime;
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
-                    target.elitePlayerDtos.Add(ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
         }
@@ -278,10 +278,10 @@ namespace com.obrevel.xy.proto
             if ((source.elitePlayerDtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
                 target.elitePlayerDtos = listelitePlayerDto;
-                foreach (ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto ieé = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillFrom(ieé, _elitePlayerDto);
-                    listelitePlayerDto.Add(ieé);
+                foreach (ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    com.obrevel.xy.modules.elite.dto.ElitePlayerDto elitePlayerDto = new com.obrevel.xy.modules.elite.dto.ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillFrom(elitePlayerDto, _elitePlayerDto);
+                    listelitePlayerDto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -304,10 +304,10 @@ namespace com.obrevel.xy.proto
             }
             this.SystemNotifyConverter_fillInto(source, target.parentSystemNoticeNotify_46);
             if ((source.elitePlayerDtos != null)) {
-                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in ((System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>)(source.elitePlayerDtos))) {
-                    ElitePlayerDto ie = new ElitePlayerDto();
-                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, ie);
-                    target.elitePlayerDtos.Add(ie);
+                foreach (com.obrevel.xy.modules.elite.dto.ElitePlayerDto _elitePlayerDto in source.elitePlayerDtos) {
+                    ElitePlayerDto elitePlayerDto = new ElitePlayerDto();
+                    this.ElitePlayerDtoConverter_fillInto(_elitePlayerDto, elitePlayerDto);
+                    target.elitePlayerDtos.Add(elitePlayerDto);
                 }
             }
             target.begintime = source.begintime;
@@ -425,7 +425,7 @@ namespace com.obrevel.xy.proto
             if ((source.genders != null)) {
                 System.Collections.Generic.List<int> listgender = new System.Collections.Generic.List<int>();
                 target.genders = listgender;
-                foreach (int _gender in ((System.Collections.Generic.List<int>)(source.genders))) {
+                foreach (int _gender in source.genders) {
                     listgender.Add(_gender);
                 }
             }
@@ -436,7 +436,7 @@ namespace com.obrevel.xy.proto
             if ((source.jobIds != null)) {
                 System.Collections.Generic.List<int> listjobId = new System.Collections.Generic.List<int>();
                 target.jobIds = listjobId;
-                foreach (int _jobId in ((System.Collections.Generic.List<int>)(source.jobIds))) {
+                foreach (int _jobId in source.jobIds) {
                     listjobId.Add(_jobId);
                 }
             }
@@ -461,13 +461,13 @@ namespace com.obrevel.xy.proto
             // Appends without clearing. A target that already holds genders ends up with both the
             // old and new values, and repeated ids are kept. target.genders must not be null.
             if ((source.genders != null)) {
-                foreach (int _gender in ((System.Collections.Generic.List<int>)(source.genders))) {
+                foreach (int _gender in source.genders) {
                     target.genders.Add(_gender);
                 }
             }
             // Same rule as genders: appended, not replaced, and target.jobIds must already exist.
             if ((source.jobIds != null)) {
-                foreach (int _jobId in ((System.Collections.Generic.List<int>)(source.jobIds))) {
+                foreach (int _jobId in source.jobIds) {
                     target.jobIds.Add(_jobId);
                 }
             }
@@ -498,7 +498,7 @@ namespace com.obrevel.xy.proto
             if ((source.fallItemId != null)) {
                 System.Collections.Generic.List<int> listfallItemId = new System.Collections.Generic.List<int>();
                 target.fallItemId = listfallItemId;
-                foreach (int _fallItemId in ((System.Collections.Generic.List<int>)(source.fallItemId))) {
+                foreach (int _fallItemId in source.fallItemId) {
                     listfallItemId.Add(_fallItemId);
                 }
             }
@@ -539,7 +539,7 @@ namespace com.obrevel.xy.proto
             // Drop ids are appended to the target's existing list. A reused target collects items
             // from every fill.
             if ((source.fallItemId != null)) {
-                foreach (int _fallItemId in ((System.Collections.Generic.List<int>)(source.fallItemId))) {
+                foreach (int _fallItemId in source.fallItemId) {
                     target.fallItemId.Add(_fallItemId);
                 }
             }
@@ -604,10 +604,10 @@ namespace com.obrevel.xy.proto
             if ((source.dtos != null)) {
                 System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto> listdto = new System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto>();
                 target.dtos = listdto;
-                foreach (AdventureDto _dto in ((System.Collections.Generic.List<AdventureDto>)(source.dtos))) {
-                    com.obrevel.xy.modules.pet.dto.AdventureDto ie = new com.obrevel.xy.modules.pet.dto.AdventureDto();
-                    this.AdventureDtoConverter_fillFrom(ie, _dto);
-                    listdto.Add(ie);
+                foreach (AdventureDto _dto in source.dtos) {
+                    com.obrevel.xy.modules.pet.dto.AdventureDto elitePlayerDto = new com.obrevel.xy.modules.pet.dto.AdventureDto();
+                    this.AdventureDtoConverter_fillFrom(elitePlayerDto, _dto);
+                    listdto.Add(elitePlayerDto);
                 }
             }
             else {
@@ -633,11 +633,11 @@ namespace com.obrevel.xy.proto
             // Entries are appended after any already in target.dtos, and target.dtos must not be
             // null.
             if ((source.dtos != null)) {
-                foreach (com.obrevel.xy.modules.pet.dto.AdventureDto _dto in ((System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto>)(source.dtos))) {
-                    AdventureDto ie = new AdventureDto();
+                foreach (com.obrevel.xy.modules.pet.dto.AdventureDto _dto in source.dtos) {
+                    AdventureDto elitePlayerDto = new AdventureDto();
                     // Converts the nested entry together with its own GeneralResponse parent part.
-                    this.AdventureDtoConverter_fillInto(_dto, ie);
-                    target.dtos.Add(ie);
+                    this.AdventureDtoConverter_fillInto(_dto, elitePlayerDto);
+                    target.dtos.Add(elitePlayerDto);
                 }
             }
             target.petAdventureTime = source.petAdventureTime;

@@ -538,8 +538,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.rewardPets = listValue;
+                target.rewardPets = new System.Collections.Generic.List<int>();
             }
             if (source.rewardItems != null)
             {
@@ -556,8 +555,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto> listValue = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.rewardItems = listValue;
+                target.rewardItems = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
             target.towerId = source.towerId;
             return;
@@ -829,8 +827,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.rates = listValue;
+                target.rates = new System.Collections.Generic.List<int>();
             }
             target.logicId = source.logicId;
             target.propId = source.propId;
@@ -847,8 +844,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.petIds = listValue;
+                target.petIds = new System.Collections.Generic.List<int>();
             }
             if (source.goodsRates != null)
             {
@@ -863,8 +859,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.goodsRates = listValue;
+                target.goodsRates = new System.Collections.Generic.List<int>();
             }
             target.goodsDropRates = source.goodsDropRates;
             if (source.goodsIds != null)
@@ -880,8 +875,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.goodsIds = listValue;
+                target.goodsIds = new System.Collections.Generic.List<int>();
             }
             target.VIPId = source.VIPId;
             return;
@@ -1026,8 +1020,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.param = listValue;
+                target.param = new System.Collections.Generic.List<int>();
             }
             if (source.content != null)
             {
@@ -1042,8 +1035,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<string> listValue = new System.Collections.Generic.List<string>();
-                target.content = listValue;
+                target.content = new System.Collections.Generic.List<string>();
             }
             target.chapterId = source.chapterId;
             target.plotId = source.plotId;
@@ -1127,8 +1119,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<int> listValue = new System.Collections.Generic.List<int>();
-                target.journals = listValue;
+                target.journals = new System.Collections.Generic.List<int>();
             }
             // The base part is applied only when present; the journals list has already been set
             // by this point.
@@ -1151,8 +1142,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalExtraInfo> listValue = new System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalExtraInfo>();
-                target.extraInfo = listValue;
+                target.extraInfo = new System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalExtraInfo>();
             }
             if (source.rewardInfo != null)
             {
@@ -1162,15 +1152,14 @@ namespace com.obrevel.xy.proto
                 while (var_enum.MoveNext())
                 {
                     JournalRewardInfo elem = var_enum.Current;
-                    com.obrevel.xy.modules.journal.dto.JournalRewardInfo tempVar2 = new com.obrevel.xy.modules.journal.dto.JournalRewardInfo();
-                    JournalRewardInfoConverter_fillFrom(tempVar2, elem);
-                    targetList.Add(tempVar2);
+                    com.obrevel.xy.modules.journal.dto.JournalRewardInfo tempVar = new com.obrevel.xy.modules.journal.dto.JournalRewardInfo();
+                    JournalRewardInfoConverter_fillFrom(tempVar, elem);
+                    targetList.Add(tempVar);
                 }
             }
             else
             {
-                System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalRewardInfo> listValue = new System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalRewardInfo>();
-                target.rewardInfo = listValue;
+                target.rewardInfo = new System.Collections.Generic.List<com.obrevel.xy.modules.journal.dto.JournalRewardInfo>();
             }
             return;
         }

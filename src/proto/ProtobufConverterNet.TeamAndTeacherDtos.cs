@@ -197,8 +197,7 @@ namespace com.obrevel.xy.proto
 					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.player.dto.teacher.ApprenticeInfo> targetList21 = new List<com.obrevel.xy.modules.player.dto.teacher.ApprenticeInfo>();
-				target.apprenticeIds = targetList21;
+				target.apprenticeIds = new List<com.obrevel.xy.modules.player.dto.teacher.ApprenticeInfo>();
 			}
 			target.type = source.type;
 
@@ -394,32 +393,29 @@ namespace com.obrevel.xy.proto
 					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList19 = new List<int>();
-				target.normalNpcMonsterIds = targetList19;
+				target.normalNpcMonsterIds = new List<int>();
 			}
 			target.normalCount = source.normalCount;
 			if (source.bossNpcMonsterIds != null) {
-				List<int> targetList20 = new List<int>();
-				target.bossNpcMonsterIds = targetList20;
-				foreach (int item21 in source.bossNpcMonsterIds) {
+				List<int> targetList = new List<int>();
+				target.bossNpcMonsterIds = targetList;
+				foreach (int item in source.bossNpcMonsterIds) {
 					//NpcSpaceTime.bossNpcMonsterIds is int
-					targetList20.Add(item21);
+					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList21 = new List<int>();
-				target.bossNpcMonsterIds = targetList21;
+				target.bossNpcMonsterIds = new List<int>();
 			}
 			target.bossCount = source.bossCount;
 			if (source.npcFunctionId != null) {
-				List<int> targetList22 = new List<int>();
-				target.npcFunctionId = targetList22;
-				foreach (int item23 in source.npcFunctionId) {
+				List<int> targetList = new List<int>();
+				target.npcFunctionId = targetList;
+				foreach (int item in source.npcFunctionId) {
 					//NpcSpaceTime.npcFunctionId is int
-					targetList22.Add(item23);
+					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList23 = new List<int>();
-				target.npcFunctionId = targetList23;
+				target.npcFunctionId = new List<int>();
 			}
 			target.toSceneId = source.toSceneId;
 			// Runs last, so any field that NpcVariableConverter_fillFrom also sets on the target
@@ -451,16 +447,16 @@ namespace com.obrevel.xy.proto
 			}
 			target.normalCount = source.normalCount;
 			if (source.bossNpcMonsterIds != null) {
-				foreach (int item21 in source.bossNpcMonsterIds) {
+				foreach (int item in source.bossNpcMonsterIds) {
 					//NpcSpaceTime.bossNpcMonsterIds is int
-					target.bossNpcMonsterIds.Add(item21);
+					target.bossNpcMonsterIds.Add(item);
 				}
 			}
 			target.bossCount = source.bossCount;
 			if (source.npcFunctionId != null) {
-				foreach (int item23 in source.npcFunctionId) {
+				foreach (int item in source.npcFunctionId) {
 					//NpcSpaceTime.npcFunctionId is int
-					target.npcFunctionId.Add(item23);
+					target.npcFunctionId.Add(item);
 				}
 			}
 			target.toSceneId = source.toSceneId;
@@ -494,21 +490,19 @@ namespace com.obrevel.xy.proto
 					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList17 = new List<int>();
-				target.sceneId = targetList17;
+				target.sceneId = new List<int>();
 			}
 			target.serveGrade = source.serveGrade;
 			target.singleCount = source.singleCount;
 			if (source.monsterIds != null) {
-				List<int> targetList18 = new List<int>();
-				target.monsterIds = targetList18;
-				foreach (int item19 in source.monsterIds) {
+				List<int> targetList = new List<int>();
+				target.monsterIds = targetList;
+				foreach (int item in source.monsterIds) {
 					//PutDemon.monsterIds is int
-					targetList18.Add(item19);
+					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList19 = new List<int>();
-				target.monsterIds = targetList19;
+				target.monsterIds = new List<int>();
 			}
 
 		}
@@ -534,9 +528,9 @@ namespace com.obrevel.xy.proto
 			target.serveGrade = source.serveGrade;
 			target.singleCount = source.singleCount;
 			if (source.monsterIds != null) {
-				foreach (int item19 in source.monsterIds) {
+				foreach (int item in source.monsterIds) {
 					//PutDemon.monsterIds is int
-					target.monsterIds.Add(item19);
+					target.monsterIds.Add(item);
 				}
 			}
 
@@ -592,8 +586,7 @@ namespace com.obrevel.xy.proto
 					targetList.Add(item);
 				}
 			} else {
-				List<int> targetList21 = new List<int>();
-				target.gradeSegment = targetList21;
+				target.gradeSegment = new List<int>();
 			}
 
 		}
@@ -742,8 +735,7 @@ namespace com.obrevel.xy.proto
 					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.team.model.TeamReport> targetList21 = new List<com.obrevel.xy.modules.team.model.TeamReport>();
-				target.reports = targetList21;
+				target.reports = new List<com.obrevel.xy.modules.team.model.TeamReport>();
 			}
 
 		}
@@ -851,8 +843,7 @@ namespace com.obrevel.xy.proto
 					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.pet.dto.SimplePetDto> targetList21 = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
-				target.playerPets = targetList21;
+				target.playerPets = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
 			}
 
 		}
@@ -902,20 +893,18 @@ namespace com.obrevel.xy.proto
 					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.player.dto.ItemDto> targetList24 = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = targetList24;
+				target.items = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 			if (source.gainPets != null) {
-				List<com.obrevel.xy.modules.pet.dto.SimplePetDto> targetList25 = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
-				target.gainPets = targetList25;
-				foreach (SimplePetDto item26 in source.gainPets) {
-					com.obrevel.xy.modules.pet.dto.SimplePetDto tmp27 = new com.obrevel.xy.modules.pet.dto.SimplePetDto();
-					SimplePetDtoConverter_fillFrom(tmp27, item26);
-					targetList25.Add(tmp27);
+				List<com.obrevel.xy.modules.pet.dto.SimplePetDto> targetList = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
+				target.gainPets = targetList;
+				foreach (SimplePetDto item in source.gainPets) {
+					com.obrevel.xy.modules.pet.dto.SimplePetDto tmp = new com.obrevel.xy.modules.pet.dto.SimplePetDto();
+					SimplePetDtoConverter_fillFrom(tmp, item);
+					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.pet.dto.SimplePetDto> targetList28 = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
-				target.gainPets = targetList28;
+				target.gainPets = new List<com.obrevel.xy.modules.pet.dto.SimplePetDto>();
 			}
 			target.playerId = source.playerId;
 
@@ -943,10 +932,10 @@ namespace com.obrevel.xy.proto
 				}
 			}
 			if (source.gainPets != null) {
-				foreach (com.obrevel.xy.modules.pet.dto.SimplePetDto item28 in source.gainPets) {
-					SimplePetDto tmp29 = new SimplePetDto();
-					SimplePetDtoConverter_fillInto(item28, tmp29);
-					target.gainPets.Add(tmp29);
+				foreach (com.obrevel.xy.modules.pet.dto.SimplePetDto item in source.gainPets) {
+					SimplePetDto tmp = new SimplePetDto();
+					SimplePetDtoConverter_fillInto(item, tmp);
+					target.gainPets.Add(tmp);
 				}
 			}
 			target.playerId = source.playerId;
@@ -1048,8 +1037,7 @@ namespace com.obrevel.xy.proto
 					targetList.Add(tmp);
 				}
 			} else {
-				List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> targetList23 = new List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-				target.elitePlayerDtos = targetList23;
+				target.elitePlayerDtos = new List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
 			}
 			// Copied last and unconditionally, so it overwrites any begintime value already on the
 			// target.

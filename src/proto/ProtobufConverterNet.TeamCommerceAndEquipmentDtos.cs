@@ -64,8 +64,7 @@ namespace com.obrevel.xy.proto
             } else {
                 // A missing wire list becomes an empty list, never null. Code reading playerIds
                 // after fillFrom can iterate without a null check.
-                List<System.String> list = new List<System.String>();
-                target.playerIds = list;
+                target.playerIds = new List<System.String>();
             }
         }
 
@@ -348,8 +347,7 @@ namespace com.obrevel.xy.proto
                     list.Add (tPlayerDto);
                 }
             } else {
-                List<com.obrevel.xy.modules.team.dto.TPlayerDto> list = new List<com.obrevel.xy.modules.team.dto.TPlayerDto>();
-                target.approvals = list;
+                target.approvals = new List<com.obrevel.xy.modules.team.dto.TPlayerDto>();
             }
             // The shared response fields are copied after the list here. The two steps touch
             // different fields, so their order carries no dependency.
@@ -375,9 +373,9 @@ namespace com.obrevel.xy.proto
             // placed in the wire list directly.
             if (source.approvals != null) {
                 foreach (com.obrevel.xy.modules.team.dto.TPlayerDto item in source.approvals) {
-                    TPlayerDto tpPlayerDto = new TPlayerDto();
-                    TPlayerDtoConverter_fillInto(item, tpPlayerDto);
-                    target.approvals.Add(tpPlayerDto);
+                    TPlayerDto tPlayerDto = new TPlayerDto();
+                    TPlayerDtoConverter_fillInto(item, tPlayerDto);
+                    target.approvals.Add(tPlayerDto);
                 }
             }
             // The parent response object is filled last in this direction. Only the order of the
@@ -450,8 +448,7 @@ namespace com.obrevel.xy.proto
                     list.Add (tPlayerDto);
                 }
             } else {
-                List<com.obrevel.xy.modules.team.dto.TPlayerDto> list = new List<com.obrevel.xy.modules.team.dto.TPlayerDto>();
-                target.players = list;
+                target.players = new List<com.obrevel.xy.modules.team.dto.TPlayerDto>();
             }
             target.allot = source.allot;
             // When assist is absent on the wire, the target's previous assist object stays in
@@ -471,8 +468,7 @@ namespace com.obrevel.xy.proto
                     list.Add (item);
                 }
             } else {
-                List<System.Int32> list = new List<System.Int32>();
-                target.gradeSegment = list;
+                target.gradeSegment = new List<System.Int32>();
             }
         }
 
@@ -873,8 +869,7 @@ namespace com.obrevel.xy.proto
                     list.Add (commerceItemDto);
                 }
             } else {
-                List<com.obrevel.xy.modules.commerce.dto.CommerceItemDto> list = new List<com.obrevel.xy.modules.commerce.dto.CommerceItemDto>();
-                target.items = list;
+                target.items = new List<com.obrevel.xy.modules.commerce.dto.CommerceItemDto>();
             }
         }
 
@@ -935,8 +930,7 @@ namespace com.obrevel.xy.proto
                     list.Add (playerEquipmentDto);
                 }
             } else {
-                List<com.obrevel.xy.modules.player.dto.PlayerEquipmentDto> list = new List<com.obrevel.xy.modules.player.dto.PlayerEquipmentDto>();
-                target.playerEquipmentDtos = list;
+                target.playerEquipmentDtos = new List<com.obrevel.xy.modules.player.dto.PlayerEquipmentDto>();
             }
         }
 
@@ -993,8 +987,7 @@ namespace com.obrevel.xy.proto
                     list.Add (item);
                 }
             } else {
-                List<System.String> list = new List<System.String>();
-                target.param = list;
+                target.param = new List<System.String>();
             }
         }
 
@@ -1138,8 +1131,7 @@ namespace com.obrevel.xy.proto
                 }
             } else {
                 // A missing equipment list becomes an empty list, not null.
-                List<com.obrevel.xy.modules.player.dto.EquipmentDto> list = new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
-                target.equipmentDtos = list;
+                target.equipmentDtos = new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
             }
         }
     }

@@ -34,8 +34,8 @@ namespace com.obrevel.xy.proto{
                 if (source.historyTop != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.historyTop = values;
-                    foreach (var item_0 in source.historyTop) {
-                        values.Add(item_0);
+                    foreach (var item in source.historyTop) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -50,8 +50,8 @@ namespace com.obrevel.xy.proto{
                 if (source.layers != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.layers = values;
-                    foreach (var item_1 in source.layers) {
-                        values.Add(item_1);
+                    foreach (var item in source.layers) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -64,8 +64,8 @@ namespace com.obrevel.xy.proto{
                 if (source.historyLayers != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.historyLayers = values;
-                    foreach (var item_2 in source.historyLayers) {
-                        values.Add(item_2);
+                    foreach (var item in source.historyLayers) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -100,8 +100,8 @@ namespace com.obrevel.xy.proto{
             // This assumes the target message's list is already allocated. A null source list adds
             // nothing and leaves the target list untouched.
             if (source.historyTop != null) {
-                foreach (var item_3 in source.historyTop) {
-                    target.historyTop.Add(item_3);
+                foreach (var item in source.historyTop) {
+                    target.historyTop.Add(item);
                 }
             }
             target.remainTime = source.remainTime;
@@ -109,15 +109,15 @@ namespace com.obrevel.xy.proto{
             target.autoGameRemainms = source.autoGameRemainms;
             target.towerState = source.towerState;
             if (source.layers != null) {
-                foreach (var item_4 in source.layers) {
-                    target.layers.Add(item_4);
+                foreach (var item in source.layers) {
+                    target.layers.Add(item);
                 }
             }
             target.nextLayer = source.nextLayer;
             target.openMaxLayer = source.openMaxLayer;
             if (source.historyLayers != null) {
-                foreach (var item_5 in source.historyLayers) {
-                    target.historyLayers.Add(item_5);
+                foreach (var item in source.historyLayers) {
+                    target.historyLayers.Add(item);
                 }
             }
         }
@@ -200,8 +200,8 @@ namespace com.obrevel.xy.proto{
                 if (source.eventRate != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.eventRate = values;
-                    foreach (var item_6 in source.eventRate) {
-                        values.Add(item_6);
+                    foreach (var item in source.eventRate) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -212,8 +212,8 @@ namespace com.obrevel.xy.proto{
                 if (source.eventId != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.eventId = values;
-                    foreach (var item_7 in source.eventId) {
-                        values.Add(item_7);
+                    foreach (var item in source.eventId) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -242,13 +242,13 @@ namespace com.obrevel.xy.proto{
             target.y = source.y;
             target.radius = source.radius;
             if (source.eventRate != null) {
-                foreach (var item_8 in source.eventRate) {
-                    target.eventRate.Add(item_8);
+                foreach (var item in source.eventRate) {
+                    target.eventRate.Add(item);
                 }
             }
             if (source.eventId != null) {
-                foreach (var item_9 in source.eventId) {
-                    target.eventId.Add(item_9);
+                foreach (var item in source.eventId) {
+                    target.eventId.Add(item);
                 }
             }
             target.npcId = source.npcId;
@@ -296,24 +296,24 @@ namespace com.obrevel.xy.proto{
             // Only a GameObjectTypedMessage payload is unpacked. Any other or missing payload
             // leaves target.acceptMission unchanged.
             if (source.acceptMission != null && source.acceptMission is global::com.obrevel.xy.proto.GameObjectTypedMessage) {
-                global::com.obrevel.xy.proto.GameObjectTypedMessage acceptMission_1 = source.acceptMission as global::com.obrevel.xy.proto.GameObjectTypedMessage;
-                object data_2 = ProtobufUtilsNet.parseFrom(acceptMission_1.message_type_id, acceptMission_1.message_data);
+                global::com.obrevel.xy.proto.GameObjectTypedMessage typedMessage = source.acceptMission as global::com.obrevel.xy.proto.GameObjectTypedMessage;
+                object acceptMission = ProtobufUtilsNet.parseFrom(typedMessage.message_type_id, typedMessage.message_data);
                 // A payload that fails to decode stops the whole conversion with IOException. The
                 // fields that follow, submitMissionReward and the general-response part, are then
                 // not copied.
-                if (data_2 == null) {
+                if (acceptMission == null) {
                     throw new IOException("parse data error");
                 }
                 // This cast throws InvalidCastException if the type id decodes to something other
                 // than PlayerMissionDto.
-                target.acceptMission = (global::com.obrevel.xy.modules.mission.dto.PlayerMissionDto)data_2;
+                target.acceptMission = (global::com.obrevel.xy.modules.mission.dto.PlayerMissionDto)acceptMission;
             }
             // A new reward object is built on each call instead of filling the existing one, so
             // the target never shares state with the old value. A null source keeps the old value.
             if (source.submitMissionReward != null) {
-                global::com.obrevel.xy.modules.mission.data.SubmitRewards value_1 = new global::com.obrevel.xy.modules.mission.data.SubmitRewards();
-                SubmitRewardsConverter_fillFrom(value_1, source.submitMissionReward);
-                target.submitMissionReward = value_1;
+                global::com.obrevel.xy.modules.mission.data.SubmitRewards submitMissionReward = new global::com.obrevel.xy.modules.mission.data.SubmitRewards();
+                SubmitRewardsConverter_fillFrom(submitMissionReward, source.submitMissionReward);
+                target.submitMissionReward = submitMissionReward;
             }
             if (source.parentPlotMissionDto != null) {
                 GeneralResponseConverter_fillFrom(target, source.parentPlotMissionDto );
@@ -333,18 +333,18 @@ namespace com.obrevel.xy.proto{
             }
             
             if (source.acceptMission != null) {
-                global::com.obrevel.xy.proto.GameObjectTypedMessage acceptMission_1 = ProtobufUtilsNet.packInto(source.acceptMission);
+                global::com.obrevel.xy.proto.GameObjectTypedMessage typedMessage = ProtobufUtilsNet.packInto(source.acceptMission);
                 // A failed pack throws before the rewards and general-response part are written,
                 // which leaves the target partly filled.
-                if (acceptMission_1 == null) {
+                if (typedMessage == null) {
                     throw new IOException("pack data error");
                 }
-                target.acceptMission = acceptMission_1;
+                target.acceptMission = typedMessage;
             }
             if (source.submitMissionReward != null) {
-                global::com.obrevel.xy.proto.SubmitRewards value_1 = new global::com.obrevel.xy.proto.SubmitRewards();
-                SubmitRewardsConverter_fillInto(source.submitMissionReward, value_1);
-                target.submitMissionReward = value_1;
+                global::com.obrevel.xy.proto.SubmitRewards submitMissionReward = new global::com.obrevel.xy.proto.SubmitRewards();
+                SubmitRewardsConverter_fillInto(source.submitMissionReward, submitMissionReward);
+                target.submitMissionReward = submitMissionReward;
             }
             // The parent message is created if absent and always filled, even when acceptMission
             // and the rewards are null.
@@ -571,8 +571,8 @@ namespace com.obrevel.xy.proto{
                 if (source.npcMonsterId != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.npcMonsterId = values;
-                    foreach (var item_10 in source.npcMonsterId) {
-                        values.Add(item_10);
+                    foreach (var item in source.npcMonsterId) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -583,8 +583,8 @@ namespace com.obrevel.xy.proto{
                 if (source.randomRate != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.randomRate = values;
-                    foreach (var item_11 in source.randomRate) {
-                        values.Add(item_11);
+                    foreach (var item in source.randomRate) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -595,8 +595,8 @@ namespace com.obrevel.xy.proto{
                 if (source.weatherId != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.weatherId = values;
-                    foreach (var item_12 in source.weatherId) {
-                        values.Add(item_12);
+                    foreach (var item in source.weatherId) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -621,18 +621,18 @@ namespace com.obrevel.xy.proto{
             
             target.id = source.id;
             if (source.npcMonsterId != null) {
-                foreach (var item_13 in source.npcMonsterId) {
-                    target.npcMonsterId.Add(item_13);
+                foreach (var item in source.npcMonsterId) {
+                    target.npcMonsterId.Add(item);
                 }
             }
             if (source.randomRate != null) {
-                foreach (var item_14 in source.randomRate) {
-                    target.randomRate.Add(item_14);
+                foreach (var item in source.randomRate) {
+                    target.randomRate.Add(item);
                 }
             }
             if (source.weatherId != null) {
-                foreach (var item_15 in source.weatherId) {
-                    target.weatherId.Add(item_15);
+                foreach (var item in source.weatherId) {
+                    target.weatherId.Add(item);
                 }
             }
             target.dayNightType = source.dayNightType;
@@ -663,8 +663,8 @@ namespace com.obrevel.xy.proto{
                 if (source.key != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.key = values;
-                    foreach (var item_16 in source.key) {
-                        values.Add(item_16);
+                    foreach (var item in source.key) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -698,8 +698,8 @@ namespace com.obrevel.xy.proto{
             if (source.answerOfD != null)
                 target.answerOfD = source.answerOfD;
             if (source.key != null) {
-                foreach (var item_17 in source.key) {
-                    target.key.Add(item_17);
+                foreach (var item in source.key) {
+                    target.key.Add(item);
                 }
             }
             if (source.questionDesc != null)
@@ -769,8 +769,8 @@ namespace com.obrevel.xy.proto{
                 if (source.rightQuestionIds != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.rightQuestionIds = values;
-                    foreach (var item_18 in source.rightQuestionIds) {
-                        values.Add(item_18);
+                    foreach (var item in source.rightQuestionIds) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -796,8 +796,8 @@ namespace com.obrevel.xy.proto{
             
             target.typeId = source.typeId;
             if (source.rightQuestionIds != null) {
-                foreach (var item_19 in source.rightQuestionIds) {
-                    target.rightQuestionIds.Add(item_19);
+                foreach (var item in source.rightQuestionIds) {
+                    target.rightQuestionIds.Add(item);
                 }
             }
             // A missing parent is created before filling, so the response part is always present
@@ -911,8 +911,8 @@ namespace com.obrevel.xy.proto{
                 if (source.evtParams != null) {
                     List<System.Int32> values = new List<System.Int32>();
                     target.evtParams = values;
-                    foreach (var item_20 in source.evtParams) {
-                        values.Add(item_20);
+                    foreach (var item in source.evtParams) {
+                        values.Add(item);
                     }
                 } else {
                     List<System.Int32> values = new List<System.Int32>();
@@ -942,8 +942,8 @@ namespace com.obrevel.xy.proto{
             target.condMonsterId = source.condMonsterId;
             target.evtId = source.evtId;
             if (source.evtParams != null) {
-                foreach (var item_21 in source.evtParams) {
-                    target.evtParams.Add(item_21);
+                foreach (var item in source.evtParams) {
+                    target.evtParams.Add(item);
                 }
             }
             if (source.strParam != null)
@@ -972,10 +972,10 @@ namespace com.obrevel.xy.proto{
                 if (source.pveEvents != null) {
                     List<global::com.obrevel.xy.modules.scene.data.TollgateEvent> values = new List<global::com.obrevel.xy.modules.scene.data.TollgateEvent>();
                     target.pveEvents = values;
-                    foreach (var item_22 in source.pveEvents) {
-                        global::com.obrevel.xy.modules.scene.data.TollgateEvent item_23 = new global::com.obrevel.xy.modules.scene.data.TollgateEvent();
-                        TollgateEventConverter_fillFrom(item_23, item_22);
-                        values.Add(item_23);
+                    foreach (var item in source.pveEvents) {
+                        global::com.obrevel.xy.modules.scene.data.TollgateEvent tollgateEvent = new global::com.obrevel.xy.modules.scene.data.TollgateEvent();
+                        TollgateEventConverter_fillFrom(tollgateEvent, item);
+                        values.Add(tollgateEvent);
                     }
                 } else {
                     List<global::com.obrevel.xy.modules.scene.data.TollgateEvent> values = new List<global::com.obrevel.xy.modules.scene.data.TollgateEvent>();
@@ -999,10 +999,10 @@ namespace com.obrevel.xy.proto{
             // A null source list adds no events. A null entry throws from the per-event converter
             // partway through, leaving the earlier events appended.
             if (source.pveEvents != null) {
-                foreach (var item_24 in source.pveEvents) {
-                    global::com.obrevel.xy.proto.TollgateEvent item_25 = new global::com.obrevel.xy.proto.TollgateEvent();
-                    TollgateEventConverter_fillInto(item_24, item_25);
-                    target.pveEvents.Add(item_25);
+                foreach (var item in source.pveEvents) {
+                    global::com.obrevel.xy.proto.TollgateEvent tollgateEvent = new global::com.obrevel.xy.proto.TollgateEvent();
+                    TollgateEventConverter_fillInto(item, tollgateEvent);
+                    target.pveEvents.Add(tollgateEvent);
                 }
             }
         }

@@ -819,9 +819,8 @@ target.parentPropsParam_20 = new PropsParam();
 PropsParamConverter_fillInto(source, target.parentPropsParam_20);
 if(source.gradeMap != null) {
 System.Collections.Generic.Dictionary<int, int> gradeMapDictionary = (System.Collections.Generic.Dictionary<int, int>)source.gradeMap;
-foreach(System.Collections.Generic.KeyValuePair<int, int> gradeMapEntry in gradeMapDictionary)
+foreach(System.Collections.Generic.KeyValuePair<int, int> tempDataSource in gradeMapDictionary)
 {
-var tempDataSource = gradeMapEntry;
 MapObjectMessage tempDataTarget = new MapObjectMessage();
 // If either side fails to pack, the IOException leaves earlier entries already appended to the
 // target.
@@ -893,9 +892,8 @@ target.parentPropsParam_21 = new PropsParam();
 PropsParamConverter_fillInto(source, target.parentPropsParam_21);
 if(source.gradeMap != null) {
 System.Collections.Generic.Dictionary<int, int> gradeMapDictionary = (System.Collections.Generic.Dictionary<int, int>)source.gradeMap;
-foreach(System.Collections.Generic.KeyValuePair<int, int> gradeMapEntry in gradeMapDictionary)
+foreach(System.Collections.Generic.KeyValuePair<int, int> tempDataSource in gradeMapDictionary)
 {
-var tempDataSource = gradeMapEntry;
 MapObjectMessage tempDataTarget = new MapObjectMessage();
 GameObjectTypedMessage tempDataKeyTarget = ProtobufUtilsNet.packInto(tempDataSource.Key);
 if(tempDataKeyTarget == null) {

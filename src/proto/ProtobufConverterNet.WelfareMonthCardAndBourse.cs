@@ -221,9 +221,8 @@ namespace com.obrevel.xy.proto {
 					monthCards_0.Add(monthCardDto_1);
 				}
 			} else {
-				List<com.obrevel.xy.modules.active.dto.MonthCardDto> monthCards_2 = 
+				target.monthCards = 
 					new List<com.obrevel.xy.modules.active.dto.MonthCardDto>();
-				target.monthCards = monthCards_2;
 			}
 		}
 
@@ -300,9 +299,8 @@ namespace com.obrevel.xy.proto {
 					pondId_0.Add(iter0);
 				}
 			} else {
-				List<System.Int32> pondId_1 = 
+				target.pondId = 
 					new List<System.Int32>();
-				target.pondId = pondId_1;
 			}
 		}
 
@@ -368,9 +366,8 @@ namespace com.obrevel.xy.proto {
 					itemId_0.Add(iter0);
 				}
 			} else {
-				List<System.Int32> itemId_1 = 
+				target.itemId = 
 					new List<System.Int32>();
-				target.itemId = itemId_1;
 			}
 			if (source.itemCount != null) {
 				List<System.Int32> itemCount_0 = 
@@ -380,9 +377,8 @@ namespace com.obrevel.xy.proto {
 					itemCount_0.Add(iter0);
 				}
 			} else {
-				List<System.Int32> itemCount_1 = 
+				target.itemCount = 
 					new List<System.Int32>();
-				target.itemCount = itemCount_1;
 			}
 			if (source.rate != null) {
 				List<System.Int32> rate_0 = 
@@ -392,9 +388,8 @@ namespace com.obrevel.xy.proto {
 					rate_0.Add(iter0);
 				}
 			} else {
-				List<System.Int32> rate_1 = 
+				target.rate = 
 					new List<System.Int32>();
-				target.rate = rate_1;
 			}
 		}
 
@@ -449,9 +444,8 @@ namespace com.obrevel.xy.proto {
 					items_0.Add(itemDto_1);
 				}
 			} else {
-				List<com.obrevel.xy.modules.player.dto.ItemDto> items_2 = 
+				target.items = 
 					new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = items_2;
 			}
 			if (source.parentGoldWelfareDto != null) {
 				GeneralResponseConverter_fillFrom(target, source.parentGoldWelfareDto);
@@ -504,9 +498,8 @@ namespace com.obrevel.xy.proto {
 					payWelfares_0.Add(goldWelfareDto_1);
 				}
 			} else {
-				List<com.obrevel.xy.modules.active.dto.GoldWelfareDto> payWelfares_2 = 
+				target.payWelfares = 
 					new List<com.obrevel.xy.modules.active.dto.GoldWelfareDto>();
-				target.payWelfares = payWelfares_2;
 			}
 			if (source.consumeWelfares != null) {
 				List<com.obrevel.xy.modules.active.dto.GoldWelfareDto> consumeWelfares_3 = 
@@ -519,9 +512,8 @@ namespace com.obrevel.xy.proto {
 					consumeWelfares_3.Add(goldWelfareDto_4);
 				}
 			} else {
-				List<com.obrevel.xy.modules.active.dto.GoldWelfareDto> consumeWelfares_5 = 
+				target.consumeWelfares = 
 					new List<com.obrevel.xy.modules.active.dto.GoldWelfareDto>();
-				target.consumeWelfares = consumeWelfares_5;
 			}
 			if (source.parentPlayerGoldWelfareDto != null) {
 				GeneralResponseConverter_fillFrom(target, source.parentPlayerGoldWelfareDto);
@@ -757,7 +749,7 @@ namespace com.obrevel.xy.proto {
 			// it is unpacked by id rather than copied. A value of any other type is skipped and
 			// leaves target.tradeGoodsDto as it was.
 			if (source.tradeGoodsDto != null && source.tradeGoodsDto is GameObjectTypedMessage) {
-				GameObjectTypedMessage packTradeGoodsDto = (GameObjectTypedMessage)source.tradeGoodsDto;
+				GameObjectTypedMessage packTradeGoodsDto = source.tradeGoodsDto;
 				object tradeGoodsDto_0 = 
 					ProtobufUtilsNet.parseFrom(packTradeGoodsDto.message_type_id, packTradeGoodsDto.message_data);
 				// A null parse result means the id or bytes could not be turned into a message.

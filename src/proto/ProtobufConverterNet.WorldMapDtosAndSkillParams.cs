@@ -33,8 +33,7 @@ namespace com.obrevel.xy.proto {
             }else{
                 // An absent repeated field still yields an empty list rather than null. For
                 // example, a message with no scenes gives target.scenes.Count == 0.
-                List<com.obrevel.xy.modules.scene.dto.WorldMapSceneDto> scenesList = new List<com.obrevel.xy.modules.scene.dto.WorldMapSceneDto>();
-                target.scenes = scenesList;
+                target.scenes = new List<com.obrevel.xy.modules.scene.dto.WorldMapSceneDto>();
             }
             target.showTransmit = source.showTransmit;
             target.transmitCd = source.transmitCd;
@@ -135,8 +134,7 @@ namespace com.obrevel.xy.proto {
                     typesList.Add(item);
                 }
             }else{
-                List<int> typesList = new List<int>();
-                target.types = typesList;
+                target.types = new List<int>();
             }
             if( source.parentBufferAiTypeClearState != null) {
                 GameVideoTargetStateConverter_fillFrom ( target, source.parentBufferAiTypeClearState );
@@ -183,8 +181,7 @@ namespace com.obrevel.xy.proto {
                     skillAiTypeList.Add(item);
                 }
             }else{
-                List<int> skillAiTypeList = new List<int>();
-                target.skillAiType = skillAiTypeList;
+                target.skillAiType = new List<int>();
             }
             if( source.parentSkillParam_10 != null) {
                 SkillParamConverter_fillFrom ( target, source.parentSkillParam_10 );
@@ -235,8 +232,7 @@ namespace com.obrevel.xy.proto {
                     skillAiTypeList.Add(item);
                 }
             }else{
-                List<int> skillAiTypeList = new List<int>();
-                target.skillAiType = skillAiTypeList;
+                target.skillAiType = new List<int>();
             }
             target.formula = source.formula;
             if( source.parentSkillParam_11 != null) {
@@ -287,8 +283,7 @@ namespace com.obrevel.xy.proto {
                     skillAiTypeList.Add(item);
                 }
             }else{
-                List<int> skillAiTypeList = new List<int>();
-                target.skillAiType = skillAiTypeList;
+                target.skillAiType = new List<int>();
             }
             if( source.parentSkillParam_6 != null) {
                 SkillParamConverter_fillFrom ( target, source.parentSkillParam_6 );
@@ -384,8 +379,7 @@ namespace com.obrevel.xy.proto {
                     formulasList.Add(item);
                 }
             }else{
-                List<string> formulasList = new List<string>();
-                target.formulas = formulasList;
+                target.formulas = new List<string>();
             }
             target.mp = source.mp;
             if (source.fiveElementTypes != null) {                
@@ -395,8 +389,7 @@ namespace com.obrevel.xy.proto {
                     fiveElementTypesList.Add(item);
                 }
             }else{
-                List<int> fiveElementTypesList = new List<int>();
-                target.fiveElementTypes = fiveElementTypesList;
+                target.fiveElementTypes = new List<int>();
             }
             target.decrMp = source.decrMp;
             if (source.buffIds != null) {                
@@ -406,8 +399,7 @@ namespace com.obrevel.xy.proto {
                     buffIdsList.Add(item);
                 }
             }else{
-                List<int> buffIdsList = new List<int>();
-                target.buffIds = buffIdsList;
+                target.buffIds = new List<int>();
             }
             if (source.rounds != null) {                
                 List<string> roundsList = new List<string>();
@@ -416,8 +408,7 @@ namespace com.obrevel.xy.proto {
                     roundsList.Add(item);
                 }
             }else{
-                List<string> roundsList = new List<string>();
-                target.rounds = roundsList;
+                target.rounds = new List<string>();
             }
             if (source.targetBuffRates != null) {                
                 List<string> targetBuffRatesList = new List<string>();
@@ -426,8 +417,7 @@ namespace com.obrevel.xy.proto {
                     targetBuffRatesList.Add(item);
                 }
             }else{
-                List<string> targetBuffRatesList = new List<string>();
-                target.targetBuffRates = targetBuffRatesList;
+                target.targetBuffRates = new List<string>();
             }
             if (source.targetBuffIds != null) {                
                 List<int> targetBuffIdsList = new List<int>();
@@ -436,8 +426,7 @@ namespace com.obrevel.xy.proto {
                     targetBuffIdsList.Add(item);
                 }
             }else{
-                List<int> targetBuffIdsList = new List<int>();
-                target.targetBuffIds = targetBuffIdsList;
+                target.targetBuffIds = new List<int>();
             }
             if (source.targetRounds != null) {                
                 List<string> targetRoundsList = new List<string>();
@@ -446,8 +435,7 @@ namespace com.obrevel.xy.proto {
                     targetRoundsList.Add(item);
                 }
             }else{
-                List<string> targetRoundsList = new List<string>();
-                target.targetRounds = targetRoundsList;
+                target.targetRounds = new List<string>();
             }
             if (source.targetEffects != null) {                
                 List<int> targetEffectsList = new List<int>();
@@ -456,8 +444,7 @@ namespace com.obrevel.xy.proto {
                     targetEffectsList.Add(item);
                 }
             }else{
-                List<int> targetEffectsList = new List<int>();
-                target.targetEffects = targetEffectsList;
+                target.targetEffects = new List<int>();
             }
             target.decrHp = source.decrHp;
             if (source.buffRates != null) {                
@@ -467,8 +454,7 @@ namespace com.obrevel.xy.proto {
                     buffRatesList.Add(item);
                 }
             }else{
-                List<string> buffRatesList = new List<string>();
-                target.buffRates = buffRatesList;
+                target.buffRates = new List<string>();
             }
             if (source.effects != null) {                
                 List<int> effectsList = new List<int>();
@@ -477,8 +463,7 @@ namespace com.obrevel.xy.proto {
                     effectsList.Add(item);
                 }
             }else{
-                List<int> effectsList = new List<int>();
-                target.effects = effectsList;
+                target.effects = new List<int>();
             }
             if (source.vocations != null) {                
                 List<int> vocationsList = new List<int>();
@@ -487,8 +472,7 @@ namespace com.obrevel.xy.proto {
                     vocationsList.Add(item);
                 }
             }else{
-                List<int> vocationsList = new List<int>();
-                target.vocations = vocationsList;
+                target.vocations = new List<int>();
             }
         }
         /// <summary>
@@ -587,8 +571,7 @@ namespace com.obrevel.xy.proto {
                     skillAiTypeList.Add(item);
                 }
             }else{
-                List<int> skillAiTypeList = new List<int>();
-                target.skillAiType = skillAiTypeList;
+                target.skillAiType = new List<int>();
             }
             if( source.parentSkillParam_9 != null) {
                 SkillParamConverter_fillFrom ( target, source.parentSkillParam_9 );
@@ -646,8 +629,7 @@ namespace com.obrevel.xy.proto {
                     buffRatesList.Add(item);
                 }
             }else{
-                List<string> buffRatesList = new List<string>();
-                target.buffRates = buffRatesList;
+                target.buffRates = new List<string>();
             }
             if (source.buffIds != null) {                
                 List<int> buffIdsList = new List<int>();
@@ -656,8 +638,7 @@ namespace com.obrevel.xy.proto {
                     buffIdsList.Add(item);
                 }
             }else{
-                List<int> buffIdsList = new List<int>();
-                target.buffIds = buffIdsList;
+                target.buffIds = new List<int>();
             }
             if (source.effects != null) {                
                 List<string> effectsList = new List<string>();
@@ -666,8 +647,7 @@ namespace com.obrevel.xy.proto {
                     effectsList.Add(item);
                 }
             }else{
-                List<string> effectsList = new List<string>();
-                target.effects = effectsList;
+                target.effects = new List<string>();
             }
             if (source.rounds != null) {                
                 List<string> roundsList = new List<string>();
@@ -676,8 +656,7 @@ namespace com.obrevel.xy.proto {
                     roundsList.Add(item);
                 }
             }else{
-                List<string> roundsList = new List<string>();
-                target.rounds = roundsList;
+                target.rounds = new List<string>();
             }
             target.shareBuffRate = source.shareBuffRate;
         }
@@ -768,8 +747,7 @@ namespace com.obrevel.xy.proto {
                     contentList.Add(item);
                 }
             }else{
-                List<string> contentList = new List<string>();
-                target.content = contentList;
+                target.content = new List<string>();
             }
             target.classifyId = source.classifyId;
             if (source.btnName != null) {                
@@ -779,8 +757,7 @@ namespace com.obrevel.xy.proto {
                     btnNameList.Add(item);
                 }
             }else{
-                List<string> btnNameList = new List<string>();
-                target.btnName = btnNameList;
+                target.btnName = new List<string>();
             }
             if (source.logicId != null) {                
                 List<int> logicIdList = new List<int>();
@@ -789,8 +766,7 @@ namespace com.obrevel.xy.proto {
                     logicIdList.Add(item);
                 }
             }else{
-                List<int> logicIdList = new List<int>();
-                target.logicId = logicIdList;
+                target.logicId = new List<int>();
             }
             if (source.logicParam != null) {                
                 List<string> logicParamList = new List<string>();
@@ -799,8 +775,7 @@ namespace com.obrevel.xy.proto {
                     logicParamList.Add(item);
                 }
             }else{
-                List<string> logicParamList = new List<string>();
-                target.logicParam = logicParamList;
+                target.logicParam = new List<string>();
             }
         }
         /// <summary>
@@ -894,8 +869,7 @@ namespace com.obrevel.xy.proto {
                     itemConfigIdList.Add(item);
                 }
             }else{
-                List<int> itemConfigIdList = new List<int>();
-                target.itemConfigId = itemConfigIdList;
+                target.itemConfigId = new List<int>();
             }
             target.rewardDesc = source.rewardDesc;
             if (source.heroId != null) {                
@@ -905,8 +879,7 @@ namespace com.obrevel.xy.proto {
                     heroIdList.Add(item);
                 }
             }else{
-                List<int> heroIdList = new List<int>();
-                target.heroId = heroIdList;
+                target.heroId = new List<int>();
             }
         }
         /// <summary>

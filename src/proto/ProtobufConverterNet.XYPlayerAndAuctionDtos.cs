@@ -1141,7 +1141,7 @@ public void XYPlayerDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.XYPl
             // target.titleUnlockCondition as it was.
             if (source.titleUnlockCondition != null && source.titleUnlockCondition is GameObjectTypedMessage) {
                 GameObjectTypedMessage typedMessage;
-                typedMessage = (GameObjectTypedMessage)source.titleUnlockCondition;
+                typedMessage = source.titleUnlockCondition;
                 object parsed;
                 parsed = ProtobufUtilsNet.parseFrom(typedMessage.message_type_id, typedMessage.message_data);
                 // A failed decode stops the whole fill with an IOException, so the fields after

@@ -137,11 +137,11 @@ namespace com.obrevel.xy.proto
 						System.Collections.Generic.List<GameObjectTypedMessage>.Enumerator __iter = source.xparams.GetEnumerator();
 						while (__iter.MoveNext())
 						{
-							GameObjectTypedMessage temp = (GameObjectTypedMessage)__iter.Current;
+							GameObjectTypedMessage temp = __iter.Current;
 							// The wire type id is narrowed to int before lookup; the decoder
 							// receives the id and the raw bytes and returns null when it cannot
 							// produce an object.
-							int message_type_id = (int)temp.message_type_id;
+							int message_type_id = temp.message_type_id;
 							object obj = ProtobufUtilsNet.parseFrom(message_type_id, temp.message_data);
 							if (obj == null)
 							{
@@ -655,11 +655,11 @@ namespace com.obrevel.xy.proto
 					// leaves target.extra as it was.
 					if (source.extra != null && source.extra is GameObjectTypedMessage)
 					{
-						GameObjectTypedMessage temp = (GameObjectTypedMessage) source.extra;
+						GameObjectTypedMessage temp = source.extra;
 						// A payload that cannot be decoded throws an IOException after index,
 						// count, itemId, bindType and uniqueId have already been written, and
 						// before expireAt.
-						object obj = ProtobufUtilsNet.parseFrom((int) temp.message_type_id, temp.message_data);
+						object obj = ProtobufUtilsNet.parseFrom(temp.message_type_id, temp.message_data);
 						if (obj == null)
 						{
 							throw new System.IO.IOException("parse data error");
@@ -989,8 +989,8 @@ namespace com.obrevel.xy.proto
 						System.Collections.Generic.List<GameObjectTypedMessage>.Enumerator __iter = source.items.GetEnumerator();
 						while (__iter.MoveNext())
 						{
-							GameObjectTypedMessage temp = (GameObjectTypedMessage)__iter.Current;
-							int message_type_id = (int)temp.message_type_id;
+							GameObjectTypedMessage temp = __iter.Current;
+							int message_type_id = temp.message_type_id;
 							object obj = ProtobufUtilsNet.parseFrom(message_type_id, temp.message_data);
 							if (obj == null)
 							{
