@@ -1,0 +1,5 @@
+namespace com.obrevel.xy.modules.mission.data{
+	public class MissionSubmitCondition{
+
+	}
+}
