@@ -26,9 +26,9 @@ public class DataCache {
 		foreach (KeyValuePair<Type, Dictionary<int, object>> item in datas) {
 			Dictionary<int, object> idDic = new Dictionary<int, object> ();
 			List<object> orgList = new List<object> ();
-			foreach (KeyValuePair<int, object> item2 in item.Value) {
-				idDic[item2.Key] = item2.Value;
-				orgList.Add (item2.Value);
+			foreach (KeyValuePair<int, object> row in item.Value) {
+				idDic[row.Key] = row.Value;
+				orgList.Add (row.Value);
 			}
 			dic[item.Key] = idDic;
 			orgDic[item.Key] = orgList;
@@ -156,8 +156,7 @@ public class DataCache {
 	}
 
 	public static List<T> getArrayByCls<T> () {
-		List<T> list = getArrayByClsWithoutSort<T>();
-		return list;
+		return getArrayByClsWithoutSort<T>();
 	}
 	
 	public static List<object> getArrayObjList (Type t) {

@@ -438,11 +438,11 @@ namespace com.obrevel.xy.modules.mission.data
 			{
 				if (_skill != null)
 					return _skill;
-				player.data.Skill _item = DataCache.getDtoByCls<player.data.Skill>(skillId);
-				if (_item == null) {
+				player.data.Skill _baseSkill = DataCache.getDtoByCls<player.data.Skill>(skillId);
+				if (_baseSkill == null) {
 					_skill = null;
-				} else if (_item is pet.data.PetSkill) {
-					_skill = _item as pet.data.PetSkill;
+				} else if (_baseSkill is pet.data.PetSkill) {
+					_skill = _baseSkill as pet.data.PetSkill;
 				}
 				return _skill;
 			}

@@ -34,9 +34,9 @@ namespace com.obrevel.xy.modules.notice.dto
                 {
                     this._npcSpaceTime = null;
                 }
-                else if ((object)npc is NpcSpaceTime)
+                else if (npc is NpcSpaceTime)
                 {
-                    this._npcSpaceTime = (object)npc as NpcSpaceTime;
+                    this._npcSpaceTime = npc as NpcSpaceTime;
                 }
                 return this._npcSpaceTime;
             }

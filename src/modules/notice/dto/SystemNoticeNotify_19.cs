@@ -36,9 +36,9 @@ namespace com.obrevel.xy.modules.notice.dto
                 {
                     this._npcMonster = null;
                 }
-                else if ((object)npc is NpcMonster)
+                else if (npc is NpcMonster)
                 {
-                    this._npcMonster = (object)npc as NpcMonster;
+                    this._npcMonster = npc as NpcMonster;
                 }
                 return this._npcMonster;
             }

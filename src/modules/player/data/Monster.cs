@@ -147,7 +147,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // The cache is queried again on every read while the result stays null, so a
                     // missing id is looked up each time rather than remembered.
-                    _missionTarget = (MissionTarget)DataCache.getDtoByCls<MissionTarget>(missionTargetId);
+                    _missionTarget = DataCache.getDtoByCls<MissionTarget>(missionTargetId);
                     return _missionTarget;
  				}
  				// Setting a value replaces the cached record and bypasses the id lookup until it
@@ -164,7 +164,7 @@ namespace com.obrevel.xy.modules.player.data
 					if (_pet != null) {
                         return _pet;
                     }
-                    _pet = (Pet)DataCache.getDtoByCls<Pet>(petId);
+                    _pet = DataCache.getDtoByCls<Pet>(petId);
                     return _pet;
  				}
  				set {
@@ -181,7 +181,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // Same lazy pattern as missionTarget: a null result is not cached, so each
                     // read retries the lookup.
-                    _tollgate = (Tollgate)DataCache.getDtoByCls<Tollgate>(tollgateId);
+                    _tollgate = DataCache.getDtoByCls<Tollgate>(tollgateId);
                     return _tollgate;
  				}
  				set {
@@ -196,7 +196,7 @@ namespace com.obrevel.xy.modules.player.data
 					if (_fallItem != null) {
                         return _fallItem;
                     }
-                    _fallItem = (FallItem)DataCache.getDtoByCls<FallItem>(fallItemId);
+                    _fallItem = DataCache.getDtoByCls<FallItem>(fallItemId);
                     return _fallItem;
  				}
  				set {
@@ -213,7 +213,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // fallPet and pet both resolve to Pet but through different id fields, petId
                     // and fallPetId.
-                    _fallPet = (Pet)DataCache.getDtoByCls<Pet>(fallPetId);
+                    _fallPet = DataCache.getDtoByCls<Pet>(fallPetId);
                     return _fallPet;
  				}
  				set {
@@ -228,7 +228,7 @@ namespace com.obrevel.xy.modules.player.data
 					if (_missionFallItem != null) {
                         return _missionFallItem;
                     }
-                    _missionFallItem = (FallItem)DataCache.getDtoByCls<FallItem>(missionFallItemId);
+                    _missionFallItem = DataCache.getDtoByCls<FallItem>(missionFallItemId);
                     return _missionFallItem;
  				}
  				set {
@@ -243,7 +243,7 @@ namespace com.obrevel.xy.modules.player.data
 					if (_mission != null) {
                         return _mission;
                     }
-                    _mission = (Mission)DataCache.getDtoByCls<Mission>(missionId);
+                    _mission = DataCache.getDtoByCls<Mission>(missionId);
                     return _mission;
  				}
  				set {
@@ -260,7 +260,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // Resolved from monsterGradeId, not from grade; the two fields are
                     // independent.
-                    _monsterGrade = (MonsterGrade)DataCache.getDtoByCls<MonsterGrade>(monsterGradeId);
+                    _monsterGrade = DataCache.getDtoByCls<MonsterGrade>(monsterGradeId);
                     return _monsterGrade;
  				}
  				set {

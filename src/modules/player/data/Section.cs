@@ -37,7 +37,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // A null result is not cached, so an unknown itemConfigId is looked up again
                     // on every read.
-                    _itemConfig = (ItemConfig)DataCache.getDtoByCls<ItemConfig>(itemConfigId);
+                    _itemConfig = DataCache.getDtoByCls<ItemConfig>(itemConfigId);
                     return _itemConfig;
  				}
  				set {

@@ -70,7 +70,7 @@ namespace com.obrevel.xy.modules.player.data
 					if (_shop != null) {
                         return _shop;
                     }
-                    _shop = (Shop)DataCache.getDtoByCls<Shop>(shopId);
+                    _shop = DataCache.getDtoByCls<Shop>(shopId);
                     return _shop;
  				}
  				set {
@@ -87,7 +87,7 @@ namespace com.obrevel.xy.modules.player.data
                     }
                     // The cache is read as GeneralItem and only an XYItem is kept; any other
                     // subtype leaves _item unchanged, which stays null on first read.
-                    cn.gecko.player.data.GeneralItem item = (cn.gecko.player.data.GeneralItem)DataCache.getDtoByCls<cn.gecko.player.data.GeneralItem>(itemId);
+                    cn.gecko.player.data.GeneralItem item = DataCache.getDtoByCls<cn.gecko.player.data.GeneralItem>(itemId);
                     if (item == null)
                     {
                         _item =  null;
