@@ -226,10 +226,10 @@ public class DataCache {
 			keys.AddRange(bytesDic.Keys);
 		}
 		foreach (Type item in keys) {
-			InitDataDicInTread(item);
+			InitDataDicInThread(item);
 		}
 	}
-	private static void InitDataDicInTread(Type type){
+	private static void InitDataDicInThread(Type type){
 		if (bytesDic == null) {
 			return;
 		}
