@@ -317,8 +317,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto> list = new List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto>();
-				target.heroRanks = list;
+				target.heroRanks = new List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto>();
 			}
 		}
 		public  void ChallengeHeroRankConverter_fillInto(com.obrevel.xy.modules.challenge.dto.ChallengeHeroRank source, ChallengeHeroRank target)
@@ -376,8 +375,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<com.obrevel.xy.modules.challenge.dto.ChallengeRecordDto> list = new List<com.obrevel.xy.modules.challenge.dto.ChallengeRecordDto>();
-				target.recordDtos = list;
+				target.recordDtos = new List<com.obrevel.xy.modules.challenge.dto.ChallengeRecordDto>();
 			}
 			target.rank = source.rank;
 			target.rankAwardsId = source.rankAwardsId;
@@ -453,8 +451,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto> list = new List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto>();
-				target.playerDtos = list;
+				target.playerDtos = new List<com.obrevel.xy.modules.challenge.dto.ChallengePlayerDto>();
 			}
 		}
 		public  void ChallengeListConverter_fillInto(com.obrevel.xy.modules.challenge.dto.ChallengeList source, ChallengeList target)
@@ -674,8 +671,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<com.obrevel.xy.modules.player.dto.ItemDto> list = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.bonusList = list;
+				target.bonusList = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 		}
 		public  void ChallengeRecordDtoConverter_fillInto(com.obrevel.xy.modules.challenge.dto.ChallengeRecordDto source, ChallengeRecordDto target)
@@ -777,8 +773,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.easy = list;
+				target.easy = new List<int>();
 			}
 			if (source.hard != null)
 			{
@@ -789,8 +784,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.hard = list;
+				target.hard = new List<int>();
 			}
 			target.exitSceneId = source.exitSceneId;
 			target.x = source.x;
@@ -805,8 +799,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.easyTeleport = list;
+				target.easyTeleport = new List<int>();
 			}
 			if (source.hardTeleport != null)
 			{
@@ -817,8 +810,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.hardTeleport = list;
+				target.hardTeleport = new List<int>();
 			}
 			// Unlike the other pet list, the pets list holds strings; the hard pets list holds
 			// ints.
@@ -831,8 +823,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<string> list = new List<string>();
-				target.passPets = list;
+				target.passPets = new List<string>();
 			}
 			target.toSceneId = source.toSceneId;
 			target.easyFallGroupId = source.easyFallGroupId;
@@ -846,8 +837,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.easyItemIdShowcase = list;
+				target.easyItemIdShowcase = new List<int>();
 			}
 			if (source.hardItemIdShowcase != null)
 			{
@@ -858,8 +848,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.hardItemIdShowcase = list;
+				target.hardItemIdShowcase = new List<int>();
 			}
 			target.minHardGrade = source.minHardGrade;
 			if (source.hardPassPets != null)
@@ -871,8 +860,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<int> list = new List<int>();
-				target.hardPassPets = list;
+				target.hardPassPets = new List<int>();
 			}
 			target.needPerson = source.needPerson;
 		}
@@ -976,8 +964,7 @@ namespace com.obrevel.xy.proto
 				}
 			} else
 			{
-				List<com.obrevel.xy.modules.player.dto.ItemDto> list = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = list;
+				target.items = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 		}
 		public  void CopyPassNotifyConverter_fillInto(com.obrevel.xy.modules.copy.dto.CopyPassNotify source, CopyPassNotify target)

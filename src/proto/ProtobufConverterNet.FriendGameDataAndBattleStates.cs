@@ -52,8 +52,7 @@ namespace com.obrevel.xy.proto
 					target_bossIds.Add(tmp_bossIdsItem);
 				}
 			} else {
-				System.Collections.Generic.List<System.Int32> target_bossIds = new System.Collections.Generic.List<System.Int32>();
-				target.bossIds = target_bossIds;
+				target.bossIds = new System.Collections.Generic.List<System.Int32>();
 			}
 			if (source.killedNpcIds != null) {
 				System.Collections.Generic.List<System.Int32> target_killedNpcIds = new System.Collections.Generic.List<System.Int32>();
@@ -62,8 +61,7 @@ namespace com.obrevel.xy.proto
 					target_killedNpcIds.Add(tmp_killedNpcIdsItem);
 				}
 			} else {
-				System.Collections.Generic.List<System.Int32> target_killedNpcIds = new System.Collections.Generic.List<System.Int32>();
-				target.killedNpcIds = target_killedNpcIds;
+				target.killedNpcIds = new System.Collections.Generic.List<System.Int32>();
 			}
 		}
 
@@ -229,8 +227,7 @@ namespace com.obrevel.xy.proto
 					target_friendRelations.Add(target_friendRelations_item);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.FriendRelationDto> target_friendRelations = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.FriendRelationDto>();
-				target.friendRelations = target_friendRelations;
+				target.friendRelations = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.FriendRelationDto>();
 			}
 			if (source.contacts != null) {
 				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentContactsDto> target_contacts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentContactsDto>();
@@ -242,8 +239,7 @@ namespace com.obrevel.xy.proto
 					target_contacts.Add(target_contacts_item);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentContactsDto> target_contacts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentContactsDto>();
-				target.contacts = target_contacts;
+				target.contacts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentContactsDto>();
 			}
 			if (source.members != null) {
 				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentTeamMembersDto> target_members = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentTeamMembersDto>();
@@ -255,8 +251,7 @@ namespace com.obrevel.xy.proto
 					target_members.Add(target_members_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentTeamMembersDto> target_members = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentTeamMembersDto>();
-				target.members = target_members;
+				target.members = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.RecentTeamMembersDto>();
 			}
 			if (source.blacklists != null) {
 				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.BlacklistsDto> target_blacklists = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.BlacklistsDto>();
@@ -268,8 +263,7 @@ namespace com.obrevel.xy.proto
 					target_blacklists.Add(target_blacklists_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.BlacklistsDto> target_blacklists = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.BlacklistsDto>();
-				target.blacklists = target_blacklists;
+				target.blacklists = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.BlacklistsDto>();
 			}
 			if (source.personalEnemys != null) {
 				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.PersonalEnemyDto> target_personalEnemys = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.PersonalEnemyDto>();
@@ -281,8 +275,7 @@ namespace com.obrevel.xy.proto
 					target_personalEnemys.Add(target_personalEnemys_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.PersonalEnemyDto> target_personalEnemys = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.PersonalEnemyDto>();
-				target.personalEnemys = target_personalEnemys;
+				target.personalEnemys = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.PersonalEnemyDto>();
 			}
 			// The single pet adventure is converted only when it is present. Otherwise the
 			// target's existing value stays, unlike the list fields, which are always reset.
@@ -302,8 +295,7 @@ namespace com.obrevel.xy.proto
 					target_friendPetAdventures.Add(target_friendPetAdventures_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.FriendPetAdventure> target_friendPetAdventures = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.FriendPetAdventure>();
-				target.friendPetAdventures = target_friendPetAdventures;
+				target.friendPetAdventures = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.model.FriendPetAdventure>();
 			}
 			if (source.giveGifts != null) {
 				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.GiveGiftDto> target_giveGifts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.GiveGiftDto>();
@@ -315,8 +307,7 @@ namespace com.obrevel.xy.proto
 					target_giveGifts.Add(target_giveGifts_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.GiveGiftDto> target_giveGifts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.GiveGiftDto>();
-				target.giveGifts = target_giveGifts;
+				target.giveGifts = new System.Collections.Generic.List<com.obrevel.xy.modules.friend.dto.GiveGiftDto>();
 			}
 		}
 
@@ -658,8 +649,7 @@ namespace com.obrevel.xy.proto
 					target_allTargetState.Add((com.obrevel.xy.modules.game.dto.GameVideoTargetState)tmp_allTargetStateItem_result);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState> target_allTargetState = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
-				target.allTargetState = target_allTargetState;
+				target.allTargetState = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
 			}
 		}
 
@@ -748,8 +738,7 @@ namespace com.obrevel.xy.proto
 					target_buffId.Add(tmp_buffIdItem);
 				}
 			} else {
-				System.Collections.Generic.List<System.Int32> target_buffId = new System.Collections.Generic.List<System.Int32>();
-				target.buffId = target_buffId;
+				target.buffId = new System.Collections.Generic.List<System.Int32>();
 			}
 		}
 
@@ -853,8 +842,7 @@ namespace com.obrevel.xy.proto
 					target_benchs.Add(target_benchs_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.RoundSoldierDto> target_benchs = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.RoundSoldierDto>();
-				target.benchs = target_benchs;
+				target.benchs = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.RoundSoldierDto>();
 			}
 			target.style = source.style;
 			target.nickname = source.nickname;
@@ -873,8 +861,7 @@ namespace com.obrevel.xy.proto
 					target_singleDtos.Add(target_singleDtos_item);
 				}
     		} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.SingleContingentDto> target_singleDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.SingleContingentDto>();
-				target.singleDtos = target_singleDtos;
+				target.singleDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.SingleContingentDto>();
 			}
 			target.tacticalId = source.tacticalId;
 			target.id = source.id;

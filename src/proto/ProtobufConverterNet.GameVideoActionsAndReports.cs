@@ -35,8 +35,7 @@ namespace com.obrevel.xy.proto {
 					targetItems.Add(tempItems);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto> targetItems = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.items = targetItems;
+				target.items = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 		}
 
@@ -201,8 +200,7 @@ namespace com.obrevel.xy.proto {
 					targetReports.Add((com.obrevel.xy.modules.game.dto.PlayerGameReport)obj);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.PlayerGameReport> targetReports = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.PlayerGameReport>();
-				target.reports = targetReports;
+				target.reports = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.PlayerGameReport>();
 			}
 
 			if( source.rollItemDtos != null) {
@@ -214,8 +212,7 @@ namespace com.obrevel.xy.proto {
 					targetRollItemDtos.Add(tempRollItemDtos);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto> targetRollItemDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
-				target.rollItemDtos = targetRollItemDtos;
+				target.rollItemDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.ItemDto>();
 			}
 
 			if( source.rollPlayerIds != null) {
@@ -225,8 +222,7 @@ namespace com.obrevel.xy.proto {
 					targetRollPlayerIds.Add(sourceRollPlayerIds);
 				}
 			} else {
-				System.Collections.Generic.List<System.String> targetRollPlayerIds = new System.Collections.Generic.List<System.String>();
-				target.rollPlayerIds = targetRollPlayerIds;
+				target.rollPlayerIds = new System.Collections.Generic.List<System.String>();
 			}
 		}
 
@@ -354,8 +350,7 @@ namespace com.obrevel.xy.proto {
 					targetNoWarMercenarys.Add(sourceNoWarMercenarys);
 				}
 			} else {
-				System.Collections.Generic.List<System.Int32> targetNoWarMercenarys = new System.Collections.Generic.List<System.Int32>();
-				target.noWarMercenarys = targetNoWarMercenarys;
+				target.noWarMercenarys = new System.Collections.Generic.List<System.Int32>();
 			}
 		}
 
@@ -446,8 +441,7 @@ namespace com.obrevel.xy.proto {
 					targetAllTargetState.Add((com.obrevel.xy.modules.game.dto.GameVideoTargetState)obj);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState> targetAllTargetState = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
-				target.allTargetState = targetAllTargetState;
+				target.allTargetState = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoTargetState>();
 			}
 		}
 
@@ -495,8 +489,7 @@ namespace com.obrevel.xy.proto {
 					targetNumberEffectDtos.Add(tempNumberEffectDtos);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.buff.dto.NumberEffectDto> targetNumberEffectDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.buff.dto.NumberEffectDto>();
-				target.numberEffectDtos = targetNumberEffectDtos;
+				target.numberEffectDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.buff.dto.NumberEffectDto>();
 			}
 		}
 
@@ -577,8 +570,7 @@ namespace com.obrevel.xy.proto {
 					targetTargetIds.Add(sourceTargetIds);
 				}
 			} else {
-				System.Collections.Generic.List<System.Int64> targetTargetIds = new System.Collections.Generic.List<System.Int64>();
-				target.targetIds = targetTargetIds;
+				target.targetIds = new System.Collections.Generic.List<System.Int64>();
 			}
 
 			target.itemId = source.itemId;
@@ -801,8 +793,7 @@ namespace com.obrevel.xy.proto {
 					targetOriginalTargetIdSet.Add(sourceOriginalTargetIdSet);
 				}
 			} else {
-				System.Collections.Generic.List<System.String> targetOriginalTargetIdSet = new System.Collections.Generic.List<System.String>();
-				target.originalTargetIdSet = targetOriginalTargetIdSet;
+				target.originalTargetIdSet = new System.Collections.Generic.List<System.String>();
 			}
 		}
 
@@ -856,8 +847,7 @@ namespace com.obrevel.xy.proto {
 					targetGameVideoRounds.Add(tempGameVideoRounds);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoRound> targetGameVideoRounds = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoRound>();
-				target.gameVideoRounds = targetGameVideoRounds;
+				target.gameVideoRounds = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoRound>();
 			}
 		}
 
@@ -905,8 +895,7 @@ namespace com.obrevel.xy.proto {
 					targetTriggers.Add(tempTriggers);
 				}
 			} else {
-				System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoActionTrigger> targetTriggers = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoActionTrigger>();
-				target.triggers = targetTriggers;
+				target.triggers = new System.Collections.Generic.List<com.obrevel.xy.modules.game.dto.GameVideoActionTrigger>();
 			}
 		}
 

@@ -51,8 +51,7 @@ namespace com.obrevel.xy.proto
 				{
 					// A missing list still yields an empty list, so readers never see null
 					// actions.
-					var targetList = new List<global::com.obrevel.xy.modules.game.dto.GameVideoAction>();
-					target.actions = targetList;
+					target.actions = new List<global::com.obrevel.xy.modules.game.dto.GameVideoAction>();
 				}
     				target.curTime = source.curTime;
     				target.gameId = source.gameId;

@@ -289,8 +289,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.GuildPlayerDto> list = new List<com.obrevel.xy.modules.guild.dto.GuildPlayerDto>();
-                target.players = list;
+                target.players = new List<com.obrevel.xy.modules.guild.dto.GuildPlayerDto>();
             }
             if (source.approvalPlayers != null) {
                 List<com.obrevel.xy.modules.guild.dto.GuildApprovalPlayerDto> list = new List<com.obrevel.xy.modules.guild.dto.GuildApprovalPlayerDto>();
@@ -301,8 +300,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.GuildApprovalPlayerDto> list = new List<com.obrevel.xy.modules.guild.dto.GuildApprovalPlayerDto>();
-                target.approvalPlayers = list;
+                target.approvalPlayers = new List<com.obrevel.xy.modules.guild.dto.GuildApprovalPlayerDto>();
             }
             if (source.alliances != null) {
                 List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
@@ -313,8 +311,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
-                target.alliances = list;
+                target.alliances = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
             }
             if (source.approvalAlliances != null) {
                 List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
@@ -325,8 +322,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto> list = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
-                target.approvalAlliances = list;
+                target.approvalAlliances = new List<com.obrevel.xy.modules.guild.dto.SimpleGuildDto>();
             }
             // The IDs are value types, so they are copied one by one into a new list. This keeps
             // later edits to either list independent.
@@ -337,8 +333,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(p);
                 }
             } else {
-                List<System.Int64> list = new List<System.Int64>();
-                target.applyAllianceIds = list;
+                target.applyAllianceIds = new List<System.Int64>();
             }
             target.bossReincarnateId = source.bossReincarnateId;
         }
@@ -514,8 +509,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.GuildDto> list = new List<com.obrevel.xy.modules.guild.dto.GuildDto>();
-                target.list = list;
+                target.list = new List<com.obrevel.xy.modules.guild.dto.GuildDto>();
             }
             target.pageCount = source.pageCount;
             target.total = source.total;
@@ -682,8 +676,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.guild.dto.GuildPlayerPositionDto> list = new List<com.obrevel.xy.modules.guild.dto.GuildPlayerPositionDto>();
-                target.list = list;
+                target.list = new List<com.obrevel.xy.modules.guild.dto.GuildPlayerPositionDto>();
             }
         }
         
@@ -867,8 +860,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(dto);
                 }
             } else {
-                List<com.obrevel.xy.modules.mail.dto.MailAttachmentDto> list = new List<com.obrevel.xy.modules.mail.dto.MailAttachmentDto>();
-                target.attachment = list;
+                target.attachment = new List<com.obrevel.xy.modules.mail.dto.MailAttachmentDto>();
             }
             target.attachType = source.attachType;
             target.attachParam = source.attachParam;

@@ -34,8 +34,7 @@ namespace com.obrevel.xy.proto {
                 } else {
                     // A missing list is turned into an empty one, so readers of target.buffAiTypes
                     // need no null check.
-                    System.Collections.Generic.List<int> targetBuffAiTypes = new System.Collections.Generic.List<int>();
-                    target.buffAiTypes = targetBuffAiTypes;
+                    target.buffAiTypes = new System.Collections.Generic.List<int>();
                 }
                 target.vocation = source.vocation;
                 if (source.targetBuffEffects != null) {
@@ -45,8 +44,7 @@ namespace com.obrevel.xy.proto {
                         targetTargetBuffEffects.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTargetBuffEffects = new System.Collections.Generic.List<string>();
-                    target.targetBuffEffects = targetTargetBuffEffects;
+                    target.targetBuffEffects = new System.Collections.Generic.List<string>();
                 }
                 if (source.targetBuffRounds != null) {
                     System.Collections.Generic.List<string> targetTargetBuffRounds = new System.Collections.Generic.List<string>();
@@ -55,8 +53,7 @@ namespace com.obrevel.xy.proto {
                         targetTargetBuffRounds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTargetBuffRounds = new System.Collections.Generic.List<string>();
-                    target.targetBuffRounds = targetTargetBuffRounds;
+                    target.targetBuffRounds = new System.Collections.Generic.List<string>();
                 }
                 if (source.targetBuffIds != null) {
                     System.Collections.Generic.List<int> targetTargetBuffIds = new System.Collections.Generic.List<int>();
@@ -65,8 +62,7 @@ namespace com.obrevel.xy.proto {
                         targetTargetBuffIds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetTargetBuffIds = new System.Collections.Generic.List<int>();
-                    target.targetBuffIds = targetTargetBuffIds;
+                    target.targetBuffIds = new System.Collections.Generic.List<int>();
                 }
                 if (source.targetBuffRates != null) {
                     System.Collections.Generic.List<string> targetTargetBuffRates = new System.Collections.Generic.List<string>();
@@ -75,8 +71,7 @@ namespace com.obrevel.xy.proto {
                         targetTargetBuffRates.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTargetBuffRates = new System.Collections.Generic.List<string>();
-                    target.targetBuffRates = targetTargetBuffRates;
+                    target.targetBuffRates = new System.Collections.Generic.List<string>();
                 }
                 if (source.triggerBuffRates != null) {
                     System.Collections.Generic.List<string> targetTriggerBuffRates = new System.Collections.Generic.List<string>();
@@ -85,8 +80,7 @@ namespace com.obrevel.xy.proto {
                         targetTriggerBuffRates.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTriggerBuffRates = new System.Collections.Generic.List<string>();
-                    target.triggerBuffRates = targetTriggerBuffRates;
+                    target.triggerBuffRates = new System.Collections.Generic.List<string>();
                 }
                 if (source.triggerBuffIds != null) {
                     System.Collections.Generic.List<int> targetTriggerBuffIds = new System.Collections.Generic.List<int>();
@@ -95,8 +89,7 @@ namespace com.obrevel.xy.proto {
                         targetTriggerBuffIds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetTriggerBuffIds = new System.Collections.Generic.List<int>();
-                    target.triggerBuffIds = targetTriggerBuffIds;
+                    target.triggerBuffIds = new System.Collections.Generic.List<int>();
                 }
                 if (source.triggerBuffEffects != null) {
                     System.Collections.Generic.List<string> targetTriggerBuffEffects = new System.Collections.Generic.List<string>();
@@ -105,8 +98,7 @@ namespace com.obrevel.xy.proto {
                         targetTriggerBuffEffects.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTriggerBuffEffects = new System.Collections.Generic.List<string>();
-                    target.triggerBuffEffects = targetTriggerBuffEffects;
+                    target.triggerBuffEffects = new System.Collections.Generic.List<string>();
                 }
                 if (source.triggerBuffRounds != null) {
                     System.Collections.Generic.List<string> targetTriggerBuffRounds = new System.Collections.Generic.List<string>();
@@ -115,8 +107,7 @@ namespace com.obrevel.xy.proto {
                         targetTriggerBuffRounds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<string> targetTriggerBuffRounds = new System.Collections.Generic.List<string>();
-                    target.triggerBuffRounds = targetTriggerBuffRounds;
+                    target.triggerBuffRounds = new System.Collections.Generic.List<string>();
                 }
                 if (source.clearBuffAiTypes != null) {
                     System.Collections.Generic.List<int> targetClearBuffAiTypes = new System.Collections.Generic.List<int>();
@@ -125,8 +116,7 @@ namespace com.obrevel.xy.proto {
                         targetClearBuffAiTypes.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetClearBuffAiTypes = new System.Collections.Generic.List<int>();
-                    target.clearBuffAiTypes = targetClearBuffAiTypes;
+                    target.clearBuffAiTypes = new System.Collections.Generic.List<int>();
                 }
                 target.deltaHp = source.deltaHp;
                 target.deltaMp = source.deltaMp;
@@ -237,8 +227,7 @@ namespace com.obrevel.xy.proto {
                         targetPlots.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetPlots = new System.Collections.Generic.List<int>();
-                    target.plots = targetPlots;
+                    target.plots = new System.Collections.Generic.List<int>();
                 }
         }
         /// <summary>
@@ -509,8 +498,7 @@ namespace com.obrevel.xy.proto {
                         targetSceneEvents.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetSceneEvents = new System.Collections.Generic.List<int>();
-                    target.sceneEvents = targetSceneEvents;
+                    target.sceneEvents = new System.Collections.Generic.List<int>();
                 }
                 if (source.npcIds != null) {
                     System.Collections.Generic.List<int> targetNpcIds = new System.Collections.Generic.List<int>();
@@ -519,8 +507,7 @@ namespace com.obrevel.xy.proto {
                         targetNpcIds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetNpcIds = new System.Collections.Generic.List<int>();
-                    target.npcIds = targetNpcIds;
+                    target.npcIds = new System.Collections.Generic.List<int>();
                 }
                 if (source.unSceneEventIds != null) {
                     System.Collections.Generic.List<int> targetUnSceneEventIds = new System.Collections.Generic.List<int>();
@@ -529,8 +516,7 @@ namespace com.obrevel.xy.proto {
                         targetUnSceneEventIds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<int> targetUnSceneEventIds = new System.Collections.Generic.List<int>();
-                    target.unSceneEventIds = targetUnSceneEventIds;
+                    target.unSceneEventIds = new System.Collections.Generic.List<int>();
                 }
         }
         /// <summary>
@@ -690,8 +676,7 @@ namespace com.obrevel.xy.proto {
                         targetPlayerInfos.Add(element);
                     }
                 } else {
-                    System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> targetPlayerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-                    target.playerInfos = targetPlayerInfos;
+                    target.playerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
                 }
                 target.count = source.count;
         }
@@ -746,8 +731,7 @@ namespace com.obrevel.xy.proto {
                         targetPlayerInfos.Add(element);
                     }
                 } else {
-                    System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> targetPlayerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-                    target.playerInfos = targetPlayerInfos;
+                    target.playerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
                 }
                 target.count = source.count;
         }
@@ -800,8 +784,7 @@ namespace com.obrevel.xy.proto {
                         targetPlayerInfos.Add(element);
                     }
                 } else {
-                    System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify> targetPlayerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
-                    target.playerInfos = targetPlayerInfos;
+                    target.playerInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.notice.dto.PlayerInfoNotify>();
                 }
                 target.count = source.count;
         }
@@ -891,8 +874,7 @@ namespace com.obrevel.xy.proto {
                         targetExtractIds.Add(iter);
                     }
                 } else {
-                    System.Collections.Generic.List<long> targetExtractIds = new System.Collections.Generic.List<long>();
-                    target.extractIds = targetExtractIds;
+                    target.extractIds = new System.Collections.Generic.List<long>();
                 }
         }
         /// <summary>

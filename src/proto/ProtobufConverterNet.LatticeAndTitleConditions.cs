@@ -70,8 +70,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(info);
                 }
             } else {
-                List<com.obrevel.xy.modules.active.model.LatticeInfo> emptyList = new List<com.obrevel.xy.modules.active.model.LatticeInfo>();
-                target.infos = emptyList;
+                target.infos = new List<com.obrevel.xy.modules.active.model.LatticeInfo>();
             }
         }
 
@@ -476,8 +475,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(item);
                 }
             } else {
-                List<long> emptyList = new List<long>();
-                target.gameIds = emptyList;
+                target.gameIds = new List<long>();
             }
         }
 
@@ -974,8 +972,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(packItem);
                 }
             } else {
-                List<cn.gecko.player.msg.PackItemDto> emptyList = new List<cn.gecko.player.msg.PackItemDto>();
-                target.dtos = emptyList;
+                target.dtos = new List<cn.gecko.player.msg.PackItemDto>();
             }
             target.capability = source.capability;
         }
@@ -1035,8 +1032,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(packItem);
                 }
             } else {
-                List<cn.gecko.player.msg.PackItemDto> emptyList = new List<cn.gecko.player.msg.PackItemDto>();
-                target.updateItems = emptyList;
+                target.updateItems = new List<cn.gecko.player.msg.PackItemDto>();
             }
             if (source.deleteItems != null)
             {
@@ -1047,8 +1043,7 @@ namespace com.obrevel.xy.proto {
                     deleteList.Add(item);
                 }
             } else {
-                List<int> emptyDeleteList = new List<int>();
-                target.deleteItems = emptyDeleteList;
+                target.deleteItems = new List<int>();
             }
             target.traceTypeId = source.traceTypeId;
         }
@@ -1118,8 +1113,7 @@ namespace com.obrevel.xy.proto {
                     list.Add(item);
                 }
             } else {
-                List<int> emptyList = new List<int>();
-                target.value = emptyList;
+                target.value = new List<int>();
             }
         }
 

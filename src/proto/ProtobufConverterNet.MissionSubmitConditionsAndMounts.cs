@@ -369,8 +369,7 @@ namespace com.obrevel.xy.proto
             {
                 // A missing wire list becomes an empty list, so after fillFrom the target's list
                 // is never null. Any previous target list is replaced, not merged.
-                List<com.obrevel.xy.modules.mission.data.SubmitCondition> tmpSubmitConditionArray = new List<com.obrevel.xy.modules.mission.data.SubmitCondition>();
-                target.submitConditionArray = tmpSubmitConditionArray;
+                target.submitConditionArray = new List<com.obrevel.xy.modules.mission.data.SubmitCondition>();
             }
             
 		}
@@ -441,8 +440,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> tmprewardArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.rewardArray = tmprewardArray;
+                target.rewardArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
 
             target.petId = source.petId;
@@ -461,8 +459,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> tmpmaleRewardArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.maleRewardArray = tmpmaleRewardArray;
+                target.maleRewardArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
 
             target.missionId = source.missionId;
@@ -549,8 +546,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> tmpdescreaseArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.descreaseArray = tmpdescreaseArray;
+                target.descreaseArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
             
 		}
@@ -696,8 +692,7 @@ namespace com.obrevel.xy.proto
             {
                 // A missing list is turned into an empty one, so callers can iterate acceptables
                 // without a null check.
-                List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto> tmpacceptables = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
-                target.acceptables = tmpacceptables;
+                target.acceptables = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
             }
 
             if (source.acceptedmissions != null)
@@ -719,8 +714,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto> tmpacceptedmissions = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
-                target.acceptedmissions = tmpacceptedmissions;
+                target.acceptedmissions = new List<com.obrevel.xy.modules.mission.dto.PlayerMissionDto>();
             }
 
             // The cycle fields are set only when present on the wire. Otherwise the target keeps
@@ -753,8 +747,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> tmpsubmitmissions = new List<int>();
-                target.submitmissions = tmpsubmitmissions;
+                target.submitmissions = new List<int>();
             }
             
 		}
@@ -996,8 +989,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.pet.module.PetOwnedMount> tmppetOwnedMount = new List<com.obrevel.xy.modules.pet.module.PetOwnedMount>();
-                target.petOwnedMount = tmppetOwnedMount;
+                target.petOwnedMount = new List<com.obrevel.xy.modules.pet.module.PetOwnedMount>();
             }
             
 		}

@@ -207,8 +207,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.mission.data.AcceptCondition> result = new List<com.obrevel.xy.modules.mission.data.AcceptCondition>();
-                target.acceptConditionArray = result;
+                target.acceptConditionArray = new List<com.obrevel.xy.modules.mission.data.AcceptCondition>();
             }
 		}
 
@@ -249,8 +248,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.ItemDto> result = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
-                target.rewardArray = result;
+                target.rewardArray = new List<com.obrevel.xy.modules.player.dto.ItemDto>();
             }
 		}
 
@@ -323,8 +321,7 @@ namespace com.obrevel.xy.proto
                 }
             } else
             {
-                List<int> result = new List<int>();
-                target.nextMissionId = result;
+                target.nextMissionId = new List<int>();
             }
 			target.autoSubmitGold = source.autoSubmitGold;
 			target.jobId = source.jobId;
@@ -421,8 +418,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> result = new List<string>();
-                target.acceptNpcDialog = result;
+                target.acceptNpcDialog = new List<string>();
             }
             if (source.acceptPlayerDialog != null)
             {
@@ -435,8 +431,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> result = new List<string>();
-                target.acceptPlayerDialog = result;
+                target.acceptPlayerDialog = new List<string>();
             }
 			target.progressNpcDialog = source.progressNpcDialog;
             if (source.submitNpcDialog != null)
@@ -450,8 +445,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> result = new List<string>();
-                target.submitNpcDialog = result;
+                target.submitNpcDialog = new List<string>();
             }
             if (source.submitPlayerDialog != null)
             {
@@ -464,8 +458,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> result = new List<string>();
-                target.submitPlayerDialog = result;
+                target.submitPlayerDialog = new List<string>();
             }
 			target.skip = source.skip;
 		}

@@ -330,8 +330,7 @@ namespace com.obrevel.xy.proto
 			{
 				// A null list in the message still yields an empty list, so readers of the game
 				// object never need a null check on daysID, days or takeGold.
-				List<int> tmp_daysID = new List<int>();
-				target.daysID = tmp_daysID;
+				target.daysID = new List<int>();
 			}
 			if (source.days != null)
 			{
@@ -344,8 +343,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_days = new List<int>();
-				target.days = tmp_days;
+				target.days = new List<int>();
 			}
 			if (source.takeGold != null)
 			{
@@ -358,8 +356,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_takeGold = new List<int>();
-				target.takeGold = tmp_takeGold;
+				target.takeGold = new List<int>();
 			}
 		}
 		/// <summary>
@@ -433,8 +430,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_finishs = new List<int>();
-				target.finishs = tmp_finishs;
+				target.finishs = new List<int>();
 			}
 			if (source.rewards != null)
 			{
@@ -447,8 +443,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_rewards = new List<int>();
-				target.rewards = tmp_rewards;
+				target.rewards = new List<int>();
 			}
 		}
 		public void PlayerCornucopiaBodyDtoConverter_fillInto(com.obrevel.xy.modules.cornucopia.dto.PlayerCornucopiaBodyDto source, PlayerCornucopiaBodyDto target)
@@ -517,8 +512,7 @@ namespace com.obrevel.xy.proto
 			else
 			{
 				// An absent list becomes an empty list, keeping bodyDto non-null for callers.
-				List<com.obrevel.xy.modules.cornucopia.dto.PlayerCornucopiaBodyDto> tmp_bodyDto = new List<com.obrevel.xy.modules.cornucopia.dto.PlayerCornucopiaBodyDto>();
-				target.bodyDto = tmp_bodyDto;
+				target.bodyDto = new List<com.obrevel.xy.modules.cornucopia.dto.PlayerCornucopiaBodyDto>();
 			}
 		}
 		public void PlayerCornucopiaDtoConverter_fillInto(com.obrevel.xy.modules.cornucopia.dto.PlayerCornucopiaDto source, PlayerCornucopiaDto target)
@@ -573,8 +567,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_sceneId = new List<int>();
-				target.sceneId = tmp_sceneId;
+				target.sceneId = new List<int>();
 			}
 			target.serveGrade = source.serveGrade;
 			target.singleCount = source.singleCount;
@@ -589,8 +582,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<int> tmp_monsterIds = new List<int>();
-				target.monsterIds = tmp_monsterIds;
+				target.monsterIds = new List<int>();
 			}
 		}
 		public void GuildRobberConverter_fillInto(com.obrevel.xy.modules.scene.data.GuildRobber source, GuildRobber target)
@@ -786,8 +778,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<float> tmp_logicParams = new List<float>();
-				target.logicParams = tmp_logicParams;
+				target.logicParams = new List<float>();
 			}
 			target.itemId = source.itemId;
 			target.itemCount = source.itemCount;
@@ -981,8 +972,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.activitys.dto.NewGuyProgressDto> tmp_progresses = new List<com.obrevel.xy.modules.activitys.dto.NewGuyProgressDto>();
-				target.progresses = tmp_progresses;
+				target.progresses = new List<com.obrevel.xy.modules.activitys.dto.NewGuyProgressDto>();
 			}
 			if (source.achievements != null)
 			{
@@ -997,8 +987,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<com.obrevel.xy.modules.activitys.dto.NewGuyAchievementConditionDto> tmp_achievements = new List<com.obrevel.xy.modules.activitys.dto.NewGuyAchievementConditionDto>();
-				target.achievements = tmp_achievements;
+				target.achievements = new List<com.obrevel.xy.modules.activitys.dto.NewGuyAchievementConditionDto>();
 			}
 			// expireAt is copied after the lists. Because of that, a failure on a null list
 			// element leaves the previous expireAt in place.

@@ -39,8 +39,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.buff.dto.NumberEffectDto>();
-					target.numberEffectDtos = targetList;
+					target.numberEffectDtos = new List<global::com.obrevel.xy.modules.buff.dto.NumberEffectDto>();
 				}
   			}
 

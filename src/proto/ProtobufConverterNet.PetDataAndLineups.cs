@@ -60,8 +60,7 @@ namespace com.obrevel.xy.proto
 			{
 				// A null list and an empty list end up the same here. After this method, the
 				// target cannot tell whether the field was sent at all.
-				List<System.Int32> list = new List<System.Int32> ();
-				target.skillSeriesId = list;
+				target.skillSeriesId = new List<System.Int32> ();
 			}
 			if (source.trickId != null) 
 			{
@@ -74,8 +73,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.trickId = list;
+				target.trickId = new List<System.Int32> ();
 			}
 			target.degree = source.degree;
 			target.materialValue = source.materialValue;
@@ -96,8 +94,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.equipmentIds = list;
+				target.equipmentIds = new List<System.Int32> ();
 			}
 			target.composeDeSilver = source.composeDeSilver;
 			target.guideOrder = source.guideOrder;
@@ -114,8 +111,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.String> list = new List<System.String> ();
-				target.effects = list;
+				target.effects = new List<System.String> ();
 			}
 			target.type = source.type;
 			target.composeRate = source.composeRate;
@@ -149,8 +145,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.trickGrade = list;
+				target.trickGrade = new List<System.Int32> ();
 			}
 			target.battleMp = source.battleMp;
 			target.silverAmount = source.silverAmount;
@@ -168,8 +163,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.skillId = list;
+				target.skillId = new List<System.Int32> ();
 			}
 			if (source.skillRate != null) 
 			{
@@ -182,8 +176,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.skillRate = list;
+				target.skillRate = new List<System.Int32> ();
 			}
 			target.jobId = source.jobId;
 			target.allocate = source.allocate;
@@ -226,8 +219,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.talentSkillId = list;
+				target.talentSkillId = new List<System.Int32> ();
 			}
 			if (source.recommend != null) 
 			{
@@ -240,8 +232,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.String> list = new List<System.String> ();
-				target.recommend = list;
+				target.recommend = new List<System.String> ();
 			}
 			target.intelligenceAptitudesLimit = source.intelligenceAptitudesLimit;
 			target.minIntelligenceAptitudes = source.minIntelligenceAptitudes;
@@ -263,8 +254,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.openEquipmentPart = list;
+				target.openEquipmentPart = new List<System.Int32> ();
 			}
 			if (source.weaponTypeId != null) 
 			{
@@ -277,8 +267,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.weaponTypeId = list;
+				target.weaponTypeId = new List<System.Int32> ();
 			}
 			target.evolveOfIntimate = source.evolveOfIntimate;
 			if (source.evolvePetId != null) 
@@ -292,8 +281,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.evolvePetId = list;
+				target.evolvePetId = new List<System.Int32> ();
 			}
 			if (source.evolveConsume != null) 
 			{
@@ -306,8 +294,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.String> list = new List<System.String> ();
-				target.evolveConsume = list;
+				target.evolveConsume = new List<System.String> ();
 			}
 			target.showX = source.showX;
 			target.showY = source.showY;
@@ -585,8 +572,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.raceId = list;
+				target.raceId = new List<System.Int32> ();
 			}
 		}
 		
@@ -639,8 +625,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int64> list = new List<System.Int64> ();
-				target.needExp = list;
+				target.needExp = new List<System.Int64> ();
 			}
 			if (source.skillPoint != null) 
 			{
@@ -653,8 +638,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.skillPoint = list;
+				target.skillPoint = new List<System.Int32> ();
 			}
 			target.petGrowBaseExp = source.petGrowBaseExp;
 			if (source.openEquipmentPart != null) 
@@ -668,8 +652,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<System.Int32> list = new List<System.Int32> ();
-				target.openEquipmentPart = list;
+				target.openEquipmentPart = new List<System.Int32> ();
 			}
 			target.starSoul = source.starSoul;
 			target.dropExpPropsCount = source.dropExpPropsCount;
@@ -863,8 +846,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<com.obrevel.xy.modules.pet.dto.LineupPetDto> list = new List<com.obrevel.xy.modules.pet.dto.LineupPetDto> ();
-				target.first = list;
+				target.first = new List<com.obrevel.xy.modules.pet.dto.LineupPetDto> ();
 			}
 			target.id = source.id;
 		}
@@ -971,8 +953,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<com.obrevel.xy.modules.pet.dto.PetDto> list = new List<com.obrevel.xy.modules.pet.dto.PetDto> ();
-				target.pets = list;
+				target.pets = new List<com.obrevel.xy.modules.pet.dto.PetDto> ();
 			}
 			// traceTypeId sits between the two lists. Its position has no effect on the result,
 			// because each field is written independently.
@@ -990,8 +971,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<com.obrevel.xy.modules.pet.dto.SimpleLineupPetDto> list = new List<com.obrevel.xy.modules.pet.dto.SimpleLineupPetDto> ();
-				target.lineupPets = list;
+				target.lineupPets = new List<com.obrevel.xy.modules.pet.dto.SimpleLineupPetDto> ();
 			}
 		}
 		
@@ -1063,8 +1043,7 @@ namespace com.obrevel.xy.proto
 			}
 			else 
 			{
-				List<com.obrevel.xy.modules.pet.dto.PetDto> list = new List<com.obrevel.xy.modules.pet.dto.PetDto> ();
-				target.pets = list;
+				target.pets = new List<com.obrevel.xy.modules.pet.dto.PetDto> ();
 			}
 			// followPetId is assigned even when null, which clears any earlier value on the
 			// target.

@@ -40,8 +40,7 @@ public partial class ProtobufConverterNet
 				removePlayerPetIds_2.Add(removePlayerPetIds_3);
 			}
 		} else {
-			List<String> removePlayerPetIds_4 = new List<String>();
-			target.removePlayerPetIds = removePlayerPetIds_4;
+			target.removePlayerPetIds = new List<String>();
 		}
 	}
 	
@@ -95,8 +94,7 @@ public partial class ProtobufConverterNet
 				arrPetIds_1.Add(arrPetIds_2);
 			}
 		} else {
-			List<String> arrPetIds_3 = new List<String>();
-			target.arrPetIds = arrPetIds_3;
+			target.arrPetIds = new List<String>();
 		}
 	}
 	
@@ -171,8 +169,7 @@ public partial class ProtobufConverterNet
 				equipmentDtos_2.Add(equipmentDtos_4);
 			}
 		} else {
-			List<com.obrevel.xy.modules.player.dto.EquipmentDto> equipmentDtos_5 = new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
-			target.equipmentDtos = equipmentDtos_5;
+			target.equipmentDtos = new List<com.obrevel.xy.modules.player.dto.EquipmentDto>();
 		}
 		target.variety = source.variety;
 		target.skillPoint = source.skillPoint;
@@ -188,8 +185,7 @@ public partial class ProtobufConverterNet
 				parentPetId_2.Add(parentPetId_3);
 			}
 		} else {
-			List<Int32> parentPetId_4 = new List<Int32>();
-			target.parentPetId = parentPetId_4;
+			target.parentPetId = new List<Int32>();
 		}
 		target.cultivationId = source.cultivationId;
 		target.spiritualPower = source.spiritualPower;
@@ -206,8 +202,7 @@ public partial class ProtobufConverterNet
 				allotPoint_2.Add(allotPoint_3);
 			}
 		} else {
-			List<Int32> allotPoint_4 = new List<Int32>();
-			target.allotPoint = allotPoint_4;
+			target.allotPoint = new List<Int32>();
 		}
 		if(source.allotScheme!=null) {
 			List<Int32> allotScheme_2 = new List<Int32>();
@@ -216,8 +211,7 @@ public partial class ProtobufConverterNet
 				allotScheme_2.Add(allotScheme_3);
 			}
 		} else {
-			List<Int32> allotScheme_4 = new List<Int32>();
-			target.allotScheme = allotScheme_4;
+			target.allotScheme = new List<Int32>();
 		}
 		if(source.bladeSoulPetDto != null) {
 			com.obrevel.xy.modules.pet.dto.BladeSoulPetDto bladeSoulPetDto_1 = new com.obrevel.xy.modules.pet.dto.BladeSoulPetDto();
@@ -373,8 +367,7 @@ public partial class ProtobufConverterNet
 				trickId_2.Add(trickId_3);
 			}
 		} else {
-			List<Int32> trickId_4 = new List<Int32>();
-			target.trickId = trickId_4;
+			target.trickId = new List<Int32>();
 		}
 		target.maxSkill = source.maxSkill;
 		if(source.skillInfos != null) {
@@ -441,8 +434,7 @@ public partial class ProtobufConverterNet
 				first_2.Add(first_4);
 			}
 		} else {
-			List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto> first_5 = new List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto>();
-			target.first = first_5;
+			target.first = new List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto>();
 		}
 		if(source.bench!=null) {
 			List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto> bench_2 = new List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto>();
@@ -453,8 +445,7 @@ public partial class ProtobufConverterNet
 				bench_2.Add(bench_4);
 			}
 		} else {
-			List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto> bench_5 = new List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto>();
-			target.bench = bench_5;
+			target.bench = new List<com.obrevel.xy.modules.pet.dto.ShortLineupPetDto>();
 		}
 	}
 	
@@ -602,8 +593,7 @@ public partial class ProtobufConverterNet
 				delSkill_2.Add(delSkill_3);
 			}
 		} else {
-			List<Int32> delSkill_4 = new List<Int32>();
-			target.delSkill = delSkill_4;
+			target.delSkill = new List<Int32>();
 		}
 		if(source.studySkills!=null) {
 			List<Int32> studySkills_2 = new List<Int32>();
@@ -612,8 +602,7 @@ public partial class ProtobufConverterNet
 				studySkills_2.Add(studySkills_3);
 			}
 		} else {
-			List<Int32> studySkills_4 = new List<Int32>();
-			target.studySkills = studySkills_4;
+			target.studySkills = new List<Int32>();
 		}
 		if(source.changeSkillInfo != null) {
 			com.obrevel.xy.modules.pet.module.PetSkillInfoDto changeSkillInfo_1 = new com.obrevel.xy.modules.pet.module.PetSkillInfoDto();

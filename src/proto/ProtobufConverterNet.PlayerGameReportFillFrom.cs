@@ -41,8 +41,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.player.dto.ItemDto>();
-					target.items = targetList;
+					target.items = new List<global::com.obrevel.xy.modules.player.dto.ItemDto>();
 				}
 				if (source.petIds != null)
 				{
@@ -55,8 +54,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.petIds = targetList;
+					target.petIds = new List<System.Int32>();
 				}
     				target.backupFull = source.backupFull;
     				target.petcageFull = source.petcageFull;
@@ -72,8 +70,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.String>();
-					target.playerPetIds = targetList;
+					target.playerPetIds = new List<System.String>();
 				}
     				target.challengeRank = source.challengeRank;
 				if (source.equipmentIds != null)
@@ -87,8 +84,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int64>();
-					target.equipmentIds = targetList;
+					target.equipmentIds = new List<System.Int64>();
 				}
 				if (source.decrDurability != null)
 				{
@@ -101,8 +97,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.decrDurability = targetList;
+					target.decrDurability = new List<System.Int32>();
 				}
 				// Gained pets are rebuilt as new objects so target holds no reference into source.
 				if (source.gainPets != null)
@@ -118,8 +113,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.pet.dto.SimplePetDto>();
-					target.gainPets = targetList;
+					target.gainPets = new List<global::com.obrevel.xy.modules.pet.dto.SimplePetDto>();
 				}
   			}
 

@@ -110,8 +110,7 @@ namespace com.obrevel.xy.proto {
                     mercenaryDtos_t.Add(mercenaryDtos_t_PlayerMercenaryDto);
                 }
             } else {
-                List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto> mercenaryDtos_t = new List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
-                target.mercenaryDtos = mercenaryDtos_t;
+                target.mercenaryDtos = new List<com.obrevel.xy.modules.mercenary.dto.PlayerMercenaryDto>();
             }
         }
         /// <summary>
@@ -264,8 +263,7 @@ namespace com.obrevel.xy.proto {
                     needMaterials_t.Add(item);
                 }
             } else {
-                List<string> needMaterials_t = new List<string>();
-                target.needMaterials = needMaterials_t;
+                target.needMaterials = new List<string>();
             }
             target.result = source.result;
             if (source.range != null) {
@@ -275,8 +273,7 @@ namespace com.obrevel.xy.proto {
                     range_t.Add(item);
                 }
             } else {
-                List<int> range_t = new List<int>();
-                target.range = range_t;
+                target.range = new List<int>();
             }
             if (source.addproficiency != null) {
                 List<int> addproficiency_t = new List<int>();
@@ -285,8 +282,7 @@ namespace com.obrevel.xy.proto {
                     addproficiency_t.Add(item);
                 }
             } else {
-                List<int> addproficiency_t = new List<int>();
-                target.addproficiency = addproficiency_t;
+                target.addproficiency = new List<int>();
             }
             if (source.rate != null) {
                 List<int> rate_t = new List<int>();
@@ -295,8 +291,7 @@ namespace com.obrevel.xy.proto {
                     rate_t.Add(item);
                 }
             } else {
-                List<int> rate_t = new List<int>();
-                target.rate = rate_t;
+                target.rate = new List<int>();
             }
             target.showable = source.showable;
             target.studySilver = source.studySilver;
@@ -366,8 +361,7 @@ namespace com.obrevel.xy.proto {
                     learned_t.Add(item);
                 }
             } else {
-                List<int> learned_t = new List<int>();
-                target.learned = learned_t;
+                target.learned = new List<int>();
             }
             target.level = source.level;
         }
@@ -447,8 +441,7 @@ namespace com.obrevel.xy.proto {
                     pts_t.Add(pts_t_ProfessionItem);
                 }
             } else {
-                List<com.obrevel.xy.modules.profession.data.ProfessionItem> pts_t = new List<com.obrevel.xy.modules.profession.data.ProfessionItem>();
-                target.pts = pts_t;
+                target.pts = new List<com.obrevel.xy.modules.profession.data.ProfessionItem>();
             }
         }
         /// <summary>
@@ -497,8 +490,7 @@ namespace com.obrevel.xy.proto {
                     goods_t.Add(goods_t_BourseDataResponse);
                 }
             } else {
-                List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse> goods_t = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
-                target.goods = goods_t;
+                target.goods = new List<com.obrevel.xy.modules.bourse.dto.BourseDataResponse>();
             }
             if (source.sameCountIds != null) {
                 List<int> sameCountIds_t = new List<int>();
@@ -507,8 +499,7 @@ namespace com.obrevel.xy.proto {
                     sameCountIds_t.Add(item);
                 }
             } else {
-                List<int> sameCountIds_t = new List<int>();
-                target.sameCountIds = sameCountIds_t;
+                target.sameCountIds = new List<int>();
             }
         }
         /// <summary>
@@ -630,8 +621,7 @@ namespace com.obrevel.xy.proto {
                     roles_t.Add(roles_t_PlayerLoginInfo);
                 }
             } else {
-                List<com.obrevel.xy.modules.player.data.PlayerLoginInfo> roles_t = new List<com.obrevel.xy.modules.player.data.PlayerLoginInfo>();
-                target.roles = roles_t;
+                target.roles = new List<com.obrevel.xy.modules.player.data.PlayerLoginInfo>();
             }
             target.recentLoginRoleId = source.recentLoginRoleId;
         }
@@ -864,8 +854,7 @@ namespace com.obrevel.xy.proto {
                     paint_t.Add(item);
                 }
             } else {
-                List<int> paint_t = new List<int>();
-                target.paint = paint_t;
+                target.paint = new List<int>();
             }
             if (source.voice != null) {
                 List<int> voice_t = new List<int>();
@@ -874,8 +863,7 @@ namespace com.obrevel.xy.proto {
                     voice_t.Add(item);
                 }
             } else {
-                List<int> voice_t = new List<int>();
-                target.voice = voice_t;
+                target.voice = new List<int>();
             }
         }
         /// <summary>
@@ -927,8 +915,7 @@ namespace com.obrevel.xy.proto {
                     gradeNimbus_t.Add(item);
                 }
             } else {
-                List<int> gradeNimbus_t = new List<int>();
-                target.gradeNimbus = gradeNimbus_t;
+                target.gradeNimbus = new List<int>();
             }
             target.impurity = source.impurity;
             target.skillId = source.skillId;
@@ -941,8 +928,7 @@ namespace com.obrevel.xy.proto {
                     paint_t.Add(item);
                 }
             } else {
-                List<string> paint_t = new List<string>();
-                target.paint = paint_t;
+                target.paint = new List<string>();
             }
             if (source.voice != null) {
                 List<string> voice_t = new List<string>();
@@ -951,8 +937,7 @@ namespace com.obrevel.xy.proto {
                     voice_t.Add(item);
                 }
             } else {
-                List<string> voice_t = new List<string>();
-                target.voice = voice_t;
+                target.voice = new List<string>();
             }
             target.originPaintId = source.originPaintId;
         }

@@ -32,8 +32,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.game.dto.SoldierDto>();
-					target.soldiers = targetList;
+					target.soldiers = new List<global::com.obrevel.xy.modules.game.dto.SoldierDto>();
 				}
   			}
 

@@ -42,8 +42,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.game.dto.GameReport>();
-					target.gameReport = targetList;
+					target.gameReport = new List<global::com.obrevel.xy.modules.game.dto.GameReport>();
 				}
 			// The draw action is built fresh and assigned whole, never merged into an existing
 			// one.

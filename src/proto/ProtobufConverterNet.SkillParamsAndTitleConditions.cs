@@ -189,8 +189,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.deBuffIds = tmpValues;
+				target.deBuffIds = new List<int>();
 			}
 
 			if (source.effects != null)
@@ -204,8 +203,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.effects = tmpValues;
+				target.effects = new List<string>();
 			}
 
 			if (source.deBuffRounds != null)
@@ -219,8 +217,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.deBuffRounds = tmpValues;
+				target.deBuffRounds = new List<string>();
 			}
 
 			if (source.buffIds != null)
@@ -234,8 +231,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.buffIds = tmpValues;
+				target.buffIds = new List<int>();
 			}
 
 			if (source.buffRounds != null)
@@ -249,8 +245,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.buffRounds = tmpValues;
+				target.buffRounds = new List<string>();
 			}
 
 			target.monsterMp = source.monsterMp;
@@ -376,8 +371,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.triggerBuffRates = tmpValues;
+				target.triggerBuffRates = new List<string>();
 			}
 
 			if (source.triggerBuffIds != null)
@@ -391,8 +385,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.triggerBuffIds = tmpValues;
+				target.triggerBuffIds = new List<int>();
 			}
 
 			if (source.triggerBuffEffects != null)
@@ -406,8 +399,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.triggerBuffEffects = tmpValues;
+				target.triggerBuffEffects = new List<string>();
 			}
 
 			if (source.triggerBuffRounds != null)
@@ -421,8 +413,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.triggerBuffRounds = tmpValues;
+				target.triggerBuffRounds = new List<string>();
 			}
 
 			if (source.targetBuffRates != null)
@@ -436,8 +427,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.targetBuffRates = tmpValues;
+				target.targetBuffRates = new List<string>();
 			}
 
 			if (source.targetBuffIds != null)
@@ -451,8 +441,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.targetBuffIds = tmpValues;
+				target.targetBuffIds = new List<int>();
 			}
 
 			if (source.targetBuffEffects != null)
@@ -466,8 +455,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.targetBuffEffects = tmpValues;
+				target.targetBuffEffects = new List<string>();
 			}
 
 			if (source.targetBuffRounds != null)
@@ -481,8 +469,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<string>();
-				target.targetBuffRounds = tmpValues;
+				target.targetBuffRounds = new List<string>();
 			}
 
 			target.triggerRecoverRate = source.triggerRecoverRate;
@@ -705,8 +692,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.buffAiTypes = tmpValues;
+				target.buffAiTypes = new List<int>();
 			}
 
 			target.rate = source.rate;
@@ -836,8 +822,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.clearBuffAiIds = tmpValues;
+				target.clearBuffAiIds = new List<int>();
 			}
 
 			target.hurtFormula = source.hurtFormula;
@@ -973,8 +958,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				var tmpValues = new List<int>();
-				target.buffAiTypes = tmpValues;
+				target.buffAiTypes = new List<int>();
 			}
 		}
 

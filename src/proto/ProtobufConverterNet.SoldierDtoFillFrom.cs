@@ -45,8 +45,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.skillSeriesIds = targetList;
+					target.skillSeriesIds = new List<System.Int32>();
 				}
 				if (source.trickIds != null)
 				{
@@ -59,8 +58,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.trickIds = targetList;
+					target.trickIds = new List<System.Int32>();
 				}
     				target.gameAiId = source.gameAiId;
 				// Buff states are converted into new objects rather than shared.
@@ -77,8 +75,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<global::com.obrevel.xy.modules.buff.dto.RoundBuffState>();
-					target.buffStates = targetList;
+					target.buffStates = new List<global::com.obrevel.xy.modules.buff.dto.RoundBuffState>();
 				}
     				target.grade = source.grade;
     				target.monsterId = source.monsterId;
@@ -96,8 +93,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.skillIds = targetList;
+					target.skillIds = new List<System.Int32>();
 				}
 				if (source.equipmentIds != null)
 				{
@@ -110,8 +106,7 @@ namespace com.obrevel.xy.proto
 				}
 				else
 				{
-					var targetList = new List<System.Int32>();
-					target.equipmentIds = targetList;
+					target.equipmentIds = new List<System.Int32>();
 				}
     				target.gold = source.gold;
     				target.timber = source.timber;

@@ -240,8 +240,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.subTypeId = list;
+				target.subTypeId = new System.Collections.Generic.List<int>();
 			}
 			if(source.subTypeName != null) {
 				var list = new System.Collections.Generic.List<string>();
@@ -250,8 +249,7 @@ namespace com.obrevel.xy.proto
 					list.Add(s);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<string>();
-				target.subTypeName = list;
+				target.subTypeName = new System.Collections.Generic.List<string>();
 			}
 			if(source.icon != null) {
 				var list = new System.Collections.Generic.List<string>();
@@ -260,8 +258,7 @@ namespace com.obrevel.xy.proto
 					list.Add(s);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<string>();
-				target.icon = list;
+				target.icon = new System.Collections.Generic.List<string>();
 			}
 		}
 
@@ -324,8 +321,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.paint = list;
+				target.paint = new System.Collections.Generic.List<int>();
 			}
 			if(source.voice != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -334,8 +330,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.voice = list;
+				target.voice = new System.Collections.Generic.List<int>();
 			}
 			target.rate = source.rate;
 		}
@@ -396,8 +391,7 @@ namespace com.obrevel.xy.proto
 			} else {
 				// A missing list becomes empty, so both point lists are never null on the model
 				// after this call.
-				var list = new System.Collections.Generic.List<xy.modules.staraccumulate.data.StarAccumulatePoint>();
-				target.starAccumulatePointList = list;
+				target.starAccumulatePointList = new System.Collections.Generic.List<xy.modules.staraccumulate.data.StarAccumulatePoint>();
 			}
 			if(source.hidePointList != null) {
 				var list = new System.Collections.Generic.List<xy.modules.staraccumulate.data.StarAccumulatePoint>();
@@ -408,8 +402,7 @@ namespace com.obrevel.xy.proto
 					list.Add(point);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<xy.modules.staraccumulate.data.StarAccumulatePoint>();
-				target.hidePointList = list;
+				target.hidePointList = new System.Collections.Generic.List<xy.modules.staraccumulate.data.StarAccumulatePoint>();
 			}
 		}
 
@@ -471,8 +464,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.adjacentSet = list;
+				target.adjacentSet = new System.Collections.Generic.List<int>();
 			}
 			if(source.fivePropertyId != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -481,8 +473,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.fivePropertyId = list;
+				target.fivePropertyId = new System.Collections.Generic.List<int>();
 			}
 			if(source.propertyId != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -491,8 +482,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.propertyId = list;
+				target.propertyId = new System.Collections.Generic.List<int>();
 			}
 			// factor1 and factor2 are float lists and are copied element by element. The values
 			// are not changed, so 1.5f stays 1.5f.
@@ -503,8 +493,7 @@ namespace com.obrevel.xy.proto
 					list.Add(f);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<float>();
-				target.factor1 = list;
+				target.factor1 = new System.Collections.Generic.List<float>();
 			}
 			if(source.factor2 != null) {
 				var list = new System.Collections.Generic.List<float>();
@@ -513,8 +502,7 @@ namespace com.obrevel.xy.proto
 					list.Add(f);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<float>();
-				target.factor2 = list;
+				target.factor2 = new System.Collections.Generic.List<float>();
 			}
 		}
 
@@ -665,8 +653,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.subTypeId = list;
+				target.subTypeId = new System.Collections.Generic.List<int>();
 			}
 			if(source.subTypeName != null) {
 				var list = new System.Collections.Generic.List<string>();
@@ -675,8 +662,7 @@ namespace com.obrevel.xy.proto
 					list.Add(s);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<string>();
-				target.subTypeName = list;
+				target.subTypeName = new System.Collections.Generic.List<string>();
 			}
 			if(source.icon != null) {
 				var list = new System.Collections.Generic.List<string>();
@@ -685,8 +671,7 @@ namespace com.obrevel.xy.proto
 					list.Add(s);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<string>();
-				target.icon = list;
+				target.icon = new System.Collections.Generic.List<string>();
 			}
 		}
 
@@ -749,8 +734,7 @@ namespace com.obrevel.xy.proto
 					list.Add(skill);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<xy.modules.player.dto.PlayerSkillInfo>();
-				target.skills = list;
+				target.skills = new System.Collections.Generic.List<xy.modules.player.dto.PlayerSkillInfo>();
 			}
 			if(source.pointId != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -759,8 +743,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.pointId = list;
+				target.pointId = new System.Collections.Generic.List<int>();
 			}
 			if(source.propertyGrade != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -769,8 +752,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.propertyGrade = list;
+				target.propertyGrade = new System.Collections.Generic.List<int>();
 			}
 			if(source.index != null) {
 				var list = new System.Collections.Generic.List<int>();
@@ -779,8 +761,7 @@ namespace com.obrevel.xy.proto
 					list.Add(i);
 				}
 			} else {
-				var list = new System.Collections.Generic.List<int>();
-				target.index = list;
+				target.index = new System.Collections.Generic.List<int>();
 			}
 			// battleProperties is replaced by a new object only when the message has one.
 			// Otherwise the previous value on the model stays, which can leave stale properties on

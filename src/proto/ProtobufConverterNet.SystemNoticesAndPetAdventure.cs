@@ -86,8 +86,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-                target.elitePlayerDtos = listelitePlayerDto_;
+                target.elitePlayerDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
             }
             target.begintime = source.begintime;
         }
@@ -135,8 +134,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-                target.elitePlayerDtos = listelitePlayerDto_;
+                target.elitePlayerDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
             }
             target.begintime = source.begintime;
         }
@@ -184,8 +182,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-                target.elitePlayerDtos = listelitePlayerDto_;
+                target.elitePlayerDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
             }
             target.begintime = source.begintime;
         }
@@ -236,8 +233,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-                target.elitePlayerDtos = listelitePlayerDto_;
+                target.elitePlayerDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
             }
         }
         
@@ -285,8 +281,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto> listelitePlayerDto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
-                target.elitePlayerDtos = listelitePlayerDto_;
+                target.elitePlayerDtos = new System.Collections.Generic.List<com.obrevel.xy.modules.elite.dto.ElitePlayerDto>();
             }
             target.begintime = source.begintime;
         }
@@ -430,8 +425,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<int> listgender_ = new System.Collections.Generic.List<int>();
-                target.genders = listgender_;
+                target.genders = new System.Collections.Generic.List<int>();
             }
             if ((source.jobIds != null)) {
                 System.Collections.Generic.List<int> listjobId = new System.Collections.Generic.List<int>();
@@ -441,8 +435,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<int> listjobId_ = new System.Collections.Generic.List<int>();
-                target.jobIds = listjobId_;
+                target.jobIds = new System.Collections.Generic.List<int>();
             }
         }
         
@@ -503,8 +496,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<int> listfallItemId_ = new System.Collections.Generic.List<int>();
-                target.fallItemId = listfallItemId_;
+                target.fallItemId = new System.Collections.Generic.List<int>();
             }
             target.appointPetGrade = source.appointPetGrade;
             target.sceneGrade = source.sceneGrade;
@@ -611,8 +603,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             else {
-                System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto> listdto_ = new System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto>();
-                target.dtos = listdto_;
+                target.dtos = new System.Collections.Generic.List<com.obrevel.xy.modules.pet.dto.AdventureDto>();
             }
             target.petAdventureTime = source.petAdventureTime;
             target.freshCount = source.freshCount;

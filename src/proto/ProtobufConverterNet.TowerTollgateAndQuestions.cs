@@ -38,8 +38,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.historyTop = values;
+                    target.historyTop = new List<System.Int32>();
                 }
             }
             target.remainTime = source.remainTime;
@@ -54,8 +53,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.layers = values;
+                    target.layers = new List<System.Int32>();
                 }
             }
             target.nextLayer = source.nextLayer;
@@ -68,8 +66,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.historyLayers = values;
+                    target.historyLayers = new List<System.Int32>();
                 }
             }
         }
@@ -204,8 +201,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.eventRate = values;
+                    target.eventRate = new List<System.Int32>();
                 }
             }
             {
@@ -216,8 +212,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.eventId = values;
+                    target.eventId = new List<System.Int32>();
                 }
             }
             target.npcId = source.npcId;
@@ -575,8 +570,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.npcMonsterId = values;
+                    target.npcMonsterId = new List<System.Int32>();
                 }
             }
             {
@@ -587,8 +581,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.randomRate = values;
+                    target.randomRate = new List<System.Int32>();
                 }
             }
             {
@@ -599,8 +592,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.weatherId = values;
+                    target.weatherId = new List<System.Int32>();
                 }
             }
             target.dayNightType = source.dayNightType;
@@ -667,8 +659,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.key = values;
+                    target.key = new List<System.Int32>();
                 }
             }
             target.questionDesc = source.questionDesc;
@@ -773,8 +764,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.rightQuestionIds = values;
+                    target.rightQuestionIds = new List<System.Int32>();
                 }
             }
             if (source.parentPlayerQuestionDto != null) {
@@ -915,8 +905,7 @@ namespace com.obrevel.xy.proto{
                         values.Add(item);
                     }
                 } else {
-                    List<System.Int32> values = new List<System.Int32>();
-                    target.evtParams = values;
+                    target.evtParams = new List<System.Int32>();
                 }
             }
             target.strParam = source.strParam;

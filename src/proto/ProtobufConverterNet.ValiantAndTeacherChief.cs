@@ -953,8 +953,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<long> tmp = new List<long>();
-				target.opponentGuildIds = tmp;
+				target.opponentGuildIds = new List<long>();
 			}
 			
 
@@ -969,8 +968,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<long> tmp = new List<long>();
-				target.matchQueue = tmp;
+				target.matchQueue = new List<long>();
 			}
 			
 
@@ -985,8 +983,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<long> tmp = new List<long>();
-				target.failList = tmp;
+				target.failList = new List<long>();
 			}
 		}
 
@@ -1171,8 +1168,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<long> tmp = new List<long>();
-				target.opponentIds = tmp;
+				target.opponentIds = new List<long>();
 			}
 			
 
@@ -1187,8 +1183,7 @@ namespace com.obrevel.xy.proto
 			}
 			else
 			{
-				List<long> tmp = new List<long>();
-				target.gameIds = tmp;
+				target.gameIds = new List<long>();
 			}
 			
 

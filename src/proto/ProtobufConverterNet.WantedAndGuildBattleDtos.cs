@@ -266,8 +266,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.ApprenticeRegisterDto> v_list = new List<com.obrevel.xy.modules.player.dto.ApprenticeRegisterDto>();
-                target.list = v_list;
+                target.list = new List<com.obrevel.xy.modules.player.dto.ApprenticeRegisterDto>();
             }
             // With no mineData in the message, the internal mineData is left as it was.
             if (source.mineData != null)
@@ -417,8 +416,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.player.dto.TeacherRegisterDto> v_list = new List<com.obrevel.xy.modules.player.dto.TeacherRegisterDto>();
-                target.list = v_list;
+                target.list = new List<com.obrevel.xy.modules.player.dto.TeacherRegisterDto>();
             }
             if (source.mineData != null)
             {
@@ -606,8 +604,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> v_provinceMapId = new List<int>();
-                target.provinceMapId = v_provinceMapId;
+                target.provinceMapId = new List<int>();
             }
             if (source.missionId != null)
             {
@@ -621,8 +618,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> v_missionId = new List<int>();
-                target.missionId = v_missionId;
+                target.missionId = new List<int>();
             }
             if (source.plotId != null)
             {
@@ -636,8 +632,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> v_plotId = new List<int>();
-                target.plotId = v_plotId;
+                target.plotId = new List<int>();
             }
         }
         public void WantedConverter_fillInto(com.obrevel.xy.modules.wanted.data.Wanted source, Wanted target)
@@ -716,8 +711,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<com.obrevel.xy.modules.wanted.dto.WantedMonstedDto> v_monsterDto = new List<com.obrevel.xy.modules.wanted.dto.WantedMonstedDto>();
-                target.monsterDto = v_monsterDto;
+                target.monsterDto = new List<com.obrevel.xy.modules.wanted.dto.WantedMonstedDto>();
             }
             target.allCount = source.allCount;
             target.rewardCount = source.rewardCount;
@@ -816,8 +810,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> v_rewardIds = new List<int>();
-                target.rewardIds = v_rewardIds;
+                target.rewardIds = new List<int>();
             }
         }
         public void WantedRewardDtoConverter_fillInto(com.obrevel.xy.modules.wanted.dto.WantedRewardDto source, WantedRewardDto target)
@@ -948,8 +941,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<int> v_buffIds = new List<int>();
-                target.buffIds = v_buffIds;
+                target.buffIds = new List<int>();
             }
             if (source.rounds != null)
             {
@@ -963,8 +955,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> v_rounds = new List<string>();
-                target.rounds = v_rounds;
+                target.rounds = new List<string>();
             }
             if (source.effects != null)
             {
@@ -978,8 +969,7 @@ namespace com.obrevel.xy.proto
             }
             else
             {
-                List<string> v_effects = new List<string>();
-                target.effects = v_effects;
+                target.effects = new List<string>();
             }
         }
         public void SkillParam_58Converter_fillInto(com.obrevel.xy.modules.player.data.skill.SkillParam_58 source, SkillParam_58 target)

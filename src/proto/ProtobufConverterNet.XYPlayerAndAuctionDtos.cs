@@ -138,8 +138,7 @@ if (source.titleIds != null)
 else
 {
     System.Collections.Generic.List<int> emptyTitleIds;
-    emptyTitleIds = new System.Collections.Generic.List<int>();
-    target.titleIds = emptyTitleIds;
+  target.titleIds = new System.Collections.Generic.List<int>();
 }
 
 target.gender = source.gender;
@@ -212,8 +211,7 @@ if (source.buffs != null)
 else
 {
     System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.PlayerBuffNotify> emptyBuffs;
-    emptyBuffs = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.PlayerBuffNotify>();
-    target.buffs = emptyBuffs;
+  target.buffs = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.PlayerBuffNotify>();
 }
 
 if (source.playerPlots != null)
@@ -233,8 +231,7 @@ if (source.playerPlots != null)
 else
 {
     System.Collections.Generic.List<int> emptyPlots;
-    emptyPlots = new System.Collections.Generic.List<int>();
-    target.playerPlots = emptyPlots;
+  target.playerPlots = new System.Collections.Generic.List<int>();
 }
 
 target.exp = source.exp;
@@ -745,8 +742,7 @@ public void XYPlayerDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.XYPl
             else
             {
                 System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo> emptySaleInfos;
-                emptySaleInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo>();
-                target.playerSaleInfos = emptySaleInfos;
+              target.playerSaleInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo>();
             }
         }
         /// <summary>
@@ -810,8 +806,7 @@ public void XYPlayerDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.XYPl
             else
             {
                 System.Collections.Generic.List<com.obrevel.xy.modules.auction.dto.AuctionDataDto> emptyGoods;
-                emptyGoods = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.dto.AuctionDataDto>();
-                target.goods = emptyGoods;
+              target.goods = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.dto.AuctionDataDto>();
             }
 
             target.auctionBeganTime = source.auctionBeganTime;
@@ -888,8 +883,7 @@ public void XYPlayerDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.XYPl
             else
             {
                 System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.InnerBuyNotify> emptyList;
-                emptyList = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.InnerBuyNotify>();
-                target.list = emptyList;
+              target.list = new System.Collections.Generic.List<com.obrevel.xy.modules.player.dto.InnerBuyNotify>();
             }
         }
         /// <summary>
@@ -1058,8 +1052,7 @@ public void XYPlayerDtoConverter_fillInto(com.obrevel.xy.modules.player.dto.XYPl
             else
             {
                 System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo> emptySaleInfos;
-                emptySaleInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo>();
-                target.playerSaleInfos = emptySaleInfos;
+              target.playerSaleInfos = new System.Collections.Generic.List<com.obrevel.xy.modules.auction.model.PlayerSaleInfo>();
             }
         }
         /// <summary>
