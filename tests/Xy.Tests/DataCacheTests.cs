@@ -4,6 +4,9 @@ using cn.gecko.broadcast;
 using cn.gecko.player.data;
 using cn.gecko.player.msg;
 using com.obrevel.xy.modules;
+using com.obrevel.xy.modules.buff.dto;
+using com.obrevel.xy.modules.commerce.data;
+using com.obrevel.xy.modules.commerce.dto;
 using com.obrevel.xy.modules.player.data;
 using com.obrevel.xy.modules.scene.data;
 using Xunit;
@@ -88,5 +91,27 @@ public class DataCacheTests
 		DataCache.SetupDataList(new Dictionary<Type, DataList> { { typeof(SceneMap), new DataList { items = new List<object> { new SceneMap { id = 5, name = "npc" }, new SceneMap { id = 7, name = "to" } } } } });
 
 		Assert.Equal("to", new NpcDoubleTeleport { id = 5, toSceneId = 7 }.sceneMap.name);
+	}
+
+	[Fact]
+	public void DecodedRowsLeaveTheCachedRows()
+	{
+		DataCache.Clearup();
+		DataCache.SetupDataList(new Dictionary<Type, DataList> {
+			{ typeof(Commerce), new DataList { items = new List<object> { new Commerce { id = 3, bigGroup = "config" } } } },
+			{ typeof(com.obrevel.xy.modules.buff.data.Buffer), new DataList { items = new List<object> { new com.obrevel.xy.modules.buff.data.Buffer { id = 4, name = "config" } } } } });
+
+		Assert.Equal("server", Decode(new CommerceItemDto { commerceItemId = 3, commerceItem = new Commerce { id = 3, bigGroup = "server" } }).commerceItem.bigGroup);
+		Assert.Equal("config", DataCache.getDtoByCls<Commerce>(3).bigGroup);
+		Assert.Equal("server", Decode(new RoundBuffState { buffId = 4, buff = new com.obrevel.xy.modules.buff.data.Buffer { id = 4, name = "server" } }).buff.name);
+		Assert.Equal("config", DataCache.getDtoByCls<com.obrevel.xy.modules.buff.data.Buffer>(4).name);
+	}
+
+	static T Decode<T>(T message)
+	{
+		System.IO.MemoryStream stream = new System.IO.MemoryStream();
+		ProtoBuf.Serializer.Serialize(stream, message);
+		stream.Position = 0;
+		return ProtoBuf.Serializer.Deserialize<T>(stream);
 	}
 }

@@ -23,12 +23,12 @@
   		public int buffId;
   		[ProtoBuf.ProtoMember(4)]
   		public int effect;
-  		private Buffer _buff;
   		/// <summary>
-  		/// Because tag 5 sits on the property, a Buffer sent by the server goes through the setter
-  		/// and wins over the cache lookup.
+  		/// Because tag 5 sits on the field, a Buffer sent by the server is stored there and wins
+  		/// over the cache lookup, and decoding never merges into the cached row.
   		/// </summary>
   		[ProtoBuf.ProtoMember(5, IsRequired = false)]
+  		private Buffer _buff;
   		public Buffer buff
   		{
   			get

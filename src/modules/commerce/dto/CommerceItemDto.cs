@@ -18,12 +18,12 @@
   		public int serverResidue;
   		[ProtoBuf.ProtoMember(4)]
   		public float rate;
-  		private Commerce _commerceItem;
   		/// <summary>
-  		/// Tag 5 is on the property, so a Commerce sent by the server is stored through the setter
-  		/// and used before any cache lookup.
+  		/// Tag 5 is on the field, so a Commerce sent by the server is stored here and used before
+  		/// any cache lookup, and decoding never merges into the cached row.
   		/// </summary>
   		[ProtoBuf.ProtoMember(5, IsRequired = false)]
+  		private Commerce _commerceItem;
   		public Commerce commerceItem
   		{
   			get
