@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using UnityEngine;
 using System.Threading;
 using com.obrevel.xy.modules;
@@ -13,8 +14,9 @@ using DataList = com.obrevel.xy.modules.DataList;
 /// </summary>
 public class DataCache {
 	private static Dictionary<Type, string> dataKeyMaps = new Dictionary<Type, string> ();
-	private static Dictionary<Type, Dictionary<int, object>> dic = new Dictionary<Type, Dictionary<int, object>> ();
-	private static Dictionary<Type, List<object>> orgDic = new Dictionary<Type, List<object>> ();
+	// The parse thread adds tables while the main thread reads them.
+	private static ConcurrentDictionary<Type, Dictionary<int, object>> dic = new ConcurrentDictionary<Type, Dictionary<int, object>> ();
+	private static ConcurrentDictionary<Type, List<object>> orgDic = new ConcurrentDictionary<Type, List<object>> ();
 	private static Dictionary<Type, byte[]> bytesDic;
 	
 	
